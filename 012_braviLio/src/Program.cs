@@ -14,10 +14,10 @@ namespace braviLio
     {
         private static string getApplicationDir()
         {
-            // CodeBase is a file URI, so it is parsed as a Uri to get a local path; the trailing
-            // backslash keeps the last folder part of the path.
-            Uri p = new Uri(Path.GetDirectoryName(typeof(Program).Assembly.GetName().CodeBase) + @"\");
-            return Path.GetFullPath(p.LocalPath);
+            // CodeBase is a file URI, so it is parsed as a Uri to get a local path; the folder is
+            // returned with its trailing separator.
+            Uri p = new Uri(typeof(Program).Assembly.GetName().CodeBase);
+            return Path.GetDirectoryName(Path.GetFullPath(p.LocalPath)) + Path.DirectorySeparatorChar;
         }
 
         [RegistryPermission(SecurityAction.Assert, Write = "HKEY_LOCAL_MACHINE\\\\Software\\\\Wow6432Node\\\\MiviTro\\\\VDF")]

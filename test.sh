@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# Builds the solution and runs every test under Mono with a virtual display.
+set -o pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+xvfb-run -a dotnet test AldaVio.sln 2>&1 | tee /tmp/aldavio-test.log
+rc=${PIPESTATUS[0]}
+# the plain closing line: "N passed, N failed"
+grep -E '^(Passed|Failed)!' /tmp/aldavio-test.log | sed -E 's/.*Failed: *([0-9]+), Passed: *([0-9]+).*/\2 \1/' \
+  | awk '{p+=$1; f+=$2} END {printf "%d passed, %d failed\n", p, f}'
+exit $rc
