@@ -47,41 +47,31 @@ namespace AldaVio.GlobalDataAccess
 
 			this.columns.Add(new esColumnMetadata(this, ColumnNames.DisplayInEquipment, 3, typeof(System.Boolean), esSystemType.Boolean));
 			this.columns[3].PropertyName = PropertyNames.DisplayInEquipment;
-			// Columns marked not sent to the backend are read on load but left out of inserts and
-			// updates, so changes to them are not saved.
-			this.columns[3].IsSendToBackend = false;
 
 			this.columns.Add(new esColumnMetadata(this, ColumnNames.DisplayInCableTypes, 4, typeof(System.Boolean), esSystemType.Boolean));
 			this.columns[4].PropertyName = PropertyNames.DisplayInCableTypes;
-			this.columns[4].IsSendToBackend = false;
 
 			this.columns.Add(new esColumnMetadata(this, ColumnNames.ManfacturerWebSite, 5, typeof(System.String), esSystemType.String));
 			this.columns[5].PropertyName = PropertyNames.ManfacturerWebSite;
 			// The maximum Int32 marks an unlimited text length.
 			this.columns[5].CharacterMaxLength = 2147483647;
-			this.columns[5].IsSendToBackend = false;
 
 			this.columns.Add(new esColumnMetadata(this, ColumnNames.ManufacturerImage, 6, typeof(System.Byte[]), esSystemType.ByteArray));
 			this.columns[6].PropertyName = PropertyNames.ManufacturerImage;
 			this.columns[6].CharacterMaxLength = 2147483647;
-			this.columns[6].IsSendToBackend = false;
 
 			this.columns.Add(new esColumnMetadata(this, ColumnNames.UserAdded, 7, typeof(System.String), esSystemType.String));
 			this.columns[7].PropertyName = PropertyNames.UserAdded;
 			this.columns[7].CharacterMaxLength = 255;
-			this.columns[7].IsSendToBackend = false;
 
 			this.columns.Add(new esColumnMetadata(this, ColumnNames.ModifiedBy, 8, typeof(System.Int32), esSystemType.Int32));
 			this.columns[8].PropertyName = PropertyNames.ModifiedBy;
-			this.columns[8].IsSendToBackend = false;
 
 			this.columns.Add(new esColumnMetadata(this, ColumnNames.ModifiedOn, 9, typeof(System.DateTime), esSystemType.DateTime));
 			this.columns[9].PropertyName = PropertyNames.ModifiedOn;
-			this.columns[9].IsSendToBackend = false;
 
 			this.columns.Add(new esColumnMetadata(this, ColumnNames.CreatedOn, 10, typeof(System.DateTime), esSystemType.DateTime));
 			this.columns[10].PropertyName = PropertyNames.CreatedOn;
-			this.columns[10].IsSendToBackend = false;
 
 		}
 	

@@ -5,6 +5,7 @@ using System.Data.Common;
 using System.Collections;
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
+using EntitySpaces.DynamicQuery;
 using AldaVio.GlobalDataAccess;
 
 namespace AldaVio.GlobalDataAccess
