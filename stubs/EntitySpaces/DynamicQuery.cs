@@ -24,6 +24,12 @@ namespace EntitySpaces.DynamicQuery
         TableDirect
     }
 
+    public enum esOrderByDirection
+    {
+        Ascending,
+        Descending
+    }
+
     public enum esConjunction
     {
         And,
@@ -228,6 +234,12 @@ namespace EntitySpaces.DynamicQuery
         public esDynamicQuerySerializable OrderBy(params object[] items)
         {
             orderByItems.AddRange(items);
+            return this;
+        }
+
+        public esDynamicQuerySerializable OrderBy(esQueryItem item, esOrderByDirection direction)
+        {
+            orderByItems.Add(new esOrderByItem(item, direction == esOrderByDirection.Descending));
             return this;
         }
 

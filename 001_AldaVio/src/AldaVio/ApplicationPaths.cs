@@ -11,19 +11,13 @@ namespace AldaVio
     /// </summary>
     public static class ApplicationPaths
     {
-        [System.Runtime.InteropServices.DllImport("shfolder.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-        internal static extern int SHGetFolderPath(IntPtr hwndOwner, int nFolder, IntPtr hToken, int dwFlags, StringBuilder lpszPath);
-
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetCommonAldaVioFolderPath(AldaVioVersionNumber ver)
         {
-            const int CSIDL_COMMON_DOCUMENTS = 0x2E;
-            // 260 characters is the classic MAX_PATH buffer that SHGetFolderPath expects to write
-            // into.
             StringBuilder buffer = new StringBuilder(260);
-            // The return code is ignored, so on failure the buffer stays empty and the result
-            // starts with a bare backslash.
-            SHGetFolderPath(IntPtr.Zero, CSIDL_COMMON_DOCUMENTS, IntPtr.Zero, 0, buffer);
+            // The shell's common documents folder; Mono has none on Unix, where the user's home
+            // stands in for it.
+            buffer.Append(Environment.GetFolderPath(Environment.OSVersion.Platform == PlatformID.Unix ? Environment.SpecialFolder.Personal : Environment.SpecialFolder.CommonDocuments));
             switch (ver)
             {
                 case AldaVioVersionNumber.AldaVio5:

@@ -7,10 +7,6 @@ using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Geometry;
 using AldaVio.GlobalDataAccess;
 using VectorDraw.Professional.Constants;
-using vdSpecialTools;
-using vdSpecialTools.LayerMan;
-using Gibraltar;
-using MatrixMath;
 
 namespace AldaVio
 {

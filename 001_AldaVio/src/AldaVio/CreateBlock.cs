@@ -1,36 +1,19 @@
 using DevExpress.XtraEditors;
-using InputBoxes;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Visio;
 using VectorDraw.Actions;
 using VectorDraw.Generics;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.Constants;
-using VectorDraw.Professional.Constants.VectorDrawEvents;
 using VectorDraw.Professional.Control;
-using VectorDraw.Professional.dSelection;
-using VectorDraw.Professional.Events;
-using VectorDraw.Professional.Exceptions;
-using VectorDraw.Professional.ExternalApplication;
-using VectorDraw.Professional.Memory;
-using VectorDraw.Professional.PromptSelectionOptions;
-using VectorDraw.Professional.Resources;
-using VectorDraw.Professional.Utils;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdCommandLine;
-using VectorDraw.Professional.vdConvert;
 using VectorDraw.Professional.vdFigures;
-using VectorDraw.Professional.vdLex;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
-using VectorDraw.Professional.vdPublish;
-using VectorDraw.Professional.vdSelections;
 using VectorDraw.Render;
-using VectorDraw.Serialize;
-using VDrawBaseControl;
 
 namespace AldaVio
 {

@@ -3,7 +3,6 @@ namespace AldaVio
     using System.IO;
     using System.Xml;
     using System.Xml.Serialization;
-    using VectorDraw.Serialize;
 
     /// <summary>
     /// Reads and writes a ReportManifest as XML on disk, using the member layout of ReportManifest

@@ -6,7 +6,6 @@ using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Professional.vdFigures;
 using AldaVio.GlobalDataAccess;
-using GlobalDAL;
 using VectorDraw.Professional.vdCollections;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
@@ -14,7 +13,6 @@ using AldaVio.Delegates;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using VectorDraw.Geometry;
-using AldaVio.AuditTrail.DALAdapter;
 
 namespace AldaVio
 {

@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using AldaVio.Delegates;
 using AldaVio.Translation;
-using VectorDraw.Serialize;
 using VectorDraw.Professional.Constants;
-using VectorDraw.Professional.PrimaryObjects;
 using System.Windows.Forms;
 using VectorDraw.Professional.vdCollections;
+using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional;
 using VectorDraw.Geometry;
 using VectorDraw.Render;
@@ -20,7 +19,7 @@ using VectorDraw.Professional.vdPrimaries;
 
 namespace AldaVio
 {
-    public class Utilities
+    public partial class Utilities
     {
         private Workspace application;
         private WCGenericEventHandler afh;

@@ -1,15 +1,12 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Registrator;
 
-using DevExpress.XtraEditors.Designer;
 
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.ViewInfo;
 using System.Drawing;
 using System.Drawing.Design;
 
-using AldaVio.UCViews;
 
 namespace GALVAVIK.Controls
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using EntitySpaces.DynamicQuery;
 using AldaVio.ProjectFile.DAL;
-using AldaVio.ProjectFile.DAL.Query;
-using AldaVio.MIBETO.TALDAREN.Dialogs;
 using System.Windows.Forms;
 using VectorDraw.Professional.vdPrimaries;
 

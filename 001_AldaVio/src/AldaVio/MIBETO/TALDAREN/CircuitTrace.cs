@@ -3,12 +3,10 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 
-using DialogUtilities;
 
 using AldaVio.ProjectFile.DAL;
 using AldaVio.ES.Common;
 
-using Syncfusion.XlsIO;
 
 
 using VectorDraw.Geometry;
@@ -16,29 +14,19 @@ using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Actions;
 using VectorDraw.Professional.Constants;
-using VectorDraw.Professional.Component.ToolBoxes.SymbolLibraryBrowser;
-using VectorDraw.Professional.dSettings.SettingsForms;
-using VectorDraw.Professional.UI;
-
-using VectorDraw.Professional.Layout;
-using VectorDraw.Professional.Memory;
 
 
 
 
-using VectorDraw.Actions.ActionCollection;
 
-using VectorDraw.ErrorTrapping;
-using VectorDraw.Professional.UserInteraction;
+
 using VectorDraw.Render;
-using VectorDraw.Professional.PrimaryObjects;
 using VectorDraw.Professional.vdFigures;
 
 
 
 
 
-using vdpropgridmod = global::vdPropertyGrid.vdpropgridmod;
 
 
 

@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+
+namespace AldaVio
+{
+    static class Program
+    {
+        /// <summary>
+        /// The program's start: the workspace, then the main window.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            if (!StartupTests.TestPathsExist() || !StartupTests.TestComponentsExist() || !StartupTests.TestDataAccessExist())
+                return;
+            Workspace ws = new Workspace();
+            Application.Run(new MainForm(ws));
+        }
+    }
+}
