@@ -9,9 +9,112 @@ using EntitySpaces.DynamicQuery;
 namespace AldaVio.GlobalDataAccess
 {
 	/// <summary>
-	/// Describes the 'CablePairsTombstones' table: columns in stored order, with the property name of each.
+	/// Columns shared by every tombstone table: ID (the record's own key), DeletedPK (key of the
+	/// deleted row) and DeletedDate.
 	/// </summary>
-	public class CablePairsTombstonesMetadata : esMetadata, IMetadata
+	public abstract class TombstonesMetadata : esMetadata, IMetadata
+	{
+		private readonly string tableName;
+
+		protected TombstonesMetadata(string tableName) : base()
+		{
+			this.tableName = tableName;
+			this.columns.Add(new esColumnMetadata(this, "ID", 0, typeof(System.Guid), esSystemType.Guid, true));
+			this.columns[0].PropertyName = "Id";
+			this.columns.Add(new esColumnMetadata(this, "DeletedPK", 1, typeof(System.Guid), esSystemType.Guid));
+			this.columns.Add(new esColumnMetadata(this, "DeletedDate", 2, typeof(System.DateTime), esSystemType.DateTime));
+		}
+
+		public override string TableName { get { return tableName; } }
+	}
+
+	/// <summary>
+	/// One deletion record: the deleted key and when it was deleted.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	public abstract class TombstonesEntity : EntityBase
+	{
+		[DataMember(EmitDefaultValue = false)]
+		public virtual System.Guid? Id
+		{
+			get
+			{
+				return base.GetSystemGuid("ID");
+			}
+
+			set
+			{
+				if (base.SetSystemGuid("ID", value))
+					OnPropertyChanged("Id");
+			}
+		}
+
+		[DataMember(EmitDefaultValue = false)]
+		public virtual System.Guid? DeletedPK
+		{
+			get
+			{
+				return base.GetSystemGuid("DeletedPK");
+			}
+
+			set
+			{
+				if (base.SetSystemGuid("DeletedPK", value))
+					OnPropertyChanged("DeletedPK");
+			}
+		}
+
+		[DataMember(EmitDefaultValue = false)]
+		public virtual System.DateTime? DeletedDate
+		{
+			get
+			{
+				return base.GetSystemDateTime("DeletedDate");
+			}
+
+			set
+			{
+				if (base.SetSystemDateTime("DeletedDate", value))
+					OnPropertyChanged("DeletedDate");
+			}
+		}
+	}
+
+	[Serializable]
+	public abstract class TombstonesCollection<T> : CollectionBase<T> where T : TombstonesEntity, new()
+	{
+		protected override void HookupQuery(esDynamicQuery query)
+		{
+			query.OnLoadDelegate = this.OnQueryLoaded;
+
+			if (!query.es2.HasConnection)
+			{
+				query.es2.Connection = ((IEntityCollection)this).Connection;
+			}
+		}
+	}
+
+	[Serializable]
+	public abstract class TombstonesQuery : QueryBase
+	{
+		public esQueryItem Id
+		{
+			get { return new esQueryItem(this, "ID", esSystemType.Guid); }
+		}
+
+		public esQueryItem DeletedPK
+		{
+			get { return new esQueryItem(this, "DeletedPK", esSystemType.Guid); }
+		}
+
+		public esQueryItem DeletedDate
+		{
+			get { return new esQueryItem(this, "DeletedDate", esSystemType.DateTime); }
+		}
+	}
+
+	public class CablePairsTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -23,124 +126,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public CablePairsTombstonesMetadata() : base()
+		public CablePairsTombstonesMetadata() : base("CablePairsTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "CablePairsTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the CablePairs table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class CablePairsTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return CablePairsTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class CablePairsTombstonesCollection : CollectionBase<CablePairsTombstones>
+	public class CablePairsTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return CablePairsTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return CablePairsTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class CablePairsTombstonesCollection : TombstonesCollection<CablePairsTombstones>
+	{
+		protected override IMetadata Meta { get { return CablePairsTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new CablePairsTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'CableTypesTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class CableTypesTombstonesMetadata : esMetadata, IMetadata
+	public class CableTypesTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -152,124 +160,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public CableTypesTombstonesMetadata() : base()
+		public CableTypesTombstonesMetadata() : base("CableTypesTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "CableTypesTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the CableTypes table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class CableTypesTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return CableTypesTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class CableTypesTombstonesCollection : CollectionBase<CableTypesTombstones>
+	public class CableTypesTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return CableTypesTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return CableTypesTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class CableTypesTombstonesCollection : TombstonesCollection<CableTypesTombstones>
+	{
+		protected override IMetadata Meta { get { return CableTypesTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new CableTypesTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'ColorCodesTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class ColorCodesTombstonesMetadata : esMetadata, IMetadata
+	public class ColorCodesTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -281,124 +194,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public ColorCodesTombstonesMetadata() : base()
+		public ColorCodesTombstonesMetadata() : base("ColorCodesTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "ColorCodesTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the ColorCodes table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class ColorCodesTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return ColorCodesTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class ColorCodesTombstonesCollection : CollectionBase<ColorCodesTombstones>
+	public class ColorCodesTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return ColorCodesTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return ColorCodesTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class ColorCodesTombstonesCollection : TombstonesCollection<ColorCodesTombstones>
+	{
+		protected override IMetadata Meta { get { return ColorCodesTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new ColorCodesTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'ConnectorsTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class ConnectorsTombstonesMetadata : esMetadata, IMetadata
+	public class ConnectorsTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -410,124 +228,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public ConnectorsTombstonesMetadata() : base()
+		public ConnectorsTombstonesMetadata() : base("ConnectorsTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "ConnectorsTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the Connectors table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class ConnectorsTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return ConnectorsTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class ConnectorsTombstonesCollection : CollectionBase<ConnectorsTombstones>
+	public class ConnectorsTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return ConnectorsTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return ConnectorsTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class ConnectorsTombstonesCollection : TombstonesCollection<ConnectorsTombstones>
+	{
+		protected override IMetadata Meta { get { return ConnectorsTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new ConnectorsTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'DocumentsTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class DocumentsTombstonesMetadata : esMetadata, IMetadata
+	public class DocumentsTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -539,124 +262,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public DocumentsTombstonesMetadata() : base()
+		public DocumentsTombstonesMetadata() : base("DocumentsTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "DocumentsTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the Documents table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class DocumentsTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return DocumentsTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class DocumentsTombstonesCollection : CollectionBase<DocumentsTombstones>
+	public class DocumentsTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return DocumentsTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return DocumentsTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class DocumentsTombstonesCollection : TombstonesCollection<DocumentsTombstones>
+	{
+		protected override IMetadata Meta { get { return DocumentsTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new DocumentsTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'EquipmentTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class EquipmentTombstonesMetadata : esMetadata, IMetadata
+	public class EquipmentTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -668,124 +296,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public EquipmentTombstonesMetadata() : base()
+		public EquipmentTombstonesMetadata() : base("EquipmentTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "EquipmentTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the Equipment table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class EquipmentTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return EquipmentTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class EquipmentTombstonesCollection : CollectionBase<EquipmentTombstones>
+	public class EquipmentTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return EquipmentTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return EquipmentTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class EquipmentTombstonesCollection : TombstonesCollection<EquipmentTombstones>
+	{
+		protected override IMetadata Meta { get { return EquipmentTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new EquipmentTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'InputsTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class InputsTombstonesMetadata : esMetadata, IMetadata
+	public class InputsTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -797,124 +330,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public InputsTombstonesMetadata() : base()
+		public InputsTombstonesMetadata() : base("InputsTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "InputsTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the Inputs table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class InputsTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return InputsTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class InputsTombstonesCollection : CollectionBase<InputsTombstones>
+	public class InputsTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return InputsTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return InputsTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class InputsTombstonesCollection : TombstonesCollection<InputsTombstones>
+	{
+		protected override IMetadata Meta { get { return InputsTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new InputsTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'OutputsTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class OutputsTombstonesMetadata : esMetadata, IMetadata
+	public class OutputsTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -926,124 +364,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public OutputsTombstonesMetadata() : base()
+		public OutputsTombstonesMetadata() : base("OutputsTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "OutputsTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the Outputs table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class OutputsTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return OutputsTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class OutputsTombstonesCollection : CollectionBase<OutputsTombstones>
+	public class OutputsTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return OutputsTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return OutputsTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class OutputsTombstonesCollection : TombstonesCollection<OutputsTombstones>
+	{
+		protected override IMetadata Meta { get { return OutputsTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new OutputsTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'IORelationsTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class IORelationsTombstonesMetadata : esMetadata, IMetadata
+	public class IORelationsTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -1055,124 +398,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public IORelationsTombstonesMetadata() : base()
+		public IORelationsTombstonesMetadata() : base("IORelationsTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "IORelationsTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the IORelations table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class IORelationsTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return IORelationsTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class IORelationsTombstonesCollection : CollectionBase<IORelationsTombstones>
+	public class IORelationsTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return IORelationsTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return IORelationsTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class IORelationsTombstonesCollection : TombstonesCollection<IORelationsTombstones>
+	{
+		protected override IMetadata Meta { get { return IORelationsTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new IORelationsTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'KitsTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class KitsTombstonesMetadata : esMetadata, IMetadata
+	public class KitsTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -1184,124 +432,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public KitsTombstonesMetadata() : base()
+		public KitsTombstonesMetadata() : base("KitsTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "KitsTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the Kits table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class KitsTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return KitsTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class KitsTombstonesCollection : CollectionBase<KitsTombstones>
+	public class KitsTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return KitsTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return KitsTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class KitsTombstonesCollection : TombstonesCollection<KitsTombstones>
+	{
+		protected override IMetadata Meta { get { return KitsTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new KitsTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'KitsItemsTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class KitsItemsTombstonesMetadata : esMetadata, IMetadata
+	public class KitsItemsTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -1313,124 +466,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public KitsItemsTombstonesMetadata() : base()
+		public KitsItemsTombstonesMetadata() : base("KitsItemsTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "KitsItemsTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the KitsItems table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class KitsItemsTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return KitsItemsTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class KitsItemsTombstonesCollection : CollectionBase<KitsItemsTombstones>
+	public class KitsItemsTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return KitsItemsTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return KitsItemsTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class KitsItemsTombstonesCollection : TombstonesCollection<KitsItemsTombstones>
+	{
+		protected override IMetadata Meta { get { return KitsItemsTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new KitsItemsTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'KitsRelationsTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class KitsRelationsTombstonesMetadata : esMetadata, IMetadata
+	public class KitsRelationsTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -1442,124 +500,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public KitsRelationsTombstonesMetadata() : base()
+		public KitsRelationsTombstonesMetadata() : base("KitsRelationsTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "KitsRelationsTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the KitsRelations table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class KitsRelationsTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return KitsRelationsTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class KitsRelationsTombstonesCollection : CollectionBase<KitsRelationsTombstones>
+	public class KitsRelationsTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return KitsRelationsTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return KitsRelationsTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class KitsRelationsTombstonesCollection : TombstonesCollection<KitsRelationsTombstones>
+	{
+		protected override IMetadata Meta { get { return KitsRelationsTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new KitsRelationsTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'ManufacturersTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class ManufacturersTombstonesMetadata : esMetadata, IMetadata
+	public class ManufacturersTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -1571,124 +534,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public ManufacturersTombstonesMetadata() : base()
+		public ManufacturersTombstonesMetadata() : base("ManufacturersTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "ManufacturersTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the Manufacturers table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class ManufacturersTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return ManufacturersTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class ManufacturersTombstonesCollection : CollectionBase<ManufacturersTombstones>
+	public class ManufacturersTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return ManufacturersTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return ManufacturersTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class ManufacturersTombstonesCollection : TombstonesCollection<ManufacturersTombstones>
+	{
+		protected override IMetadata Meta { get { return ManufacturersTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new ManufacturersTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'PinOutProfilesTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class PinOutProfilesTombstonesMetadata : esMetadata, IMetadata
+	public class PinOutProfilesTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -1700,124 +568,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public PinOutProfilesTombstonesMetadata() : base()
+		public PinOutProfilesTombstonesMetadata() : base("PinOutProfilesTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "PinOutProfilesTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the PinOutProfiles table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class PinOutProfilesTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return PinOutProfilesTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class PinOutProfilesTombstonesCollection : CollectionBase<PinOutProfilesTombstones>
+	public class PinOutProfilesTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return PinOutProfilesTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return PinOutProfilesTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class PinOutProfilesTombstonesCollection : TombstonesCollection<PinOutProfilesTombstones>
+	{
+		protected override IMetadata Meta { get { return PinOutProfilesTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new PinOutProfilesTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'PinsTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class PinsTombstonesMetadata : esMetadata, IMetadata
+	public class PinsTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -1829,124 +602,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public PinsTombstonesMetadata() : base()
+		public PinsTombstonesMetadata() : base("PinsTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "PinsTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the Pins table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class PinsTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return PinsTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class PinsTombstonesCollection : CollectionBase<PinsTombstones>
+	public class PinsTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return PinsTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return PinsTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class PinsTombstonesCollection : TombstonesCollection<PinsTombstones>
+	{
+		protected override IMetadata Meta { get { return PinsTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new PinsTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'PreferencesTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class PreferencesTombstonesMetadata : esMetadata, IMetadata
+	public class PreferencesTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -1958,124 +636,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public PreferencesTombstonesMetadata() : base()
+		public PreferencesTombstonesMetadata() : base("PreferencesTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "PreferencesTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the Preferences table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class PreferencesTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return PreferencesTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class PreferencesTombstonesCollection : CollectionBase<PreferencesTombstones>
+	public class PreferencesTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return PreferencesTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return PreferencesTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class PreferencesTombstonesCollection : TombstonesCollection<PreferencesTombstones>
+	{
+		protected override IMetadata Meta { get { return PreferencesTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new PreferencesTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'RevisionNoTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class RevisionNoTombstonesMetadata : esMetadata, IMetadata
+	public class RevisionNoTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -2087,124 +670,29 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public RevisionNoTombstonesMetadata() : base()
+		public RevisionNoTombstonesMetadata() : base("RevisionNoTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "RevisionNoTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the RevisionNo table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class RevisionNoTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return RevisionNoTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class RevisionNoTombstonesCollection : CollectionBase<RevisionNoTombstones>
+	public class RevisionNoTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return RevisionNoTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return RevisionNoTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class RevisionNoTombstonesCollection : TombstonesCollection<RevisionNoTombstones>
+	{
+		protected override IMetadata Meta { get { return RevisionNoTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new RevisionNoTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
-	/// <summary>
-	/// Describes the 'SignalTypesTombstones' table: columns in stored order, with the property name of each.
-	/// </summary>
-	public class SignalTypesTombstonesMetadata : esMetadata, IMetadata
+	public class SignalTypesTombstonesMetadata : TombstonesMetadata
 	{
 		private static volatile IMetadata _meta = null;
 
@@ -2216,157 +704,32 @@ namespace AldaVio.GlobalDataAccess
 			return _meta;
 		}
 
-		public SignalTypesTombstonesMetadata() : base()
+		public SignalTypesTombstonesMetadata() : base("SignalTypesTombstones")
 		{
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.Id, 0, typeof(System.Guid), esSystemType.Guid, true));
-			this.columns[0].PropertyName = PropertyNames.Id;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedPK, 1, typeof(System.Guid), esSystemType.Guid));
-			this.columns[1].PropertyName = PropertyNames.DeletedPK;
-			this.columns.Add(new esColumnMetadata(this, ColumnNames.DeletedDate, 2, typeof(System.DateTime), esSystemType.DateTime));
-			this.columns[2].PropertyName = PropertyNames.DeletedDate;
-		}
-
-		public override string TableName { get { return "SignalTypesTombstones"; } }
-
-		public class PropertyNames
-		{
-			public const string Id = "Id";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-
-		public class ColumnNames
-		{
-			public const string Id = "ID";
-			public const string DeletedPK = "DeletedPK";
-			public const string DeletedDate = "DeletedDate";
-		}
-	}
-	/// <summary>
-	/// One deletion record of the SignalTypes table: the deleted key and when it was deleted.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	public class SignalTypesTombstones : EntityBase
-	{
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? Id
-		{
-			get
-			{
-				return base.GetSystemGuid("ID");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("ID", value))
-					OnPropertyChanged("Id");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.Guid? DeletedPK
-		{
-			get
-			{
-				return base.GetSystemGuid("DeletedPK");
-			}
-
-			set
-			{
-				if (base.SetSystemGuid("DeletedPK", value))
-					OnPropertyChanged("DeletedPK");
-			}
-		}
-
-		[DataMember(EmitDefaultValue = false)]
-		public virtual System.DateTime? DeletedDate
-		{
-			get
-			{
-				return base.GetSystemDateTime("DeletedDate");
-			}
-
-			set
-			{
-				if (base.SetSystemDateTime("DeletedDate", value))
-					OnPropertyChanged("DeletedDate");
-			}
-		}
-
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return SignalTypesTombstonesMetadata.Meta();
-			}
 		}
 	}
 
 	[Serializable]
-	public class SignalTypesTombstonesCollection : CollectionBase<SignalTypesTombstones>
+	public class SignalTypesTombstones : TombstonesEntity
 	{
-		protected override IMetadata Meta
-		{
-			get
-			{
-				return SignalTypesTombstonesMetadata.Meta();
-			}
-		}
+		protected override IMetadata Meta { get { return SignalTypesTombstonesMetadata.Meta(); } }
+	}
+
+	[Serializable]
+	public class SignalTypesTombstonesCollection : TombstonesCollection<SignalTypesTombstones>
+	{
+		protected override IMetadata Meta { get { return SignalTypesTombstonesMetadata.Meta(); } }
 
 		protected override esDynamicQuery GetDynamicQuery()
 		{
 			return new SignalTypesTombstonesQuery();
 		}
-
-		protected override void HookupQuery(esDynamicQuery query)
-		{
-			query.OnLoadDelegate = this.OnQueryLoaded;
-
-			if (!query.es2.HasConnection)
-			{
-				query.es2.Connection = ((IEntityCollection)this).Connection;
-			}
-		}
 	}
 
 	[Serializable]
-	public abstract class esCableTypesTombstonesQuery : QueryBase
+	public class CableTypesTombstonesQuery : TombstonesQuery
 	{
-		override protected IMetadata Meta
-		{
-			get { return CableTypesTombstonesMetadata.Meta(); }
-		}
-
-		public esQueryItem Id
-		{
-			get { return new esQueryItem(this, "ID", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedPK
-		{
-			get { return new esQueryItem(this, "DeletedPK", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedDate
-		{
-			get { return new esQueryItem(this, "DeletedDate", esSystemType.DateTime); }
-		}
-
-	}
-
-	[Serializable]
-	[System.Diagnostics.DebuggerDisplay("Query = {Parse()}")]
-	public class CableTypesTombstonesQuery : esCableTypesTombstonesQuery
-	{
-		public CableTypesTombstonesQuery()
-		{
-		}
-
-		public CableTypesTombstonesQuery(string joinAlias)
-		{
-			this.es.JoinAlias = joinAlias;
-		}
+		override protected IMetadata Meta { get { return CableTypesTombstonesMetadata.Meta(); } }
 
 		protected override string GetQueryName()
 		{
@@ -2375,42 +738,9 @@ namespace AldaVio.GlobalDataAccess
 	}
 
 	[Serializable]
-	public abstract class esConnectorsTombstonesQuery : QueryBase
+	public class ConnectorsTombstonesQuery : TombstonesQuery
 	{
-		override protected IMetadata Meta
-		{
-			get { return ConnectorsTombstonesMetadata.Meta(); }
-		}
-
-		public esQueryItem Id
-		{
-			get { return new esQueryItem(this, "ID", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedPK
-		{
-			get { return new esQueryItem(this, "DeletedPK", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedDate
-		{
-			get { return new esQueryItem(this, "DeletedDate", esSystemType.DateTime); }
-		}
-
-	}
-
-	[Serializable]
-	[System.Diagnostics.DebuggerDisplay("Query = {Parse()}")]
-	public class ConnectorsTombstonesQuery : esConnectorsTombstonesQuery
-	{
-		public ConnectorsTombstonesQuery()
-		{
-		}
-
-		public ConnectorsTombstonesQuery(string joinAlias)
-		{
-			this.es.JoinAlias = joinAlias;
-		}
+		override protected IMetadata Meta { get { return ConnectorsTombstonesMetadata.Meta(); } }
 
 		protected override string GetQueryName()
 		{
@@ -2419,42 +749,9 @@ namespace AldaVio.GlobalDataAccess
 	}
 
 	[Serializable]
-	public abstract class esDocumentsTombstonesQuery : QueryBase
+	public class DocumentsTombstonesQuery : TombstonesQuery
 	{
-		override protected IMetadata Meta
-		{
-			get { return DocumentsTombstonesMetadata.Meta(); }
-		}
-
-		public esQueryItem Id
-		{
-			get { return new esQueryItem(this, "ID", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedPK
-		{
-			get { return new esQueryItem(this, "DeletedPK", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedDate
-		{
-			get { return new esQueryItem(this, "DeletedDate", esSystemType.DateTime); }
-		}
-
-	}
-
-	[Serializable]
-	[System.Diagnostics.DebuggerDisplay("Query = {Parse()}")]
-	public class DocumentsTombstonesQuery : esDocumentsTombstonesQuery
-	{
-		public DocumentsTombstonesQuery()
-		{
-		}
-
-		public DocumentsTombstonesQuery(string joinAlias)
-		{
-			this.es.JoinAlias = joinAlias;
-		}
+		override protected IMetadata Meta { get { return DocumentsTombstonesMetadata.Meta(); } }
 
 		protected override string GetQueryName()
 		{
@@ -2463,42 +760,9 @@ namespace AldaVio.GlobalDataAccess
 	}
 
 	[Serializable]
-	public abstract class esInputsTombstonesQuery : QueryBase
+	public class InputsTombstonesQuery : TombstonesQuery
 	{
-		override protected IMetadata Meta
-		{
-			get { return InputsTombstonesMetadata.Meta(); }
-		}
-
-		public esQueryItem Id
-		{
-			get { return new esQueryItem(this, "ID", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedPK
-		{
-			get { return new esQueryItem(this, "DeletedPK", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedDate
-		{
-			get { return new esQueryItem(this, "DeletedDate", esSystemType.DateTime); }
-		}
-
-	}
-
-	[Serializable]
-	[System.Diagnostics.DebuggerDisplay("Query = {Parse()}")]
-	public class InputsTombstonesQuery : esInputsTombstonesQuery
-	{
-		public InputsTombstonesQuery()
-		{
-		}
-
-		public InputsTombstonesQuery(string joinAlias)
-		{
-			this.es.JoinAlias = joinAlias;
-		}
+		override protected IMetadata Meta { get { return InputsTombstonesMetadata.Meta(); } }
 
 		protected override string GetQueryName()
 		{
@@ -2507,42 +771,9 @@ namespace AldaVio.GlobalDataAccess
 	}
 
 	[Serializable]
-	public abstract class esOutputsTombstonesQuery : QueryBase
+	public class OutputsTombstonesQuery : TombstonesQuery
 	{
-		override protected IMetadata Meta
-		{
-			get { return OutputsTombstonesMetadata.Meta(); }
-		}
-
-		public esQueryItem Id
-		{
-			get { return new esQueryItem(this, "ID", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedPK
-		{
-			get { return new esQueryItem(this, "DeletedPK", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedDate
-		{
-			get { return new esQueryItem(this, "DeletedDate", esSystemType.DateTime); }
-		}
-
-	}
-
-	[Serializable]
-	[System.Diagnostics.DebuggerDisplay("Query = {Parse()}")]
-	public class OutputsTombstonesQuery : esOutputsTombstonesQuery
-	{
-		public OutputsTombstonesQuery()
-		{
-		}
-
-		public OutputsTombstonesQuery(string joinAlias)
-		{
-			this.es.JoinAlias = joinAlias;
-		}
+		override protected IMetadata Meta { get { return OutputsTombstonesMetadata.Meta(); } }
 
 		protected override string GetQueryName()
 		{
@@ -2551,42 +782,9 @@ namespace AldaVio.GlobalDataAccess
 	}
 
 	[Serializable]
-	public abstract class esPinOutProfilesTombstonesQuery : QueryBase
+	public class PinOutProfilesTombstonesQuery : TombstonesQuery
 	{
-		override protected IMetadata Meta
-		{
-			get { return PinOutProfilesTombstonesMetadata.Meta(); }
-		}
-
-		public esQueryItem Id
-		{
-			get { return new esQueryItem(this, "ID", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedPK
-		{
-			get { return new esQueryItem(this, "DeletedPK", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedDate
-		{
-			get { return new esQueryItem(this, "DeletedDate", esSystemType.DateTime); }
-		}
-
-	}
-
-	[Serializable]
-	[System.Diagnostics.DebuggerDisplay("Query = {Parse()}")]
-	public class PinOutProfilesTombstonesQuery : esPinOutProfilesTombstonesQuery
-	{
-		public PinOutProfilesTombstonesQuery()
-		{
-		}
-
-		public PinOutProfilesTombstonesQuery(string joinAlias)
-		{
-			this.es.JoinAlias = joinAlias;
-		}
+		override protected IMetadata Meta { get { return PinOutProfilesTombstonesMetadata.Meta(); } }
 
 		protected override string GetQueryName()
 		{
@@ -2595,42 +793,9 @@ namespace AldaVio.GlobalDataAccess
 	}
 
 	[Serializable]
-	public abstract class esPinsTombstonesQuery : QueryBase
+	public class PinsTombstonesQuery : TombstonesQuery
 	{
-		override protected IMetadata Meta
-		{
-			get { return PinsTombstonesMetadata.Meta(); }
-		}
-
-		public esQueryItem Id
-		{
-			get { return new esQueryItem(this, "ID", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedPK
-		{
-			get { return new esQueryItem(this, "DeletedPK", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedDate
-		{
-			get { return new esQueryItem(this, "DeletedDate", esSystemType.DateTime); }
-		}
-
-	}
-
-	[Serializable]
-	[System.Diagnostics.DebuggerDisplay("Query = {Parse()}")]
-	public class PinsTombstonesQuery : esPinsTombstonesQuery
-	{
-		public PinsTombstonesQuery()
-		{
-		}
-
-		public PinsTombstonesQuery(string joinAlias)
-		{
-			this.es.JoinAlias = joinAlias;
-		}
+		override protected IMetadata Meta { get { return PinsTombstonesMetadata.Meta(); } }
 
 		protected override string GetQueryName()
 		{
@@ -2639,42 +804,9 @@ namespace AldaVio.GlobalDataAccess
 	}
 
 	[Serializable]
-	public abstract class esPreferencesTombstonesQuery : QueryBase
+	public class PreferencesTombstonesQuery : TombstonesQuery
 	{
-		override protected IMetadata Meta
-		{
-			get { return PreferencesTombstonesMetadata.Meta(); }
-		}
-
-		public esQueryItem Id
-		{
-			get { return new esQueryItem(this, "ID", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedPK
-		{
-			get { return new esQueryItem(this, "DeletedPK", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedDate
-		{
-			get { return new esQueryItem(this, "DeletedDate", esSystemType.DateTime); }
-		}
-
-	}
-
-	[Serializable]
-	[System.Diagnostics.DebuggerDisplay("Query = {Parse()}")]
-	public class PreferencesTombstonesQuery : esPreferencesTombstonesQuery
-	{
-		public PreferencesTombstonesQuery()
-		{
-		}
-
-		public PreferencesTombstonesQuery(string joinAlias)
-		{
-			this.es.JoinAlias = joinAlias;
-		}
+		override protected IMetadata Meta { get { return PreferencesTombstonesMetadata.Meta(); } }
 
 		protected override string GetQueryName()
 		{
@@ -2683,42 +815,9 @@ namespace AldaVio.GlobalDataAccess
 	}
 
 	[Serializable]
-	public abstract class esSignalTypesTombstonesQuery : QueryBase
+	public class SignalTypesTombstonesQuery : TombstonesQuery
 	{
-		override protected IMetadata Meta
-		{
-			get { return SignalTypesTombstonesMetadata.Meta(); }
-		}
-
-		public esQueryItem Id
-		{
-			get { return new esQueryItem(this, "ID", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedPK
-		{
-			get { return new esQueryItem(this, "DeletedPK", esSystemType.Guid); }
-		}
-
-		public esQueryItem DeletedDate
-		{
-			get { return new esQueryItem(this, "DeletedDate", esSystemType.DateTime); }
-		}
-
-	}
-
-	[Serializable]
-	[System.Diagnostics.DebuggerDisplay("Query = {Parse()}")]
-	public class SignalTypesTombstonesQuery : esSignalTypesTombstonesQuery
-	{
-		public SignalTypesTombstonesQuery()
-		{
-		}
-
-		public SignalTypesTombstonesQuery(string joinAlias)
-		{
-			this.es.JoinAlias = joinAlias;
-		}
+		override protected IMetadata Meta { get { return SignalTypesTombstonesMetadata.Meta(); } }
 
 		protected override string GetQueryName()
 		{

@@ -541,7 +541,7 @@ namespace EntitySpaces.Core
 
     /// <summary>Base of the generated collections: a bindable list of entities of one table.</summary>
     [Serializable]
-    public abstract class esEntityCollection<T> : esEntityCollectionBase, IList<T>, IBindingList where T : esEntity, new()
+    public abstract class esEntityCollection<T> : esEntityCollectionBase, IList<T>, IBindingList, ICancelAddNew where T : esEntity, new()
     {
         private readonly List<T> entities = new List<T>();
         private readonly List<T> deleted = new List<T>();
@@ -777,6 +777,14 @@ namespace EntitySpaces.Core
         }
 
         object IBindingList.AddNew() { return AddNew(); }
+
+        /// <summary>A grid's new row that is abandoned leaves the collection unsaved.</summary>
+        void ICancelAddNew.CancelNew(int itemIndex)
+        {
+            if (itemIndex >= 0 && itemIndex < View.Count && View[itemIndex].es.IsAdded) View[itemIndex].MarkAsDeleted();
+        }
+
+        void ICancelAddNew.EndNew(int itemIndex) { }
         bool IBindingList.AllowRemove { get { return AllowDelete; } }
         bool IBindingList.SupportsChangeNotification { get { return true; } }
         bool IBindingList.SupportsSearching { get { return false; } }

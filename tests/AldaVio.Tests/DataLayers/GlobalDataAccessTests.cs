@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
+using System.Linq.Expressions;
+using System.Windows.Forms;
 using AldaVio.GlobalDataAccess;
+using AldaVio.GlobalDataAccess.Extensions;
 using Xunit;
 
 namespace AldaVio.Tests.DataLayers
@@ -212,6 +215,34 @@ namespace AldaVio.Tests.DataLayers
             EquipmentCollection loaded = new EquipmentCollection(db);
             loaded.LoadAll();
             Assert.Equal("Stage box", loaded[0].UpToKitsCollection.Single().KitName);
+        }
+    
+        [Fact]
+        public void Outputs_FilteredWithAPredicate_AreTheRowsAGridShows()
+        {
+            OutputsCollection outs = new OutputsCollection(db);
+            foreach (string name in new[] { "C", "A", "B" })
+            {
+                Outputs o = outs.AddNew();
+                o.OutputGUID = Guid.NewGuid();
+                o.Name = name;
+            }
+            outs.Save();
+            outs = new OutputsCollection(db);
+            outs.LoadAll();
+
+            Expression<Func<Outputs, bool>> predicate = PredicateBuilder.False<Outputs>();
+            predicate = predicate.Or<Outputs>(p => p.Name == "C");
+            predicate = predicate.Or<Outputs>(p => p.Name == "A");
+            outs.Filter = outs.AsQueryable<Outputs>().Where(predicate).OrderBy(p => p.Name);
+
+            using (DataGridView grid = new DataGridView { AllowUserToAddRows = false, BindingContext = new BindingContext() })
+            {
+                grid.DataSource = outs;
+                Assert.Equal(new object[] { "A", "C" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value));
+                outs.AddNew().Name = "D";
+                Assert.Equal(3, grid.Rows.Count);
+            }
         }
     }
 }
