@@ -327,9 +327,8 @@ namespace AldaVio.GlobalDataAccess
 					    }
               else
               {
-                // A record with no parent key is counted in RecordsUpdatedHere, not
-                // RecordsOrphanedHere. The That branch counts the same case as orphaned.
-                stats.RecordsUpdatedHere++;
+                // A record with no parent key is counted as orphaned, as in the That branch.
+                stats.RecordsOrphanedHere++;
               }
             }
             else if (newEnt.es.Meta.Columns.FindByColumnName(col.PropertyName) != null)

@@ -84,7 +84,8 @@ namespace EntitySpaces.Core
         public readonly HashSet<object> Visited = new HashSet<object>();
         public bool ContinueOnError;
 
-        public void Execute(esConnection conn, string sql, esParameters parms)
+        /// <summary>Runs one statement in the save's transaction; returns the last inserted row id.</summary>
+        public long Execute(esConnection conn, string sql, esParameters parms)
         {
             string key = conn.Element.ConnectionString;
             KeyValuePair<SqliteConnection, SqliteTransaction> ct;
@@ -96,6 +97,8 @@ namespace EntitySpaces.Core
             }
             using (SqliteCommand cmd = esDataProvider.Command(ct.Key, ct.Value, sql, parms))
                 cmd.ExecuteNonQuery();
+            using (SqliteCommand cmd = esDataProvider.Command(ct.Key, ct.Value, "SELECT last_insert_rowid()", null))
+                return Convert.ToInt64(cmd.ExecuteScalar());
         }
 
         public void Commit()
@@ -468,7 +471,12 @@ namespace EntitySpaces.Core
             {
                 sql.Append("DELETE FROM [" + meta.TableName + "]" + KeyWhere(meta, parms));
             }
-            ctx.Execute(es.Connection, sql.ToString(), parms);
+            long rowId = ctx.Execute(es.Connection, sql.ToString(), parms);
+
+            // An auto-increment key left empty takes the value the database gave it.
+            esColumnMetadata auto = meta.Columns.FirstOrDefault(c => c.IsAutoIncrement);
+            if (rowState == esDataRowState.Added && auto != null && GetColumn(auto.Name) == null)
+                current[auto.Name] = esDataProvider.ToType(rowId, auto.esType);
         }
 
         /// <summary>WHERE clause on the original key values (all columns for a table without a key).</summary>

@@ -74,6 +74,12 @@ namespace AldaVio.Tests.DataLayers
             input.InputGUID = Guid.NewGuid();
             input.Name = "In 1";
             eqs.Save();
+            DocumentsCollection docs = new DocumentsCollection(local);
+            Documents doc = docs.AddNew();
+            doc.PKDoc = Guid.NewGuid();
+            doc.FKEquipment = eq.EquipmentGUID;
+            doc.Name = "Manual";
+            docs.Save();
 
             wcSynchronizer sync = new wcSynchronizer();
             List<SyncStats> stats = sync.SynchronizeAll(local, remote, localConflicts, remoteConflicts,
@@ -93,6 +99,9 @@ namespace AldaVio.Tests.DataLayers
                 e.LoadAll();
                 Assert.Equal(onlyLocal, e.Single().FKManufacturer);
                 Assert.Equal("In 1", e.Single().InputsCollectionByFKEquip.Single().Name);
+                Documents d = e.Single().DocumentsCollectionByFKEquipment.Single();
+                Assert.Equal(doc.PKDoc, d.PKDoc);
+                Assert.Equal("Manual", d.Name);
             }
             Assert.Equal(edited, Load(remoteConflicts).Single().ManuGUID);
             Assert.Empty(Load(localConflicts));
