@@ -8,6 +8,7 @@ using Xunit;
 
 namespace AldaVio.Tests.DataLayers
 {
+    [Collection("DataLayers")]
     public class GlobalDataAccessTests : IDisposable
     {
         private readonly TempDatabases dbs = new TempDatabases();

@@ -6,6 +6,7 @@ using Xunit;
 
 namespace AldaVio.Tests.DataLayers
 {
+    [Collection("DataLayers")]
     public class PermissionsAndLanguagesTests : IDisposable
     {
         private readonly TempDatabases dbs = new TempDatabases();

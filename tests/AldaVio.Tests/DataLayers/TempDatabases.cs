@@ -4,7 +4,10 @@ using EntitySpaces.Interfaces;
 
 namespace AldaVio.Tests.DataLayers
 {
-    /// <summary>SQLite files in a temp folder, each made by a part's schema and registered as a named connection.</summary>
+    /// <summary>
+    /// SQLite files in a temp folder, each made by a part's schema and registered as a named connection.
+    /// The tests using it share the "DataLayers" collection: the default connection is one static setting.
+    /// </summary>
     public sealed class TempDatabases : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "aldavio-db-" + Guid.NewGuid().ToString("N"));
