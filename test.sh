@@ -3,9 +3,10 @@
 set -o pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
-xvfb-run -a dotnet test AldaVio.sln 2>&1 | tee /tmp/aldavio-test.log
+log=$(mktemp)
+xvfb-run -a dotnet test AldaVio.sln 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
 # the plain closing line: "N passed, N failed"
-grep -E '^(Passed|Failed)!' /tmp/aldavio-test.log | sed -E 's/.*Failed: *([0-9]+), Passed: *([0-9]+).*/\2 \1/' \
+grep -E "^(Passed|Failed)!" "$log" | sed -E 's/.*Failed: *([0-9]+), Passed: *([0-9]+).*/\2 \1/' \
   | awk '{p+=$1; f+=$2} END {printf "%d passed, %d failed\n", p, f}'
 exit $rc
