@@ -23,6 +23,7 @@ namespace DevExpress.XtraBars
     public enum MenuDrawMode { Default, SmallImagesText, LargeImagesText, LargeImagesTextDescription }
     public enum CheckBoxVisibility { None, BeforeText, AfterText }
     public enum BarMenuMerge { Add, Replace, MergeItems, Remove }
+    public enum BarItemEventFireMode { Default, Immediate, Postponed }
 
     public class ItemClickEventArgs : EventArgs
     {
@@ -117,6 +118,12 @@ namespace DevExpress.XtraBars
         public int MergeOrder { get; set; }
         public object Tag { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public StateAppearances ItemAppearance { get; } = new StateAppearances();
+        public BarItemEventFireMode ItemClickFireMode { get; set; }
+        public string ShortcutKeyDisplayString { get; set; }
+        public int Width { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
+        public bool CausesValidation { get; set; }
         public BarManager Manager { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonControl Ribbon { get; internal set; }
         public event ItemClickEventHandler ItemClick;
@@ -193,7 +200,7 @@ namespace DevExpress.XtraBars
         public BarSubItem() { }
         public BarSubItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }
         public MenuDrawMode MenuDrawMode { get; set; }
-        public DefaultBoolean ShowMenuCaption { get; set; }
+        public bool ShowMenuCaption { get; set; }
         public string MenuCaption { get; set; }
         public event EventHandler Popup;
         internal void RaisePopup() { Popup?.Invoke(this, EventArgs.Empty); }
@@ -234,6 +241,8 @@ namespace DevExpress.XtraBars
         object editValue;
         public RepositoryItem Edit { get; set; }
         public int EditWidth { get; set; } = 100;
+        public event ItemClickEventHandler HiddenEditor;
+        public event ItemClickEventHandler ShownEditor;
         public int EditHeight { get; set; }
         public object EditValue { get { return editValue; } set { if (Equals(editValue, value)) return; editValue = value; EditValueChanged?.Invoke(this, EventArgs.Empty); } }
         public event EventHandler EditValueChanged;
@@ -246,6 +255,12 @@ namespace DevExpress.XtraBars
         public bool UseWholeRow { get; set; }
         public bool MultiLine { get; set; }
         public bool DrawSizeGrip { get; set; }
+        public bool AllowRename { get; set; }
+        public bool AllowLinkLighting { get; set; } = true;
+        public bool DisableClose { get; set; }
+        public bool DisableCustomization { get; set; }
+        public Size DefaultGlyphSize { get; set; }
+        public Size DefaultLargeGlyphSize { get; set; }
     }
 
     /// <summary>A toolbar, status bar or main menu: a ToolStrip of its links on the manager's form.</summary>

@@ -70,6 +70,7 @@ namespace DevExpress.XtraBars.Docking
         public int SavedIndex { get; set; }
         public DockingStyle SavedDock { get; set; }
         public string TabText { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
         public string Hint { get; set; }
         public Image Image { get; set; }
         public int ImageIndex { get; set; } = -1;
@@ -352,6 +353,7 @@ namespace DevExpress.XtraTab
     public class XtraTabPage : TabPage
     {
         public bool PageVisible { get; set; } = true;
+        public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
         public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
         public Image Image { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();

@@ -267,6 +267,7 @@ namespace DevExpress.XtraEditors
         public event CancelEventHandler QueryPopUp { add { Properties.QueryPopUp += value; } remove { Properties.QueryPopUp -= value; } }
         public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
         public event CloseUpEventHandler CloseUp { add { Properties.CloseUp += value; } remove { Properties.CloseUp -= value; } }
+        public event CancelEventHandler QueryCloseUp { add { Properties.QueryCloseUp += value; } remove { Properties.QueryCloseUp -= value; } }
         public event EventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
         public virtual bool IsPopupOpen => false;
         public virtual void ShowPopup() { }
@@ -506,6 +507,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         public event SpinEventHandler Spin { add { Properties.Spin += value; } remove { Properties.Spin -= value; } }
+        public event ButtonPressedEventHandler ButtonClick { add { Properties.ButtonClick += value; } remove { Properties.ButtonClick -= value; } }
 
         public decimal Value
         {
@@ -604,6 +606,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
         public event EventHandler SelectedIndexChanged { add { Properties.SelectedIndexChanged += value; } remove { Properties.SelectedIndexChanged -= value; } }
+        public bool AutoSizeInLayoutControl { get; set; }
 
         public int SelectedIndex
         {
@@ -725,6 +728,7 @@ namespace DevExpress.XtraEditors
             if (popup == null || IsPopupOpen || !Properties.RaiseQueryPopUp(this)) return;
             popup.OwnerEdit = this;
             dropDown = new ToolStripDropDown { AutoClose = Properties.CloseOnOuterMouseClick, Padding = Padding.Empty };
+            dropDown.Closing += (s, e) => { if (!Properties.RaiseQueryCloseUp(this)) e.Cancel = true; };
             dropDown.Items.Add(new ToolStripControlHost(popup) { AutoSize = false, Size = popup.Size, Margin = Padding.Empty, Padding = Padding.Empty });
             dropDown.Closed += (s, e) =>
             {

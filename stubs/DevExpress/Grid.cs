@@ -173,6 +173,7 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }
+        public bool ReadOnly { get { return OptionsColumn.ReadOnly; } set { OptionsColumn.ReadOnly = value; } }
         public ColumnView View { get; internal set; }
         public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
         public string GetCaption() => string.IsNullOrEmpty(Caption) ? FieldName : Caption;

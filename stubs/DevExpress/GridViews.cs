@@ -116,6 +116,11 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ViewOptionsDetail { public bool AllowZoomDetail { get; set; } = true; public bool EnableMasterViewMode { get; set; } = true; public bool ShowDetailTabs { get; set; } = true; }
     public class ViewOptionsMenu { public bool EnableColumnMenu { get; set; } = true; }
 
+    public class ViewAppearances
+    {
+        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
+    }
+
     /// <summary>The base of the views.</summary>
     public class BaseView : Component, ISupportInitialize
     {
@@ -125,7 +130,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get; set; }
         public string ViewCaption { get; set; }
         public GridControl GridControl { get { return grid; } set { grid = value; OnAttached(); } }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public ViewAppearances Appearance { get; } = new ViewAppearances();
         internal DataGridView Grid => grid != null && grid.MainView == this ? grid.Grid : null;
         protected virtual void OnAttached() { }
         public void BeginInit() { }

@@ -52,6 +52,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public GridView() { }
         public int IndicatorWidth { get; set; } = -1;
+        public string VertScrollTipFieldName { get; set; }
         public string GroupPanelText { get; set; }
         public int RowHeight { get; set; } = -1;
         public int ColumnPanelRowHeight { get; set; } = -1;
@@ -151,7 +152,7 @@ namespace DevExpress.XtraGrid.Views.Layout
         public string CardCaptionFormat { get; set; }
         public LayoutViewOptionsCarouselMode OptionsCarouselMode { get; } = new LayoutViewOptionsCarouselMode();
         public LayoutViewOptionsItemText OptionsItemText { get; } = new LayoutViewOptionsItemText();
-        public DevExpress.XtraLayout.LayoutControlGroup HiddenItems { get; } = new DevExpress.XtraLayout.LayoutControlGroup();
+        public DevExpress.XtraLayout.Utils.LayoutGroupItemCollection HiddenItems { get; } = new DevExpress.XtraLayout.Utils.LayoutGroupItemCollection();
     }
 
     /// <summary>A field of a card: the layout item that shows one column.</summary>
@@ -165,6 +166,6 @@ namespace DevExpress.XtraGrid.Views.Layout
     {
         public bool ExpandButtonVisible { get; set; }
         public bool CaptionImageVisible { get; set; }
-        public DevExpress.Utils.Locations HeaderButtonsLocation { get; set; }
+        public LayoutViewOptionsItemText OptionsItemText { get; } = new LayoutViewOptionsItemText();
     }
 }

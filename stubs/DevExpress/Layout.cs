@@ -61,6 +61,9 @@ namespace DevExpress.XtraLayout
         public bool AllowHtmlStringInCaption { get; set; }
         public bool ShowInCustomizationForm { get; set; } = true;
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
+        public DevExpress.Utils.Locations TextLocation { get; set; }
+        public int TextToControlDistance { get; set; }
+        public bool AllowHide { get; set; } = true;
         public object Tag { get; set; }
         public LayoutGroup Parent { get; internal set; }
         public LayoutControl Owner { get; internal set; }
@@ -73,13 +76,16 @@ namespace DevExpress.XtraLayout
     public class LayoutControlItem : BaseLayoutItem
     {
         public Control Control { get; set; }
-        public DevExpress.Utils.Locations TextLocation { get; set; }
-        public int TextToControlDistance { get; set; }
+        public bool ContentVisible { get; set; } = true;
+        public bool FillControlToClientArea { get; set; } = true;
+        public bool TrimClientAreaToControl { get; set; } = true;
+        public ContentAlignment ImageAlignment { get; set; }
+        public BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new BaseLayoutItemOptionsToolTip();
     }
 
     public class EmptySpaceItem : BaseLayoutItem { }
     public class SimpleSeparator : BaseLayoutItem { }
-    public class SplitterItem : BaseLayoutItem { }
+    public class SplitterItem : BaseLayoutItem { public bool TrimClientAreaToControl { get; set; } }
     public class SimpleLabelItem : BaseLayoutItem { }
 
     public class LayoutGroup : BaseLayoutItem
@@ -87,12 +93,13 @@ namespace DevExpress.XtraLayout
         public LayoutGroup() { Items.CollectionChanged += (s, e) => { foreach (var i in Items) i.Parent = this; Owner?.PerformLayout(); }; }
         public LayoutGroupItemCollection Items { get; } = new LayoutGroupItemCollection();
         public bool GroupBordersVisible { get; set; } = true;
-        public bool EnableIndentsWithoutBorders { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public bool Enabled { get; set; } = true;
         public bool ExpandButtonVisible { get; set; }
         public bool Expanded { get; set; } = true;
         public LayoutMode LayoutMode { get; set; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
-        public DefaultBoolean AllowDrawBackground { get; set; }
+        public bool AllowDrawBackground { get; set; } = true;
         public DevExpress.Utils.GroupElementLocation HeaderButtonsLocation { get; set; }
         public T AddItem<T>(T item) where T : BaseLayoutItem { Items.Add(item); return item; }
         public LayoutControlItem AddItem(string text, Control control) => AddItem(new LayoutControlItem { Text = text, Control = control });
@@ -152,8 +159,9 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup AddTabPage(string text) { var g = new LayoutControlGroup { Text = text }; TabPages.Add(g); return g; }
     }
 
-    public class OptionsView { public bool UseDefaultDragAndDropRendering { get; set; } = true; public bool AllowHotTrack { get; set; } }
-    public class OptionsCustomizationForm { public bool ShowPropertyGrid { get; set; } }
+    public class OptionsView { public bool UseDefaultDragAndDropRendering { get; set; } = true; public bool AllowHotTrack { get; set; } public bool AlwaysScrollActiveControlIntoView { get; set; } = true; }
+    public class BaseLayoutItemOptionsToolTip { public string ToolTip { get; set; } }
+    public class OptionsCustomizationForm { public bool ShowPropertyGrid { get; set; } public bool DesignTimeCustomizationFormPositionAndSize { get; set; } }
 
     /// <summary>Places the controls of its items from top to bottom.</summary>
     public class LayoutControl : ContainerControl, ISupportInitialize
@@ -164,7 +172,7 @@ namespace DevExpress.XtraLayout
 
         public LayoutControl() { AutoScroll = true; }
         public LayoutControlGroup Root { get { return root; } set { root = value; PerformLayout(); } }
-        public LayoutControlGroup HiddenItems { get; } = new LayoutControlGroup();
+        public LayoutGroupItemCollection HiddenItems { get; } = new LayoutGroupItemCollection();
         public OptionsView OptionsView { get; } = new OptionsView();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public Rectangle CustomizationFormBounds { get; set; }
@@ -184,7 +192,7 @@ namespace DevExpress.XtraLayout
             try
             {
                 foreach (var c in captions.Values) c.Visible = false;
-                foreach (var item in HiddenItems.Items.OfType<LayoutControlItem>()) if (item.Control != null) item.Control.Visible = false;
+                foreach (var item in HiddenItems.OfType<LayoutControlItem>()) if (item.Control != null) item.Control.Visible = false;
                 var pos = AutoScrollPosition;
                 int y = Place(root, 4 + pos.Y, 4 + pos.X, Math.Max(50, ClientSize.Width - 8), root.GroupBordersVisible);
                 AutoScrollMinSize = new Size(0, y - pos.Y + 4);

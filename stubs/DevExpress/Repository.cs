@@ -69,7 +69,7 @@ namespace DevExpress.XtraEditors.Repository
         public CharacterCasing CharacterCasing { get; set; }
         public char PasswordChar { get; set; }
         public bool UseSystemPasswordChar { get; set; }
-        public HorzAlignment NullValuePromptShowForEmptyValue { get; set; }
+        public bool NullValuePromptShowForEmptyValue { get; set; }
         public string NullValuePrompt { get; set; }
         public bool ValidateOnEnterKey { get; set; }
         public bool AllowNullInput { get; set; }
@@ -102,6 +102,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool ImmediatePopup { get; set; }
         public PopupCloseMode CloseUpKey { get; set; }
         public event CancelEventHandler QueryPopUp;
+        public event CancelEventHandler QueryCloseUp;
+        internal bool RaiseQueryCloseUp(object sender) { var e = new CancelEventArgs(); QueryCloseUp?.Invoke(sender, e); return !e.Cancel; }
         public event EventHandler Popup;
         public event CloseUpEventHandler CloseUp;
         public event EventHandler Closed;
@@ -237,6 +239,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
     }
@@ -245,6 +248,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get; set; }
+        public bool EnableFocusRect { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
     }
@@ -280,6 +284,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public char SeparatorChar { get; set; } = ',';
+        public int DropDownRows { get; set; } = 7;
         public object DataSource { get; set; }
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
@@ -291,6 +296,7 @@ namespace DevExpress.XtraEditors.Repository
         public PopupContainerControl PopupControl { get; set; }
         public bool ShowPopupCloseButton { get; set; } = true;
         public bool CloseOnOuterMouseClick { get; set; } = true;
+        public bool CloseOnLostFocus { get; set; } = true;
         public event QueryResultValueEventHandler QueryResultValue;
         public event QueryDisplayTextEventHandler QueryDisplayText;
         internal object RaiseQueryResultValue(object sender, object value)
@@ -312,6 +318,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemRatingControl : RepositoryItem
     {
         public int ItemCount { get; set; } = 5;
+        public System.Windows.Forms.Padding Padding { get; set; }
         public DevExpress.XtraEditors.Repository.RatingItemFillPrecision FillPrecision { get; set; }
     }
     public enum RatingItemFillPrecision { Full, Half, Exact }

@@ -34,6 +34,8 @@ namespace DevExpress.XtraBars.Ribbon
         public string Text { get; set; } = "";
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool ShowCaptionButton { get; set; } = true;
+        public bool AllowMinimize { get; set; } = true;
+        public int MergeOrder { get; set; }
         public bool AllowTextClipping { get; set; } = true;
         public bool Visible { get; set; } = true;
         public int ImageIndex { get; set; } = -1;
@@ -118,6 +120,9 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageCollection Pages { get; } = new RibbonPageCollection();
         public RibbonPageCategoryCollection PageCategories { get; } = new RibbonPageCategoryCollection();
         public List<BarManagerCategory> Categories { get; } = new List<BarManagerCategory>();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public List<RibbonMiniToolbar> MiniToolbars { get; } = new List<RibbonMiniToolbar>();
+        public bool AllowGlyphSkinning { get; set; }
         public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
         public BarItemLinkCollection QuickToolbarItemLinks => Toolbar.ItemLinks;
         public int MaxItemId { get; set; }
@@ -243,7 +248,7 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
-        public bool AllowFormGlass { get; set; }
+        public DefaultBoolean AllowFormGlass { get; set; }
 
         RibbonControl OwnRibbon => Ribbon ?? Controls.OfType<RibbonControl>().FirstOrDefault();
         RibbonControl ParentRibbon => MdiParent?.Controls.OfType<RibbonControl>().FirstOrDefault() ?? (MdiParent as RibbonForm)?.Ribbon;
@@ -299,6 +304,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RadialMenu(IContainer container) : base(container) { }
         public bool AutoExpand { get; set; }
         public RadialMenuItemAutoSize ItemAutoSize { get; set; }
+        public int InnerRadius { get; set; }
         public Image Glyph { get; set; }
         public Color MenuColor { get; set; }
     }
@@ -364,7 +370,6 @@ namespace DevExpress.XtraBars.Ribbon
     public class InRibbonGallery : BaseGallery { }
     public class GalleryControlGallery : BaseGallery
     {
-        public bool ShowNavigationHeader { get; set; }
     }
 
     /// <summary>A drop-down gallery shown under an item.</summary>
@@ -373,6 +378,21 @@ namespace DevExpress.XtraBars.Ribbon
         public GalleryDropDown() { }
         public GalleryDropDown(IContainer container) : base(container) { }
         public GalleryControlGallery Gallery { get; } = new GalleryControlGallery();
+        public DefaultBoolean ShowNavigationHeader { get; set; }
+        public event GalleryItemClickEventHandler GalleryItemClick { add { Gallery.ItemClick += value; } remove { Gallery.ItemClick -= value; } }
+
+        /// <summary>Shows the gallery's items as a context menu; a click raises GalleryItemClick.</summary>
+        public new void ShowPopup(Point screenPoint)
+        {
+            var strip = new ContextMenuStrip();
+            foreach (var group in Gallery.Groups)
+                foreach (var gi in group.Items.Where(i => i.Visible))
+                {
+                    var g = gi;
+                    strip.Items.Add(new ToolStripMenuItem(gi.Caption, gi.Image, (s, e) => Gallery.RaiseItemClick(this, g)));
+                }
+            strip.Show(screenPoint);
+        }
     }
 
     /// <summary>A gallery shown on a form: a ListView of its items; a click raises ItemClick.</summary>
@@ -387,6 +407,7 @@ namespace DevExpress.XtraBars.Ribbon
         }
         public GalleryControlGallery Gallery { get; } = new GalleryControlGallery();
         public int DesignGalleryGroupIndex { get; set; }
+        public object StyleController { get; set; }
         public int DesignGalleryItemIndex { get; set; }
         public void BeginInit() { }
         public void EndInit() { RefreshItems(); }

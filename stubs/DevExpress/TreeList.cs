@@ -119,6 +119,7 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public string KeyFieldName { get; set; }
+        public object SelectImageList { get; set; }
         public string ParentFieldName { get; set; }
         public object MenuManager { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();

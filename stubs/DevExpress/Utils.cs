@@ -66,6 +66,15 @@ namespace DevExpress.Utils
 
     public class SerializableAppearanceObject : AppearanceObject { }
 
+    /// <summary>The appearances of an element in its states.</summary>
+    public class StateAppearances
+    {
+        public AppearanceObject Normal { get; } = new AppearanceObject();
+        public AppearanceObject Hovered { get; } = new AppearanceObject();
+        public AppearanceObject Pressed { get; } = new AppearanceObject();
+        public AppearanceObject Disabled { get; } = new AppearanceObject();
+    }
+
     public class FormatInfo
     {
         public FormatType FormatType { get; set; }

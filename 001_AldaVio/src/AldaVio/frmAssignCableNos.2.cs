@@ -21,7 +21,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
 using AldaVio.Translation;
-using DevExpress.Data.Linq.Helpers;
 
 namespace AldaVio
 {

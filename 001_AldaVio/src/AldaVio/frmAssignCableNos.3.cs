@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Data.OleDb;
 using DevExpress.XtraReports.UI;
 using System.Management;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

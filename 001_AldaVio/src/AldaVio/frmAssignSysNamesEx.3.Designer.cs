@@ -1,4 +1,3 @@
-using DevExpress.Utils.Design;
 namespace AldaVio
 {
     partial class frmAssignSysNamesEx

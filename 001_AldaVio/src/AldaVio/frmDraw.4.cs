@@ -37,7 +37,6 @@ using DevExpress.XtraEditors;
 using InputBoxes;
 using Blackboard;
 using Microsoft.Office.Interop.Visio;
-using DevExpress.Printing.Core;
 using VectorDraw.Professional.vdPrintOut.vdPrintDialog;
 using vdPropertyGrid;
 using vdPropertyGrid.Resources;

@@ -11,17 +11,13 @@ namespace AldaVio
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Alerter;
     using DevExpress.XtraBars.Ribbon;
-    using DevExpress.XtraBars.Ribbon.ViewInfo;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraPdfViewer.Localization;
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Nodes;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraNavBar;
-    using DevExpress.XtraWizard;
     using System.Collections.Generic;
     using System.Drawing;
     using VectorDraw.Professional.Actions;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Data;
-using DevExpress.Services;
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using VectorDraw.Actions;
@@ -20,7 +19,6 @@ using System.Data.Linq;
 using AldaVio.Design;
 using AldaVio.ProjectFile;
 using VectorDraw.Professional.Utilities;
-using DevExpress.Pdf;
 using VectorDraw.Professional.vdCollections;
 using AldaVio.OutputSetting;
 using AldaVio.Interfaces;
@@ -33,7 +31,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using System.Net.NetworkInformation;
-using DevExpress.XtraReports.Parameters;
 using CSScriptLibrary;
 using AldaVio.UserShapes;
 using VectorDraw.Professional.vdPrimaries.Explosion;
@@ -41,7 +38,6 @@ using vdxFcnv;
 using System.Net.Mail;
 using System.Management;
 using SelectMany.Framework.Validation;
-using DevExpress.XtraPdfViewer;
 
 
 namespace AldaVio

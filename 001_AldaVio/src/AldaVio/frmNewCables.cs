@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using VectorDraw.Geometry;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraLayout.Customization;
 using AldaVio.Translation;
 
 

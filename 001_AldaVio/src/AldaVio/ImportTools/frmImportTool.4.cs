@@ -1,6 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPdfViewer;
 using DevExpress.XtraReports;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraVerticalGrid;
@@ -42,26 +41,15 @@ using AldaVio.Translation;
 using PermissionsDAL7;
 
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraWizard;
 using DevExpress.XtraGrid;
 using System.Xml.Xsl;
 using VistaDB;
 using VistaDB.Provider;
 using System.Xml.Serialization;
 using VectorDraw.Render;
-using DevExpress.XtraMap;
 using System.IO.Compression;
 using VectorDraw.Serialize;
 using System.Drawing.Imaging;
-using DevExpress.XtraGauges.Core.Base;
-using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Base;
-using DevExpress.XtraGauges.Win;
-using DevExpress.XtraGauges.Core;
-using DevExpress.XtraGauges.Core.Drawing;
-using DevExpress.XtraGauges.Win.Gauges.State;
-using DevExpress.XtraRichEdit;
 using System.Text.RegularExpressions;
 
 using ES = AldaVio.ES.Common;

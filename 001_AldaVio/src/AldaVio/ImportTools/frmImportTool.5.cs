@@ -15,7 +15,6 @@ using System.Data.OleDb;
 using AldaVio.Utilities;
 using AldaVio.GlobalDataAccess;
 using AldaVio.Translation;
-using DevExpress.Data.ChartDataVisualization;
 using AldaVio.UI.Dlgs;
 using AldaVio.Utility;
 using AldaVio.NetworkDesigner.GridVisual;

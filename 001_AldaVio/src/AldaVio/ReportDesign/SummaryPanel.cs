@@ -4,19 +4,14 @@ namespace AldaVio.ReportDesign {
 	using System;
 	using System.Windows.Forms;
 
-	using DevExpress.Utils.Menu;
-	using DevExpress.Utils.Serializing;
-	using DevExpress.Utils.Serializing.Helpers;
 	using DevExpress.Utils;
 	using DevExpress.XtraBars;
 	using DevExpress.XtraBars.Ribbon;
 	using DevExpress.XtraLayout.Utils;
 	using DevExpress.XtraReports;
 	using DevExpress.XtraReports.Design;
-	using DevExpress.XtraReports.Design.Commands;
 	using DevExpress.XtraReports.UserDesigner;
 	using DevExpress.XtraReports.UI;
-	using DevExpress.XtraBars.Localization;
 	using System.ComponentModel;
     using System.Runtime.CompilerServices;
 

@@ -1,14 +1,7 @@
 namespace GALVAVIK.Controls
 {
     using DevExpress.Utils;
-    using DevExpress.Utils.Design;
     using DevExpress.Utils.Drawing;
-    using DevExpress.Utils.Drawing.Helpers;
-    using DevExpress.Utils.Drawing.Pdf;
-    using DevExpress.Utils.Frames;
-    using DevExpress.Utils.Registrator;
-    using DevExpress.Utils.ViewInfo;
-    using DevExpress.Utils.VReport;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Drawing;
@@ -17,7 +10,6 @@ namespace GALVAVIK.Controls
     using System;
     using System.Drawing;
     using System.Drawing.Drawing2D;
-    using DevExpress.Utils.Internal;
     using System.Diagnostics.CodeAnalysis;
     using VectorDraw.Geometry;
     using GlobalDAL;

@@ -1,8 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Registrator;
 
-using DevExpress.XtraEditors.Designer;
 
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.ViewInfo;

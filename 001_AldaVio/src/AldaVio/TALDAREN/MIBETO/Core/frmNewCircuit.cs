@@ -3,7 +3,6 @@ using System.Data;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
         using DevExpress.XtraEditors.Controls;
-        using DevExpress.XtraEditors.Criteria;
         using DevExpress.XtraEditors.Repository;
         using DevExpress.XtraGrid;
         using DevExpress.XtraGrid.Views;
