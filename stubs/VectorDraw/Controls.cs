@@ -194,6 +194,9 @@ namespace vdPropertyGrid
     public class vdPropertyGrid : PropertyGrid
     {
         public void RefreshGrid() { Refresh(); }
+        public bool ReadOnly { get; set; }
+        public bool ShowSelectedItemComboBox { get; set; }
+        public bool UseGroupItems { get; set; }
     }
 }
 
@@ -204,6 +207,8 @@ namespace vdScrollableControl
     {
         public VectorDraw.Professional.Control.VectorDrawBaseControl BaseControl { get; } = new VectorDraw.Professional.Control.VectorDrawBaseControl { Dock = DockStyle.Fill };
         public vdRuler RulerObject { get; private set; }
+        public bool ShowLayoutTabs { get; set; }
+        public bool ShowVerticalScrollbar { get; set; }
         public vdScrollableControl()
         {
             RulerObject = new vdRuler(this);

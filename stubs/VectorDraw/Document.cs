@@ -294,7 +294,29 @@ namespace VectorDraw.Professional.vdObjects
         public vdColor(Color c) { FromSystemColor(c); }
         public Color SystemColor { get; set; } = Color.Black;
         public ColorType ColorFlag { get; set; }
-        public bool ByLayer { get { return ColorFlag == ColorType.ByLayer; } set { if (value) ColorFlag = ColorType.ByLayer; } }
+        public bool ByLayer { get { return ColorFlag == ColorType.ByLayer; } set { ColorFlag = value ? ColorType.ByLayer : ColorFlag == ColorType.ByLayer ? ColorType.useRGBTrueColor : ColorFlag; } }
+        public byte Red { get { return SystemColor.R; } set { SystemColor = Color.FromArgb(SystemColor.A, value, SystemColor.G, SystemColor.B); } }
+        public byte Green { get { return SystemColor.G; } set { SystemColor = Color.FromArgb(SystemColor.A, SystemColor.R, value, SystemColor.B); } }
+        public byte Blue { get { return SystemColor.B; } set { SystemColor = Color.FromArgb(SystemColor.A, SystemColor.R, SystemColor.G, value); } }
+        public uint TrueColor { get { return (uint)SystemColor.ToArgb() & 0xFFFFFF; } set { SystemColor = Color.FromArgb(SystemColor.A, Color.FromArgb((int)(value & 0xFFFFFF))); } }
+        // material and designer settings the stand-in keeps without drawing them
+        public bool ByBlock { get; set; }
+        public bool ByColorIndex { get; set; }
+        public bool IsBackGround { get; set; }
+        public bool IsForGround { get; set; }
+        public short OldColorIndex { get; set; }
+        public MaterialType PredefinedType { get; set; }
+        public double Ambient { get; set; }
+        public double Diffuse { get; set; }
+        public double Specular { get; set; }
+        public double Metallic { get; set; }
+        public double Roughness { get; set; }
+        public double Reflection { get; set; }
+        public double Refraction { get; set; }
+        public double Transmit { get; set; }
+        public bool SupportUndoWrite { get; set; }
+        public vdLinearUnits lunits { get; set; }
+        public object aunits { get; set; }
         public short ColorIndex { get; set; }
         public Matrix MaterialMatrix { get; set; }
         public vdImageDef MaterialImage { get; set; }
@@ -310,6 +332,9 @@ namespace VectorDraw.Professional.vdObjects
     {
         public Color Background { get; set; } = Color.White;
         public Color Forground { get; set; } = Color.Black;
+        public bool SupportUndoWrite { get; set; }
+        public vdLinearUnits lunits { get; set; }
+        public object aunits { get; set; }
     }
 
     public class vdFileProperties

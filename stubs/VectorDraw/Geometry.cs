@@ -14,6 +14,8 @@ namespace VectorDraw.Geometry
         public gPoint(double x, double y) : this(x, y, 0) { }
         public gPoint(double x, double y, double z) { this.x = x; this.y = y; this.z = z; }
         public gPoint(gPoint p) : this(p.x, p.y, p.z) { }
+        /// <summary>A new point at the origin.</summary>
+        public static gPoint Empty { get { return new gPoint(); } }
         public double X { get { return x; } set { x = value; } }
         public double Y { get { return y; } set { y = value; } }
         public double Z { get { return z; } set { z = value; } }
