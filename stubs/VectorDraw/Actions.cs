@@ -33,7 +33,7 @@ namespace VectorDraw.Actions
 
         /// <summary>Input typed on the command line or a point clicked on the view.</summary>
         internal void Post(object value) { input.Enqueue(value); }
-        internal string TakeTypedAhead() { return input.Count > 0 && input.Peek() is string ? (string)input.Dequeue() : null; }
+        internal string TakeTypedAhead() { return input.Count > 0 && input.Peek() is string ? ((string)input.Dequeue()).TrimStart('\'') : null; }
 
         /// <summary>Waits for the next input; null when the user cancels or nobody can answer.</summary>
         object Next()
