@@ -344,7 +344,7 @@ namespace Favorites
                                 // The block is written from its definition, not from the insert's
                                 // placement. See ExplodeAndWriteToFile.
                                 ExplodeAndWriteToFile(ins, savePath);
-                                this.workSpace.MainForm.CommandLine.AppendHistory(string.Format("Added {0} to Global Favorites", savePath));
+                                this.workSpace.MainForm.TheCommandLine.AppendHistory(string.Format("Added {0} to Global Favorites", savePath));
                             }
 
                             //User
@@ -372,7 +372,7 @@ namespace Favorites
                                         break;
                                 }
                                 ExplodeAndWriteToFile(ins, savePath);
-                                this.workSpace.MainForm.CommandLine.AppendHistory(string.Format("Added {0} to User Favorites", savePath));
+                                this.workSpace.MainForm.TheCommandLine.AppendHistory(string.Format("Added {0} to User Favorites", savePath));
                             }
 
                             //Project
@@ -402,7 +402,7 @@ namespace Favorites
 
                                 ExplodeAndWriteToFile(ins, savePath);
 
-                                this.workSpace.MainForm.CommandLine.AppendHistory(string.Format("Added {0} to Project Favorites", savePath));
+                                this.workSpace.MainForm.TheCommandLine.AppendHistory(string.Format("Added {0} to Project Favorites", savePath));
                             }
                             
                         }
@@ -465,7 +465,7 @@ namespace Favorites
                     workSpace.ActiveDrawing.CommandAction.CmdWriteBlock(myFigs, basePt, savePath);
                     
 
-                    this.workSpace.MainForm.CommandLine.AppendHistory(string.Format("Added {0} to Global Favorites", savePath));
+                    this.workSpace.MainForm.TheCommandLine.AppendHistory(string.Format("Added {0} to Global Favorites", savePath));
                 }
 
                 //User
@@ -500,7 +500,7 @@ namespace Favorites
                     workSpace.ActiveDrawing.CommandAction.CmdWriteBlock(myFigs, basePt, savePath);
                     
 
-                    this.workSpace.MainForm.CommandLine.AppendHistory(string.Format("Added {0} to User Favorites", savePath));
+                    this.workSpace.MainForm.TheCommandLine.AppendHistory(string.Format("Added {0} to User Favorites", savePath));
                 }
 
                 //Project
@@ -531,7 +531,7 @@ namespace Favorites
 
                     workSpace.ActiveDrawing.CommandAction.CmdWriteBlock(myFigs, basePt, savePath);
 
-                    this.workSpace.MainForm.CommandLine.AppendHistory(string.Format("Added {0} to Project Favorites", savePath));
+                    this.workSpace.MainForm.TheCommandLine.AppendHistory(string.Format("Added {0} to Project Favorites", savePath));
                 }
 
                     

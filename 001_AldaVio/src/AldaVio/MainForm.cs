@@ -100,6 +100,8 @@ namespace AldaVio
             RibbonForm child = ActiveMdiChild as RibbonForm;
             if (child != null && child.Ribbon != null)
                 TheRibbon.MergeRibbon(child.Ribbon);
+            if (application.ActiveDrawing != null)
+                TheCommandLine.SetDocument(application.ActiveDrawing);
         }
 
         private void FillProjectExplorer()

@@ -6,6 +6,8 @@ using Xunit;
 
 namespace AldaVio.Tests.DataLayers
 {
+    using StringTable = AldaVio.Languages.StringTable;
+
     [Collection("DataLayers")]
     public class PermissionsAndLanguagesTests : IDisposable
     {
