@@ -69,6 +69,7 @@ namespace AldaVio
             explorer.Name = "ProjectExplorer";
             explorer.Text = xlate.TR("MainForm|Project Explorer");
             lbProjectExplorer = new ListBox();
+            lbProjectExplorer.Name = "lbProjectExplorer";
             lbProjectExplorer.Dock = DockStyle.Fill;
             explorer.Controls.Add(lbProjectExplorer);
 
