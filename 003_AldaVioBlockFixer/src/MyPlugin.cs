@@ -5,17 +5,14 @@ using System.Text;
 using System.Windows.Forms;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.Components;
-using VectorDraw.Professional.ModelessExpressionEditor;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
-using VectorDraw.Serialize;
 using VectorDraw.Professional.Constants;
 using VectorDraw.Professional.Utilities;
 using VectorDraw.Render;
 using System.IO;
-using AldaVio.ArchEditor;
 using vdxFcnv;
 using AldaVio.CommonPaths;
 
@@ -60,6 +57,7 @@ namespace AldaVio.BlockFixer
 			// Progress is routed through the static workSpace, so it must be assigned, as it is
 			// above, before any document operation raises progress.
 			theComponent.Document.OnProgress += new ProgressEventHandler(Document_OnProgress);
+			theComponent.Document.GenericError += doc_GenericError;
 
 			vdDocument doc = theComponent.Document;
 			doc.EnsureDefaults();
@@ -111,9 +109,9 @@ namespace AldaVio.BlockFixer
 				else if (f.ceMMtoCM.Checked) //millimeters to centimeters
 					doc.CommandAction.CmdScale(SSet, new gPoint(0, 0),  (double)1.0 / (double)10.0);
 				else if (f.ceItoCM.Checked) //inches to cm
-					doc.CommandAction.CmdScale(SSet, new gPoint(0,0), 1.0  / 2.54);
-				else if (f.ceCMtoI.Checked) //cm to inches
 					doc.CommandAction.CmdScale(SSet, new gPoint(0,0), 2.54);
+				else if (f.ceCMtoI.Checked) //cm to inches
+					doc.CommandAction.CmdScale(SSet, new gPoint(0,0), 1.0  / 2.54);
 			}
 			Box bb=null;
 			gPoint newOrigin, midPoint;

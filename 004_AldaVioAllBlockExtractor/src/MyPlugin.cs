@@ -34,7 +34,7 @@ namespace AldaVio.AllBlockExtractor
             if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
                 return;
             string baseFolder = dlg.SelectedPath;
-            int num = ws.ActiveDrawing.Blocks.Count - 1;
+            int num = ws.ActiveDrawing.Blocks.Count;
             try
             {
                 // A single try wraps the whole loop, so the first failing block stops every block

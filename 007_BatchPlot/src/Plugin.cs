@@ -2,10 +2,8 @@ using System.Linq;
 using System.Windows.Forms;
 using gs = BatchPlot.Classes.GlobalSettings;
 
-using AldaVio.Interfaces.Events;
 
 using VectorDraw.Geometry;
-using VectorDraw.Serialize;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
@@ -15,12 +13,9 @@ using VectorDraw.Professional.Constants;
 
 using AldaVio;
 using AldaVio.Interfaces;
-using AldaVio.MessageLog;
-using TF = AldaVio.Toolbox.Functions;
 
 using BatchPlot.Classes;
 
-using BA = AldaVio.BusinessAccess.GlblStdCable.GlblStdCableFunctions;
 using BUL = BatchPlot.Classes.BatchUtilityLib;
 using BV = BatchPlot.Classes.BatchVariables;
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using VectorDraw.Serialize;
 
 namespace BatchPlot
 {

@@ -36,14 +36,14 @@ namespace AldaVio.Plugins
         }
 
         /// <summary>
-        /// Loads the plug-ins once the main window exists (on the UI thread) and unloads them when
-        /// it closes.
+        /// Loads the plug-ins of the folder once the main window exists (on the UI thread) and
+        /// unloads them when it closes.
         /// </summary>
-        public static PluginHost Start(Workspace ws)
+        public static PluginHost Start(Workspace ws, string folder)
         {
             PluginHost host = new PluginHost(ws);
-            Form main = (Form)ws.MainForm;
-            main.Load += delegate { host.LoadAll(DefaultFolder, ws.Identity); };
+            Form main = ws.MainForm;
+            main.Load += delegate { host.LoadAll(folder, ws.Identity); };
             main.FormClosed += delegate { host.UnloadAll(); };
             return host;
         }
