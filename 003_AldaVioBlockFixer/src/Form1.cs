@@ -95,6 +95,7 @@ namespace AldaVio.BlockFixer
 		{
 			AddLabel(caption);
 			ButtonEdit be = new ButtonEdit();
+			be.Properties.Buttons.Add(new EditorButton());
 			be.ButtonClick += onClick;
 			be.Width = 300;
 			panel.Controls.Add(be);
