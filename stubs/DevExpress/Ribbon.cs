@@ -72,6 +72,7 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public void AddRange(RibbonPage[] pages) { foreach (var p in pages) Add(p); }
         public RibbonPage this[string text] => this.FirstOrDefault(p => p.Text == text);
+        public RibbonPage GetPageByText(string text) => this[text];
     }
 
     public class RibbonPageCategory : Component
