@@ -16,7 +16,9 @@ namespace AldaVio
             if (!StartupTests.TestPathsExist() || !StartupTests.TestComponentsExist() || !StartupTests.TestDataAccessExist())
                 return;
             Workspace ws = new Workspace();
-            Application.Run(new MainForm(ws));
+            MainForm main = new MainForm(ws);
+            Plugins.PluginHost.Start(ws, Plugins.PluginHost.DefaultFolder);
+            Application.Run(main);
         }
     }
 }
