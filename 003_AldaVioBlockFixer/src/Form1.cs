@@ -95,7 +95,6 @@ namespace AldaVio.BlockFixer
 		{
 			AddLabel(caption);
 			ButtonEdit be = new ButtonEdit();
-			be.Properties.Buttons.Add(new EditorButton());
 			be.ButtonClick += onClick;
 			be.Width = 300;
 			panel.Controls.Add(be);
@@ -106,6 +105,7 @@ namespace AldaVio.BlockFixer
 		{
 			LabelControl label = new LabelControl();
 			label.Text = caption;
+			label.AutoSize = true;
 			panel.Controls.Add(label);
 		}
 

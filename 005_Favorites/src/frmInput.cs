@@ -19,7 +19,6 @@ namespace Favorites
             lblPrompt.SetBounds(12, 12, 420, 20);
             beValue = new ButtonEdit();
             beValue.Text = initialValue;
-            beValue.Properties.Buttons.Add(new EditorButton());
             beValue.SetBounds(12, 40, 420, 22);
             beValue.ButtonClick += beValue_ButtonClick;
             btnOK = new SimpleButton();

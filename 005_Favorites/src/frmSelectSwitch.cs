@@ -70,7 +70,6 @@ namespace Favorites
         {
             ButtonEdit be = new ButtonEdit();
             be.Text = folder;
-            be.Properties.Buttons.Add(new EditorButton());
             be.ButtonClick += delegate(object sender, ButtonPressedEventArgs e)
             {
                 FolderBrowserDialog dlg = new FolderBrowserDialog();
