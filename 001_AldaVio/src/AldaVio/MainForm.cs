@@ -25,7 +25,6 @@ namespace AldaVio
         public DockManager TheDockManager;
         public XtraTabbedMdiManager TheTabManager;
         public vdCommandLine TheCommandLine;
-        public vdCommandLine CommandLine { get { return TheCommandLine; } }
         public ImageList ilToolWindow;
         private ProgressBar pbProgress;
         private ListBox lbProjectExplorer;
