@@ -3,6 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DXErrorProvider;
+using AldaVio.CustomDXValidationRules;
 
 namespace AldaVio.BlockFixer
 {
@@ -19,6 +21,7 @@ namespace AldaVio.BlockFixer
 		public TextEdit txtFolder, txtPrepend;
 		SimpleButton btnOK, btnCancel;
 		FlowLayoutPanel panel;
+		DXValidationProvider validation = new DXValidationProvider();
 		Workspace workSpace;
 
 		public Form1(Workspace ws)
@@ -58,6 +61,10 @@ namespace AldaVio.BlockFixer
 			AddCheck("Copy to Shape Files", 3, true);
 			txtFolder = AddText("Subfolder");
 			txtPrepend = AddText("Prefix for the file names");
+			validation.SetValidationRule(bePath, new NotEmptyNoIllegalPathCharsMustExist { ErrorText = "Choose an existing folder" });
+			validation.SetValidationRule(beFile, new NotEmptyNoIllegalPathChars { ErrorText = "Choose a drawing" });
+			validation.SetValidationRule(txtFolder, new NotEmptyNoIllegalPathChars { ErrorText = "The subfolder holds characters a path can't hold" });
+			validation.SetValidationRule(txtPrepend, new NotEmptyNoIllegalPathAndFileChars { ErrorText = "The prefix holds characters a file name can't hold" });
 
 			btnOK = new SimpleButton();
 			btnOK.Text = "OK";
@@ -74,6 +81,19 @@ namespace AldaVio.BlockFixer
 			ClientSize = new Size(340, 640);
 			StartPosition = FormStartPosition.CenterParent;
 			Controls.Add(panel);
+		}
+
+		/// <summary>
+		/// OK checks what the fixer reads: the folder (or the drawing, when not the folder), and
+		/// the subfolder and the prefix when they are given.
+		/// </summary>
+		protected override void OnFormClosing(FormClosingEventArgs e)
+		{
+			if (DialogResult == DialogResult.OK)
+				e.Cancel = !(validation.Validate(ceBulk.Checked ? bePath : beFile)
+					& (txtFolder.Text == "" || validation.Validate(txtFolder))
+					& (txtPrepend.Text == "" || validation.Validate(txtPrepend)));
+			base.OnFormClosing(e);
 		}
 
 		CheckEdit AddCheck(string caption, int radioGroup, bool isChecked)

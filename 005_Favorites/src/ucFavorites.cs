@@ -29,10 +29,10 @@ namespace Favorites
             get { return Path.Combine(Paths.GetSupportPath("%BLOCKS%"), "Favorites"); }
         }
 
-        /// <summary>The user's favourites, in the user's local application data.</summary>
+        /// <summary>The user's favourites, in the user's settings folder of AldaVio 8.</summary>
         internal static string UserFolder
         {
-            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "AldaVio", "Favorites"); }
+            get { return Path.Combine(AldaVio.ApplicationPaths.GetUserAppSettingsFolderPath(AldaVio.AldaVioVersionNumber.AldaVio8).Replace('\\', Path.DirectorySeparatorChar), "Favorites"); }
         }
 
         /// <summary>The project's favourites, or null when no project is open.</summary>

@@ -34,7 +34,8 @@ namespace AldaVio
                 {
                     // Only the "X:" part is looked up; a nonzero code (local or unmapped drive)
                     // falls through and returns the original path.
-                    int error = WNetGetConnection(originalPath.Substring(0, 2), sb, ref size);
+                    // Mono on Unix has no mpr.dll and no mapped drives: there every drive counts as local.
+                    int error = Environment.OSVersion.Platform == PlatformID.Unix ? -1 : WNetGetConnection(originalPath.Substring(0, 2), sb, ref size);
                     if (error == 0)
                     {
                         DirectoryInfo dir = new DirectoryInfo(originalPath);
@@ -56,7 +57,7 @@ namespace AldaVio
             int size = sb.Capacity;
             // Passes the whole string as the local name, so only a drive such as "Z:" succeeds,
             // not a full path.
-            int error = WNetGetConnection(originalPath, sb, ref size);
+            int error = Environment.OSVersion.Platform == PlatformID.Unix ? -1 : WNetGetConnection(originalPath, sb, ref size);
 
             if (error == 0)
             {

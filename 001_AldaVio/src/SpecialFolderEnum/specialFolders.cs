@@ -15,6 +15,9 @@ namespace SpecialFolderEnum
             // 260 matches the shell's maximum path length, which the call expects the buffer to
             // hold.
             StringBuilder strFolderPath = new StringBuilder(260);
+            // Mono on Unix has no shfolder.dll; the framework takes the same folder numbers there.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                return Environment.GetFolderPath((Environment.SpecialFolder)FolderEnumToGet);
             // The returned status is discarded, so callers get an empty string if nothing was
             // written.
             SHGetFolderPath(IntPtr.Zero, FolderEnumToGet, IntPtr.Zero, 0, strFolderPath);

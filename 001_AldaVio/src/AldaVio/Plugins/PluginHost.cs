@@ -32,7 +32,7 @@ namespace AldaVio.Plugins
         /// <summary>The Plugins folder beside the program's assembly.</summary>
         public static string DefaultFolder
         {
-            get { return Path.Combine(Path.GetDirectoryName(typeof(PluginHost).Assembly.Location), "Plugins"); }
+            get { return Path.Combine(ApplicationPaths.GetAssemblyPath(), "Plugins"); }
         }
 
         /// <summary>
