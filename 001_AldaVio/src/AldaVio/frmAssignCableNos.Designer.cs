@@ -1,0 +1,140 @@
+namespace AldaVio
+{
+    // The cable-number dialog's designer part: the controls and binding sources that
+    // frmAssignCableNos.cs and .2.cs use, laid out in one layout control, with their handlers wired.
+    public partial class frmAssignCableNos
+    {
+        private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraEditors.LookUpEdit CableNoLookUpEdit;
+        private DevExpress.XtraEditors.LookUpEdit CableTypeManuLookUpEdit;
+        private DevExpress.XtraEditors.LookUpEdit NamedPathLookUpEdit;
+        private DevExpress.XtraEditors.SimpleButton butAddMultiCore;
+        private System.Windows.Forms.PictureBox pbConnection;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForCableNo;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForCableTypeManu;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForNamedPath;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForAddMultiCore;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForConnection;
+        private DevExpress.XtraLayout.SimpleLabelItem simpleLabelItem1;
+        private System.Windows.Forms.BindingSource cablesBindingSource;
+        private System.Windows.Forms.BindingSource cableNoInfoBindingSource;
+        private System.Windows.Forms.BindingSource namedPathsCollectionBindingSource;
+        private System.Windows.Forms.BindingSource manufacturersCollectionBindingSource;
+        private System.Windows.Forms.BindingSource signalTypesCollectionBindingSource;
+        private System.Windows.Forms.BindingSource cableTypesCollectionBindingSource;
+        private System.Windows.Forms.BindingSource circuitsCollectionBindingSource;
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.CableNoLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
+            this.CableTypeManuLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
+            this.NamedPathLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
+            this.butAddMultiCore = new DevExpress.XtraEditors.SimpleButton();
+            this.pbConnection = new System.Windows.Forms.PictureBox();
+            this.ItemForCableNo = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ItemForCableTypeManu = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ItemForNamedPath = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ItemForAddMultiCore = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ItemForConnection = new DevExpress.XtraLayout.LayoutControlItem();
+            this.simpleLabelItem1 = new DevExpress.XtraLayout.SimpleLabelItem();
+            this.cablesBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.cableNoInfoBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.namedPathsCollectionBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.manufacturersCollectionBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.signalTypesCollectionBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.cableTypesCollectionBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.circuitsCollectionBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.SuspendLayout();
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.CableNoLookUpEdit);
+            this.layoutControl1.Controls.Add(this.CableTypeManuLookUpEdit);
+            this.layoutControl1.Controls.Add(this.NamedPathLookUpEdit);
+            this.layoutControl1.Controls.Add(this.butAddMultiCore);
+            this.layoutControl1.Controls.Add(this.pbConnection);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            // 
+            // CableNoLookUpEdit
+            // 
+            this.CableNoLookUpEdit.Name = "CableNoLookUpEdit";
+            this.CableNoLookUpEdit.Properties.DisplayMember = "CableNo";
+            this.CableNoLookUpEdit.Properties.ValueMember = "CableNo";
+            this.CableNoLookUpEdit.CloseUp += new DevExpress.XtraEditors.Controls.CloseUpEventHandler(this.CableNoLookUpEdit_CloseUp);
+            // 
+            // CableTypeManuLookUpEdit
+            // 
+            this.CableTypeManuLookUpEdit.Name = "CableTypeManuLookUpEdit";
+            this.CableTypeManuLookUpEdit.Properties.DataSource = this.manufacturersCollectionBindingSource;
+            this.CableTypeManuLookUpEdit.Properties.DisplayMember = "ManufacturerName";
+            this.CableTypeManuLookUpEdit.Properties.ValueMember = "ManufacturerName";
+            // 
+            // NamedPathLookUpEdit
+            // 
+            this.NamedPathLookUpEdit.Name = "NamedPathLookUpEdit";
+            this.NamedPathLookUpEdit.Properties.DataSource = this.namedPathsCollectionBindingSource;
+            this.NamedPathLookUpEdit.Properties.DisplayMember = "NamedPath";
+            this.NamedPathLookUpEdit.Properties.ValueMember = "NamedPath";
+            // 
+            // butAddMultiCore
+            // 
+            this.butAddMultiCore.Name = "butAddMultiCore";
+            this.butAddMultiCore.Text = "Add Multi-Core Cable...";
+            this.butAddMultiCore.Click += new System.EventHandler(this.butAddMultiCore_Click);
+            // 
+            // pbConnection
+            // 
+            this.pbConnection.Name = "pbConnection";
+            this.pbConnection.Size = new System.Drawing.Size(200, 60);
+            this.pbConnection.TabStop = false;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.ItemForCableNo,
+            this.ItemForCableTypeManu,
+            this.ItemForNamedPath,
+            this.ItemForAddMultiCore,
+            this.ItemForConnection,
+            this.simpleLabelItem1});
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.TextVisible = false;
+            this.ItemForCableNo.Control = this.CableNoLookUpEdit;
+            this.ItemForCableNo.Name = "ItemForCableNo";
+            this.ItemForCableNo.Text = "Cable No:";
+            this.ItemForCableTypeManu.Control = this.CableTypeManuLookUpEdit;
+            this.ItemForCableTypeManu.Name = "ItemForCableTypeManu";
+            this.ItemForCableTypeManu.Text = "Cable Manufacturer:";
+            this.ItemForNamedPath.Control = this.NamedPathLookUpEdit;
+            this.ItemForNamedPath.Name = "ItemForNamedPath";
+            this.ItemForNamedPath.Text = "Named Path:";
+            this.ItemForAddMultiCore.Control = this.butAddMultiCore;
+            this.ItemForAddMultiCore.Name = "ItemForAddMultiCore";
+            this.ItemForAddMultiCore.TextVisible = false;
+            this.ItemForConnection.Control = this.pbConnection;
+            this.ItemForConnection.Name = "ItemForConnection";
+            this.ItemForConnection.TextVisible = false;
+            this.simpleLabelItem1.Name = "simpleLabelItem1";
+            this.simpleLabelItem1.Text = " ";
+            // 
+            // frmAssignCableNos
+            // 
+            this.ClientSize = new System.Drawing.Size(420, 260);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "frmAssignCableNos";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Assign Cable Number";
+            this.Resize += new System.EventHandler(this.frmAssignCableNos_Resize);
+            this.ResizeEnd += new System.EventHandler(this.frmAssignCableNos_ResizeEnd);
+            this.ResumeLayout(false);
+        }
+    }
+}
