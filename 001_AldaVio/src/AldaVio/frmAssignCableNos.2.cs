@@ -6,7 +6,6 @@ using EntitySpaces.Core;
 using EntitySpaces.DynamicQuery;
 using AldaVio.ES.Common;
 using AldaVio.GlobalDataAccess;
-using AldaVio.GridView;
 using AldaVio.ProjectFile.DAL;
 using System.Data;
 using DevExpress.Utils.Drawing;

@@ -34,7 +34,7 @@ namespace AldaVio
             // loading.
             RebindLookups();
             sw.Start();
-            if (formMode == FormModes.Add)
+            if (formMode == FormModes.New)
             {
                 sw.Stop();
                 simpleLabelItem1.Text = string.Format(xlate.TR("Processing took {0}."), sw.Elapsed.ToString());

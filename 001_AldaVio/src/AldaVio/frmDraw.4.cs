@@ -32,7 +32,6 @@ using System.Runtime.CompilerServices;
 using AldaVio.NCPanelCutListImport;
 using ProjectDAL7;
 using PermissionsDAL7;
-using AldaVio.Resources;
 using DevExpress.XtraEditors;
 using InputBoxes;
 using Blackboard;

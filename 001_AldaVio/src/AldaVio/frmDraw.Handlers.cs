@@ -22,6 +22,12 @@ namespace AldaVio
             base.Dispose(disposing);
         }
 
+        // The two-argument overload that AssignCableNumber(vdSelection) hands the selection to; numbering
+        // the cables comes with the cable-number job.
+        public virtual void AssignCableNumber(VectorDraw.Professional.vdCollections.vdSelection sel, AldaVio.ProjectFile.DAL.Cables cableToWorkWith)
+        {
+        }
+
         #region IGlobalDrawingSettingsChanged Members
 
         public void GlobalDrawingSettingsChanged()

@@ -358,7 +358,7 @@ namespace AldaVio
             // bbFindLocations
             // 
             bbFindLocations.Caption = "Get Locations";
-            bbFindLocations.CategoryGuid = new System.Guid("13661be0-45c1-4d15-a51r-cf6s685c858r");
+            bbFindLocations.CategoryGuid = new System.Guid("13661be0-45c1-4d15-a51f-cf65685c858f");
             bbFindLocations.Id = 15;
             bbFindLocations.Name = "bbFindLocations";
             bbFindLocations.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;

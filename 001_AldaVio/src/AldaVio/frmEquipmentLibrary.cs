@@ -50,9 +50,9 @@ namespace AldaVio
     {
         #region Fields
         /// <summary>
-        /// Starts as BrowserEdit, and the parameterless constructor does not change it.
+        /// Starts as Standard (browsing), and the parameterless constructor does not change it.
         /// </summary>
-        EquipmentLibraryEditModes editMode = EquipmentLibraryEditModes.BrowserEdit;
+        EquipmentLibraryEditModes editMode = EquipmentLibraryEditModes.Standard;
         /// <summary>
         /// The parameterless constructor leaves these null. Any code that reads them must allow for
         /// null until a caller supplies something to edit.
@@ -152,7 +152,6 @@ namespace AldaVio
         /// The constructor dereferences fields from this region straight after InitializeComponent,
         /// so they must be assigned there and not by later setup code.
         /// </summary>
-        System.ComponentModel.IContainer components;
         DevExpress.XtraLayout.LayoutControl MainLayoutControl;
         DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         DevExpress.XtraTab.XtraTabControl xtraTabControl1;

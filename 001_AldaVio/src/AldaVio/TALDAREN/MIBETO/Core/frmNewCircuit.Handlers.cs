@@ -8,6 +8,47 @@ namespace AldaVio.TALDAREN.MIBETO.Core
     public partial class frmNewCircuit
     {
         private Workspace workSpace;
+        private int navCurrent;
+        private int navMax;
+        private int navMin;
+        private bool freezeGridEvents;
+
+        // The navigation state and the source/destination that DoNavigation reads. Loading and
+        // preparing the ports of a system come with the circuit job; here they hand back what
+        // they are given or an empty list.
+        public int NavCurrent { get { return navCurrent; } set { navCurrent = value; } }
+        public int NavMax { get { return navMax; } }
+        public AldaVio.ProjectFile.DAL.Cables CurrentCable { get; set; }
+        public AldaVio.ProjectFile.DAL.Systems SourceCFEItem { get; set; }
+        public AldaVio.ProjectFile.DAL.Systems DestinationCFEItem { get; set; }
+
+        private AldaVio.GlobalDataAccess.OutputsCollection GetOutputsCollectionFromSysName(AldaVio.ProjectFile.DAL.Systems system)
+        {
+            return new AldaVio.GlobalDataAccess.OutputsCollection();
+        }
+
+        private AldaVio.GlobalDataAccess.InputsCollection GetInputsCollectionFromSysName(AldaVio.ProjectFile.DAL.Systems system)
+        {
+            return new AldaVio.GlobalDataAccess.InputsCollection();
+        }
+
+        private AldaVio.GlobalDataAccess.OutputsCollection FixOutputConnectors(AldaVio.GlobalDataAccess.OutputsCollection outs, AldaVio.ProjectFile.DAL.Systems system)
+        {
+            return outs;
+        }
+
+        private AldaVio.GlobalDataAccess.InputsCollection FixInputConnectors(AldaVio.GlobalDataAccess.InputsCollection ins, AldaVio.ProjectFile.DAL.Systems system)
+        {
+            return ins;
+        }
+
+        private void ExtendGVFromData(AldaVio.ProjectFile.DAL.Systems system)
+        {
+        }
+
+        private void ExtendGVToData(AldaVio.ProjectFile.DAL.Systems system)
+        {
+        }
 
         public frmNewCircuit(Workspace ws)
         {
