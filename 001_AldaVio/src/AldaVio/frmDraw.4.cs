@@ -36,7 +36,6 @@ using DevExpress.XtraEditors;
 using InputBoxes;
 using Blackboard;
 using Microsoft.Office.Interop.Visio;
-using DevExpress.Printing.Core;
 using VectorDraw.Professional.vdPrintOut.vdPrintDialog;
 using vdPropertyGrid;
 using vdPropertyGrid.Resources;

@@ -13,7 +13,6 @@ using AldaVio.UndoHistory;
 using System.Data.OleDb;
 using AldaVio.GlobalDataAccess;
 using AldaVio.Translation;
-using DevExpress.Data.ChartDataVisualization;
 using AldaVio.UI.Dlgs;
 using AldaVio.Utility;
 using AldaVio.NetworkDesigner.GridVisual;
