@@ -12,7 +12,6 @@ namespace GALVAVIK.Controls
     using System.Drawing.Drawing2D;
     using System.Diagnostics.CodeAnalysis;
     using VectorDraw.Geometry;
-    using GlobalDAL;
 
     public class GALVAVIKRotationEditPainter : ButtonEditPainter
     {

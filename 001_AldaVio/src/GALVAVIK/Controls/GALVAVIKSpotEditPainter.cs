@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.ViewInfo;
 using System.Drawing;
 using System.Drawing.Design;
 
-using AldaVio.UCViews;
 
 namespace GALVAVIK.Controls
 {
