@@ -69,6 +69,7 @@ namespace AldaVio
             explorer.Name = "ProjectExplorer";
             explorer.Text = xlate.TR("MainForm|Project Explorer");
             lbProjectExplorer = new ListBox();
+            lbProjectExplorer.Name = "lbProjectExplorer";
             lbProjectExplorer.Dock = DockStyle.Fill;
             explorer.Controls.Add(lbProjectExplorer);
 
@@ -100,6 +101,8 @@ namespace AldaVio
             RibbonForm child = ActiveMdiChild as RibbonForm;
             if (child != null && child.Ribbon != null)
                 TheRibbon.MergeRibbon(child.Ribbon);
+            if (application.ActiveDrawing != null)
+                TheCommandLine.SetDocument(application.ActiveDrawing);
         }
 
         private void FillProjectExplorer()
