@@ -357,7 +357,11 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>The base of the drop-down controls of items.</summary>
-    public class PopupControl : Component { }
+    public class PopupControl : Component, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
 
     /// <summary>A context menu of item links; ShowPopup shows it as a ContextMenuStrip.</summary>
     public class PopupMenu : PopupControl

@@ -377,8 +377,10 @@ namespace DevExpress.XtraTab
     }
 
     /// <summary>A tab control (a WinForms TabControl) with SelectedPageChanging/Changed.</summary>
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         XtraTabPage last;
         public XtraTabControl() { TabPages = new XtraTabPageCollection(this); }
         internal TabPageCollection WinFormsPages => base.TabPages;

@@ -41,9 +41,14 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
     }
 
-    /// <summary>The base of the editors: EditValue, Properties and the value events.</summary>
-    public class BaseEdit : Control
+    /// <summary>
+    /// The base of the editors: EditValue, Properties and the value events. A binding may name a
+    /// property the editor lacks (the program hides some of its property names): it then binds to a
+    /// value the editor keeps under that name.
+    /// </summary>
+    public class BaseEdit : Control, ICustomTypeDescriptor
     {
+        readonly Dictionary<string, object> kept = new Dictionary<string, object>();
         readonly RepositoryItem properties;
         object editValue;
         internal bool updating;
@@ -56,6 +61,43 @@ namespace DevExpress.XtraEditors
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
+
+        // Mono checks a binding as soon as it is added, while the designer may still be setting up
+        // its source (between BeginInit and EndInit): the editor's bindings are checked once it is created.
+        public override BindingContext BindingContext { get { return IsHandleCreated ? base.BindingContext : null; } set { base.BindingContext = value; } }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnBindingContextChanged(EventArgs.Empty); }
+
+        AttributeCollection ICustomTypeDescriptor.GetAttributes() => TypeDescriptor.GetAttributes(this, true);
+        string ICustomTypeDescriptor.GetClassName() => TypeDescriptor.GetClassName(this, true);
+        string ICustomTypeDescriptor.GetComponentName() => TypeDescriptor.GetComponentName(this, true);
+        TypeConverter ICustomTypeDescriptor.GetConverter() => TypeDescriptor.GetConverter(this, true);
+        EventDescriptor ICustomTypeDescriptor.GetDefaultEvent() => TypeDescriptor.GetDefaultEvent(this, true);
+        PropertyDescriptor ICustomTypeDescriptor.GetDefaultProperty() => TypeDescriptor.GetDefaultProperty(this, true);
+        object ICustomTypeDescriptor.GetEditor(Type editorBaseType) => TypeDescriptor.GetEditor(this, editorBaseType, true);
+        EventDescriptorCollection ICustomTypeDescriptor.GetEvents() => TypeDescriptor.GetEvents(this, true);
+        EventDescriptorCollection ICustomTypeDescriptor.GetEvents(Attribute[] attributes) => TypeDescriptor.GetEvents(this, attributes, true);
+        PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties() => new KeptProperties(TypeDescriptor.GetProperties(this, true));
+        PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties(Attribute[] attributes) => new KeptProperties(TypeDescriptor.GetProperties(this, attributes, true));
+        object ICustomTypeDescriptor.GetPropertyOwner(PropertyDescriptor pd) => this;
+
+        class KeptProperties : PropertyDescriptorCollection
+        {
+            public KeptProperties(PropertyDescriptorCollection own) : base(own.Cast<PropertyDescriptor>().ToArray()) { }
+            public override PropertyDescriptor Find(string name, bool ignoreCase) => base.Find(name, ignoreCase) ?? new KeptValue(name);
+        }
+
+        class KeptValue : PropertyDescriptor
+        {
+            public KeptValue(string name) : base(name, null) { }
+            public override Type ComponentType => typeof(BaseEdit);
+            public override bool IsReadOnly => false;
+            public override Type PropertyType => typeof(object);
+            public override bool CanResetValue(object component) => false;
+            public override void ResetValue(object component) { }
+            public override bool ShouldSerializeValue(object component) => false;
+            public override object GetValue(object component) { object v; ((BaseEdit)component).kept.TryGetValue(Name, out v); return v; }
+            public override void SetValue(object component, object value) { ((BaseEdit)component).kept[Name] = value; OnValueChanged(component, EventArgs.Empty); }
+        }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItem Properties => properties;
@@ -268,7 +310,7 @@ namespace DevExpress.XtraEditors
         public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
         public event CloseUpEventHandler CloseUp { add { Properties.CloseUp += value; } remove { Properties.CloseUp -= value; } }
         public event CancelEventHandler QueryCloseUp { add { Properties.QueryCloseUp += value; } remove { Properties.QueryCloseUp -= value; } }
-        public event EventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
+        public event ClosedEventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
         public virtual bool IsPopupOpen => false;
         public virtual void ShowPopup() { }
         public virtual void ClosePopup() { }
@@ -684,8 +726,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A panel (a WinForms Panel).</summary>
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new BorderStyles BorderStyle { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
@@ -709,8 +753,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>The control that a PopupContainerEdit drops down.</summary>
-    public class PopupContainerControl : Panel
+    public class PopupContainerControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public PopupContainerEdit OwnerEdit { get; internal set; }
     }
 

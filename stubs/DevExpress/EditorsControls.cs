@@ -192,6 +192,13 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void CloseUpEventHandler(object sender, CloseUpEventArgs e);
 
+    public class ClosedEventArgs : EventArgs
+    {
+        public ClosedEventArgs(PopupCloseMode closeMode) { CloseMode = closeMode; }
+        public PopupCloseMode CloseMode { get; }
+    }
+    public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);
+
     public class GetNotInListValueEventArgs : EventArgs
     {
         public GetNotInListValueEventArgs(string fieldName, int recordIndex) { FieldName = fieldName; RecordIndex = recordIndex; }

@@ -227,10 +227,11 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var props = ItemProperties();
             if (props == null) return;
+            int before = Columns.Count;
             building = true;
             try { foreach (PropertyDescriptor p in props) if (Columns.ColumnByFieldName(p.Name) == null) Columns.AddVisible(p.Name); }
             finally { building = false; }
-            OnColumnsChanged();
+            if (Columns.Count > before) OnColumnsChanged();
         }
         bool building;
 

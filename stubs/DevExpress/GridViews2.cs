@@ -135,7 +135,7 @@ namespace DevExpress.XtraGrid.Views.Layout
 
     public class LayoutViewOptionsCarouselMode
     {
-        public int BottomCardAlphaLevel { get; set; }
+        public float BottomCardAlphaLevel { get; set; }
         public float PitchAngle { get; set; }
         public float RollAngle { get; set; }
     }

@@ -40,7 +40,7 @@ namespace DevExpress.XtraLayout
     public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
     public enum LayoutMode { Regular, Flow, Table }
 
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
         public string Name { get; set; }
         public string Text { get; set; } = "";
@@ -161,7 +161,7 @@ namespace DevExpress.XtraLayout
 
     public class OptionsView { public bool UseDefaultDragAndDropRendering { get; set; } = true; public bool AllowHotTrack { get; set; } public bool AlwaysScrollActiveControlIntoView { get; set; } = true; }
     public class BaseLayoutItemOptionsToolTip { public string ToolTip { get; set; } }
-    public class OptionsCustomizationForm { public bool ShowPropertyGrid { get; set; } public bool DesignTimeCustomizationFormPositionAndSize { get; set; } }
+    public class OptionsCustomizationForm { public bool ShowPropertyGrid { get; set; } public System.Drawing.Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
 
     /// <summary>Places the controls of its items from top to bottom.</summary>
     public class LayoutControl : ContainerControl, ISupportInitialize

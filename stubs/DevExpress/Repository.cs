@@ -11,7 +11,7 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         public BaseEdit OwnerEdit { get; internal set; }
         public string Name { get; set; }
@@ -106,10 +106,10 @@ namespace DevExpress.XtraEditors.Repository
         internal bool RaiseQueryCloseUp(object sender) { var e = new CancelEventArgs(); QueryCloseUp?.Invoke(sender, e); return !e.Cancel; }
         public event EventHandler Popup;
         public event CloseUpEventHandler CloseUp;
-        public event EventHandler Closed;
+        public event ClosedEventHandler Closed;
         internal bool RaiseQueryPopUp(object sender) { var e = new CancelEventArgs(); QueryPopUp?.Invoke(sender, e); return !e.Cancel; }
         internal void RaisePopup(object sender) { Popup?.Invoke(sender, EventArgs.Empty); }
-        internal void RaiseCloseUp(object sender, CloseUpEventArgs e) { CloseUp?.Invoke(sender, e); Closed?.Invoke(sender, EventArgs.Empty); }
+        internal void RaiseCloseUp(object sender, CloseUpEventArgs e) { CloseUp?.Invoke(sender, e); Closed?.Invoke(sender, new ClosedEventArgs(e.CloseMode)); }
     }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase

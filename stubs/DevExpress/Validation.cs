@@ -58,8 +58,10 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     }
 
     /// <summary>Shows an error text beside a control.</summary>
-    public class DXErrorProvider : Component
+    public class DXErrorProvider : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly ErrorProvider errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
         public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) { container?.Add(this); }

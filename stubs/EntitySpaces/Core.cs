@@ -636,7 +636,7 @@ namespace EntitySpaces.Core
         public bool IsDirty { get { return deleted.Count > 0 || entities.Any(e => e.es.IsDirty); } }
 
         /// <summary>A LINQ query over this collection; while set, only its result is seen and bound.</summary>
-        public IQueryable<T> Filter
+        public IEnumerable<T> Filter
         {
             get { return filtered == null ? null : filtered.AsQueryable(); }
             set

@@ -81,6 +81,9 @@ namespace EntitySpaces.DynamicQuery
         public esOrderByItem Ascending { get { return new esOrderByItem(this, false); } }
         public esOrderByItem Descending { get { return new esOrderByItem(this, true); } }
 
+        public esComparison Equal(object value) { return new esComparison(this, "=", value); }
+        /// <summary>The column as it is; the query's es.Distinct makes the SELECT DISTINCT.</summary>
+        public esQueryItem Distinct() { return this; }
         public esComparison Like(string pattern) { return new esComparison(this, "LIKE", pattern); }
         public esComparison NotLike(string pattern) { return new esComparison(this, "NOT LIKE", pattern); }
         public esComparison IsNull() { return new esComparison(this, "=", null); }

@@ -7,6 +7,7 @@ using AldaVio.Translation;
 using AldaVio.ProjectFile.DAL;
 using AldaVio.GlobalDataAccess;
 using EntitySpaces.Interfaces;
+using EntitySpaces.DynamicQuery;
 using System.Diagnostics;
 using System.Linq;
 using AldaVio.Enums;
@@ -214,8 +215,8 @@ namespace AldaVio
             if (showMode == AvailableShowModes.ShowAll)
             {
                 cabCol.Query.Where(cabCol.Query.Available == true);
-                cabCol.Query.OrderBy(cabCol.Query.CableNo, esOrderByDirection.Asc);
-                cabCol.Query.OrderBy(cabCol.Query.CoreNumber, esOrderByDirection.Asc);
+                cabCol.Query.OrderBy(cabCol.Query.CableNo, esOrderByDirection.Ascending);
+                cabCol.Query.OrderBy(cabCol.Query.CoreNumber, esOrderByDirection.Ascending);
             }
             else if (!string.IsNullOrEmpty(likestr))
             {

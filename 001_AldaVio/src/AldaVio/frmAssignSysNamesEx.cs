@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using AldaVio.ES.DAL;
 using EntitySpaces.Interfaces;
 using DevExpress.XtraEditors;
 

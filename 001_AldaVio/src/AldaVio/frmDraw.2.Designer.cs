@@ -1,6 +1,7 @@
 namespace AldaVio
 {
     using EncryptedStrings;
+    using AldaVio.Interfaces;
 
     public partial class frmDraw : DevExpress.XtraBars.Ribbon.RibbonForm, INotifyJumpsChanged, AldaVio.Interfaces.IGlobalDrawingSettingsChanged, IHasDrawingItem, AldaVio.Interfaces.IIsDirtySaveAndClose
     {

@@ -28,6 +28,12 @@ namespace AldaVio
         {
         }
 
+        /// <summary>The document of the drawing this window shows.</summary>
+        public VectorDraw.Professional.vdObjects.vdDocument Drawing
+        {
+            get { return vdScrollableControl1.BaseControl.ActiveDocument; }
+        }
+
         #region IGlobalDrawingSettingsChanged Members
 
         public void GlobalDrawingSettingsChanged()

@@ -1,27 +1,20 @@
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using GlobalDAL;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using VectorDraw.Geometry;
-using VectorDraw.Professional.ActionUtilities;
-using VectorDraw.Professional.ComponentOthers;
 using VectorDraw.Professional.Control;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
-using AldaVio.Entities.Drawing;
-using AldaVio.Entities.Shapes;
-using AldaVio.Entities.System;
 using VectorDraw.Professional.vdPrimaries;
 using AldaVio.GlobalDataAccess;
 using AldaVio.HelperClasses;
 using AldaVio.Interfaces;
-using AldaVio.Utilities.DataSource;
 using System.Collections.Generic;
 using System.Resources;
 

@@ -4,21 +4,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ProjectDAL7.Data;
 
-using GlobalDAL.Consts;
-using GlobalDAL.Class;
-using GlobalDAL.DataClasses;
-using GlobalDAL.BLL;
 
-using AldaVio.ES.Common.Classes;
-using AldaVio.ES.Common.Utilities;
 
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Geometry;
 using VectorDraw.Actions;
 using VectorDraw.Render;
-using VectorDraw.Serialize;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Generics;

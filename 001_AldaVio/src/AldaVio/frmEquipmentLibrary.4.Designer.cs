@@ -1,4 +1,3 @@
-using AldaVio.Localization;
 namespace AldaVio
 {
     public partial class frmEquipmentLibrary : DevExpress.XtraEditors.XtraForm, AldaVio.Interfaces.IGlobalDrawingSettingsChanged

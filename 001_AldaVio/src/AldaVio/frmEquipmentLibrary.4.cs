@@ -7,16 +7,11 @@ using VectorDraw.Render;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdCollections;
 using vdPropertyGrid;
-using CTM;
 using AldaVio.Equipment_Library;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.Components;
 using VectorDraw.Actions;
-using AldaVio.Definitions.Picture_Definitions;
 using AldaVio.CommonPaths;
-using AldaVio.Formulae.FormulaActor;
-using AldaVio.Macros;
-using VectorDraw.Serialize;
 using AldaVio.Properties;
 using AldaVio.Interfaces;
 

@@ -6,7 +6,6 @@ using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using VectorDraw.Actions;
 using VectorDraw.Geometry;
-using VectorDraw.Professional.ActionCollection;
 using VectorDraw.Professional.Control;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
@@ -15,29 +14,21 @@ using VectorDraw.Render;
 using AldaVio.GlobalDataAccess;
 using AldaVio.ProjectFile.DAL;
 using DevExpress.XtraEditors;
-using System.Data.Linq;
-using AldaVio.Design;
 using AldaVio.ProjectFile;
 using VectorDraw.Professional.Utilities;
 using VectorDraw.Professional.vdCollections;
-using AldaVio.OutputSetting;
 using AldaVio.Interfaces;
 using System.Threading;
 using AldaVio.Equipment_Library;
-using VistaDB;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using System.Net.NetworkInformation;
-using CSScriptLibrary;
-using AldaVio.UserShapes;
-using VectorDraw.Professional.vdPrimaries.Explosion;
 using vdxFcnv;
 using System.Net.Mail;
 using System.Management;
-using SelectMany.Framework.Validation;
 
 
 namespace AldaVio

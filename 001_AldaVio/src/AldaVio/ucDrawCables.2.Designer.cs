@@ -8,10 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
-using AldaVio.Core;
-using AldaVio.Cables;
 using System.Runtime.CompilerServices;
-using Status;
 using DevExpress.XtraLayout;
 
 namespace AldaVio

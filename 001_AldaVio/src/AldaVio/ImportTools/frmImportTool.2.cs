@@ -6,8 +6,6 @@ using AldaVio.GlobalDataAccess;
 using AldaVio.ProjectFile.DAL;
 using System.Linq;
 using System.Linq.Expressions;
-using AldaVio.GlobalDAL;
-using CSScriptLibrary;
 using AldaVio.Translation;
 
 namespace AldaVio.ImportTools

@@ -13,18 +13,9 @@ using VectorDraw.Geometry;
 using VectorDraw.Professional.Control;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Actions;
-using VectorDraw.Professional.ActionSpace;
-using VectorDraw.Professional.ActionUtilities;
-using VectorDraw.Professional.CommandLine;
-using VectorDraw.Professional.EventArguments;
 using VectorDraw.Professional.vdCollections;
-using AldaVio.UserProfilesInterface;
 using AldaVio.GlobalDataAccess;
-using AldaVio.Reports;
-using AldaVio.DatatableDatasource;
 using AldaVio.Translation;
-using AldaVio.UDP;
-using AldaVio.Logging;
 
 namespace AldaVio.ImportTools
 {

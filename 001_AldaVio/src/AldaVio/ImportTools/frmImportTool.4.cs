@@ -16,7 +16,6 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 using System.Data.Common;
 
-using VectorDraw.Professional.ConstantCollection;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Professional.vdObjects;
@@ -25,7 +24,6 @@ using VectorDraw.Professional.vdFigures;
 using VectorDraw.Generics;
 using VectorDraw.Professional.Dialogs;
 using VectorDraw.Geometry;
-using VectorDraw.Professional.Tools;
 using VectorDraw.Actions;
 
 using EntitySpaces.Core;
@@ -33,22 +31,16 @@ using Microsoft.VisualBasic.FileIO;
 using Microsoft.VisualBasic;
 
 using AldaVio;
-using AldaVio.App;
-using AldaVio.FormsControl;
 using AldaVio.ProjectFile.DAL;
 using AldaVio.Translation;
 
-using PermissionsDAL7;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using System.Xml.Xsl;
-using VistaDB;
-using VistaDB.Provider;
 using System.Xml.Serialization;
 using VectorDraw.Render;
 using System.IO.Compression;
-using VectorDraw.Serialize;
 using System.Drawing.Imaging;
 using System.Text.RegularExpressions;
 

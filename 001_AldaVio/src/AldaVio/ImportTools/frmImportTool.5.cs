@@ -1,4 +1,3 @@
-using AldaVio.BackEnd;
 using System;
 using System.Data;
 using System.Linq;
@@ -7,15 +6,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using AldaVio.ProjectFile.DAL;
 using System.Reflection;
-using AldaVio.AddIns;
-using AldaVio.ProjectSettings;
-using AldaVio.UndoHistory;
 using System.Data.OleDb;
 using AldaVio.GlobalDataAccess;
 using AldaVio.Translation;
-using AldaVio.UI.Dlgs;
-using AldaVio.Utility;
-using AldaVio.NetworkDesigner.GridVisual;
 
 namespace AldaVio.ImportTools
 {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CubicOrange.Windows.Forms.ActiveDirectory;
 using DevExpress.XtraEditors;
 using EntitySpaces.Interfaces;
 using AldaVio.Enums;
@@ -15,7 +14,6 @@ using AldaVio.Translation;
 
 #endregion
 
-using AldaVio.MsgBox;
 
 namespace AldaVio.ImportTools
 {

@@ -1,7 +1,5 @@
+using AldaVio.Interfaces;
 using AldaVio.ES.Common;
-using AldaVio.ES.General;
-using AldaVio.ES.Project;
-using AldaVio.MIBETO.Esoterica;
 namespace AldaVio.MIBETO.TALDAREN
 {
     public partial class frmBackBoneGrid : FormBase, INeedsRefresh

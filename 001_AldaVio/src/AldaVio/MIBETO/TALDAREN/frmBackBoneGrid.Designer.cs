@@ -1,3 +1,4 @@
+using AldaVio.Interfaces;
 namespace AldaVio.MIBETO.TALDAREN
 {
     public partial class frmBackBoneGrid : FormBase, INeedsRefresh

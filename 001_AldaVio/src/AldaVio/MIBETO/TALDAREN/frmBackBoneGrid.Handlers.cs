@@ -12,6 +12,10 @@ namespace AldaVio.MIBETO.TALDAREN
             InitializeComponent();
         }
 
+        public void RefreshNeeded()
+        {
+        }
+
         private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbImportBackbone_ItemClick(object sender, ItemClickEventArgs e) { }
         private void beDescriptorLocations_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }

@@ -9,9 +9,7 @@ using VectorDraw.Geometry;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdPrimaries;
-using VectorDraw.Serialize;
 using VectorDraw.Professional.vdFigures;
-using vdQueryAssistant;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -19,6 +17,7 @@ using System.ComponentModel;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.Utils;
 using EntitySpaces.Interfaces;
+using AldaVio.Interfaces;
 
 namespace AldaVio.MIBETO.TALDAREN
 {

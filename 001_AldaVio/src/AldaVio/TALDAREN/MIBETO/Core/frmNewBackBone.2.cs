@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ProjectDAL;
 using vdControls;
 using VectorDraw.Generics;
-using AldaVio.Classes;
-using AldaVio.TALDAREN.MIBETO.BO;
 using AldaVio.TALDAREN.MIBETO.Core;
-using AldaVio.Forms;
 using AldaVio.Interfaces;
 
 namespace AldaVio.TALDAREN.MIBETO.Core

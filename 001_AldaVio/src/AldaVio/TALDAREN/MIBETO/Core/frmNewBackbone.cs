@@ -6,10 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using VectorDraw.Geometry;
-using VectorDraw.Professional.Threading;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdFigures;
-using vdAldaVio;
 using AldaVio.GlobalDataAccess;
 using AldaVio.Interfaces;
 using AldaVio.ProjectFile.DAL;
@@ -17,8 +15,6 @@ using System.Linq.Expressions;
 using System.Linq;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
-using SpPermissions;
-using PermissionsDAL7;
 using System.Net.NetworkInformation;
 
 #endregion

@@ -21,20 +21,14 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 
 using VectorDraw.Professional.Constants;
-using VectorDraw.Professional.PrdConstants;
 using VectorDraw.Generics;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Geometry;
 using VectorDraw.Render;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Actions;
-using VectorDraw.Professional.Actions.Jigs;
 
 using AldaVio.Interfaces;
-using AldaVio.SelectEntity;
-using AldaVio.Visio;
-using AldaVio.Settings;
-using AldaVio.Images;
 
 #endregion
 

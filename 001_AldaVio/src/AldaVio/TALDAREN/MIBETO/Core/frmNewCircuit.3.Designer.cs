@@ -1,4 +1,3 @@
-using CubicOrange.Windows.Forms.ActiveDirectory;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

@@ -5,25 +5,11 @@ using DevExpress.XtraEditors;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using AldaVio.ES;
-using MIBETO;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdObjects;
 using AldaVio.Interfaces;
-using PermissionsDAL;
-using VectorDraw.Serialize;
-using AldaVio.TALDAREN.MIBETO.AutoFindKernel;
-using AldaVio.TALDAREN.MIBETO.AutoFindKernel.Global;
 using AldaVio.TALDAREN.MIBETO;
 using AldaVio.TALDAREN.MIBETO.Core;
-using VectorDraw.Professional.ActionUtilities;
-using MIBETO.Properties;
-using MIBETO.ProjectDAL.HelperClasses;
-using MIBETO.ProjectDAL.EntityCollections;
-using MIBETO.ProjectDAL.FactoryClasses;
-using MIBETO.ProjectDAL.DaoClasses;
-using MIBETO.ProjectDAL.EntityClasses;
-using AldaVio.TALDAREN.MIBETO.Core.Validation;
-using VectorDraw.Professional.MemoryManager;
 
 namespace AldaVio.TALDAREN.MIBETO.Core
 {

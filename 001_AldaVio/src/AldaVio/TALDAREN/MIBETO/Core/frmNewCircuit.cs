@@ -9,34 +9,21 @@ using System.Windows.Forms;
         using DevExpress.XtraLayout.Utils;
 using EntitySpaces.DynamicQuery;
 using EntitySpaces.Interfaces;
-using Gibraltar.Agent;
-using OpenVDF;
-using AldaVio.TALDAREN.MIBETO.Core.My;
-using AldaVio.Core;
 using AldaVio.Interfaces;
 using AldaVio.ProjectFile.DAL;
-using AldaVio.Services;
-using AldaVio.Core.Interfaces;
-using AldaVio.Core.Forms;
 using System;
 using VectorDraw.Render;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdFigures;
-using AldaVio.TALDAREN.MIBETO.Train.My;
 using AldaVio.GlobalDataAccess;
 using AldaVio.GlobalDataAccess.Extensions;
-using AldaVio.TALDAREN.MIBETO.Core.Enumerations;
-using AldaVio.TALDAREN.MIBETO.Core.Classes;
 using AldaVio.ES.Common;
-using AldaVio.ProjectFile.DAL.Queries;
 using VectorDraw.Professional.vdPrimaries;
 using System.Drawing.Drawing2D;
 using System.ComponentModel.Design;
 using System.Linq;
-using AldaVio.TALDAREN.MIBETO.Core.Exceptions;
-using AldaVio.TALDAREN.MIBETO.Core.Utilities;
 
 namespace AldaVio.TALDAREN.MIBETO.Core
 {
