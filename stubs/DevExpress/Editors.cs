@@ -822,7 +822,8 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRatingControl();
         public new RepositoryItemRatingControl Properties => (RepositoryItemRatingControl)base.Properties;
-        public decimal Rating { get { return Convert.ToDecimal(EditValue ?? 0m); } set { EditValue = value; } }
+        // The designer also sets Text (the control's name), which is no rating: such a value counts as 0.
+        public decimal Rating { get { decimal r; return EditValue is decimal d ? d : decimal.TryParse(Convert.ToString(EditValue), out r) ? r : 0m; } set { EditValue = value; } }
         protected override void OnPaint(PaintEventArgs e)
         {
             int size = Math.Max(8, Height - 4);
