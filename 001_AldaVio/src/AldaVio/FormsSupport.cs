@@ -151,6 +151,14 @@ namespace AldaVio.ProjectFile.DAL
     {
         /// <summary>The system's location as the system-name form binds it.</summary>
         public SystemLocation NamedLocation { get { return new SystemLocation(this); } }
+
+        /// <summary>The system's name, as the circuit form's lookups show and key it.</summary>
+        public string CombinedSysNo { get { return Sysname; } }
+
+        /// <summary>The system's name with its location, as "RACK1 (ROOM2)".</summary>
+        public string CombinedSysNoWithLocation { get { return Sysname + " (" + Location + ")"; } }
+
+        public override string ToString() { return CombinedSysNoWithLocation; }
     }
 
     /// <summary>The location of one system: its description (the Location column) and elevation.</summary>
@@ -185,6 +193,23 @@ namespace AldaVio.MIBETO.TALDAREN
     /// <summary>The picker of a circuit end's equipment, shown in the circuit form's pop-up.</summary>
     public class frmAddCFE : UserControl
     {
+        private readonly ListBox lbSystems = new ListBox();
+
+        public frmAddCFE()
+        {
+            lbSystems.Dock = DockStyle.Fill;
+            lbSystems.SelectedIndexChanged += delegate { SelectedSystem = lbSystems.SelectedItem as ProjectFile.DAL.Systems; };
+            Controls.Add(lbSystems);
+        }
+
+        /// <summary>The equipment to choose from; the chosen one is SelectedSystem.</summary>
+        public void SetSystems(System.Collections.Generic.IEnumerable<ProjectFile.DAL.Systems> systems)
+        {
+            lbSystems.Items.Clear();
+            foreach (ProjectFile.DAL.Systems s in systems) lbSystems.Items.Add(s);
+            lbSystems.SelectedItem = SelectedSystem;
+        }
+
         public ProjectFile.DAL.Systems SelectedSystem { get; set; }
     }
 }
@@ -194,5 +219,24 @@ namespace TALDARENSettings
     /// <summary>The project-level settings the backbone grid binds its layout editors to.</summary>
     public class TALDARENProjectLevelSettings
     {
+        public double TerminalOffset { get; set; } = 0.5;
+        public bool ShowTerminals { get; set; } = true;
+        public bool BBApplyJumps { get; set; }
+        public double ColSpacing { get; set; } = 10;
+        public string DescriptorLocations { get; set; } = "";
+        public double BBWidth { get; set; } = 4;
+        public int MaxCols { get; set; } = 8;
+        public double MinRowHeight { get; set; } = 5;
+        public bool ShowCenterLabel { get; set; } = true;
+        public double BBTxtHeight { get; set; } = 0.8;
+        public double BBJunctionRadius { get; set; } = 0.5;
+        public double BBSpreadSheetTxtHeight { get; set; } = 1;
+        public double BBSysNameRotationAngle { get; set; }
+        public bool BBTimeStamp { get; set; }
+        public bool BBColorBySignal { get; set; }
+        public double BBSysNameTxtHeight { get; set; } = 1;
+        public double BBMarkerTxtHeight { get; set; } = 0.8;
+        public bool DirectionalColoring { get; set; }
+        public bool BBShowSysNames { get; set; } = true;
     }
 }

@@ -49,6 +49,10 @@ namespace AldaVio
             project.ItemLinks.Add(NewItem(xlate.TR("MainForm|Open Project"), bbOpenProject_ItemClick));
             RibbonPage home = new RibbonPage(xlate.TR("MainForm|Home"));
             home.Groups.Add(project);
+            RibbonPageGroup circuits = new RibbonPageGroup(xlate.TR("MainForm|Circuits"));
+            circuits.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Circuit"), delegate { if (Commands.IsActiveProject(application, true)) new TALDAREN.MIBETO.Core.frmNewCircuit(application).Show(this); }));
+            circuits.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Backbone"), delegate { if (Commands.IsActiveProject(application, true)) new TALDAREN.MIBETO.Core.frmNewBackBone(application).ShowDialog(this); }));
+            home.Groups.Add(circuits);
             TheRibbon.Pages.Add(home);
 
             TheCommandLine = new vdCommandLine();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
@@ -84,8 +85,72 @@ namespace AldaVio.MIBETO.TALDAREN
                 cables1.Query.Load();
             }
 
-            // The loaded cables are not used yet; this method always returns null.
-            return null;
+            // Routes are followed hop by hop from the starting patch's port; each found route's
+            // cables come one after another, numbered from CktOrdinal 1.
+            CablesCollection routes = new CablesCollection(workSpace.CurrentProjectConnection);
+            if (cables1.Count == 0) return routes;
+            PortDescriptionInfo start = new PortDescriptionInfo();
+            start.Name = StartingPort;
+            start.Type = SignalType;
+            start.Sys = StartingPatch;
+            List<string> visited = new List<string>();
+            visited.Add(StartingPatch.Sysname + "|" + StartingPatch.Location);
+            if (StartingSys != null) visited.Add(StartingSys.Sysname + "|" + StartingSys.Location);
+            Follow(start, EndingSys ?? EndingPatch, new List<Cables>(), visited, routes);
+            return routes;
+        }
+
+        /// <summary>Signal type of the circuit's ports; only cables of this type are followed.</summary>
+        public string SignalType { get; set; }
+
+        /// <summary>Most hops a route may have.</summary>
+        public int MaxDepth { get; set; } = 5;
+
+        /// <summary>Most routes FindCircuit returns.</summary>
+        public int MaxResults { get; set; } = 150;
+
+        private int routeCount;
+
+        private void Follow(PortDescriptionInfo port, Systems ending, List<Cables> route, List<string> visited, CablesCollection routes)
+        {
+            CablesCollection next;
+            if (routeCount >= MaxResults || route.Count >= MaxDepth || TestForSomethingToFollow(port, out next) == null || next == null) return;
+            foreach (Cables cable in next)
+            {
+                string far = cable.DestSys + "|" + cable.DestLoc;
+                if (visited.Contains(far) || routeCount >= MaxResults) continue;
+                route.Add(cable);
+                if (cable.DestSys == ending.Sysname && cable.DestLoc == ending.Location)
+                {
+                    routeCount++;
+                    for (int i = 0; i < route.Count; i++)
+                    {
+                        // Each route gets its own copies of the rows, loaded again, so that routes
+                        // sharing a hop keep their own ordinals.
+                        CablesCollection one = new CablesCollection(workSpace.CurrentProjectConnection);
+                        one.Query.Where(one.Query.CableGUID == route[i].CableGUID);
+                        one.Query.Load();
+                        one[0].CktOrdinal = i + 1;
+                        routes.Add(one[0]);
+                    }
+                }
+                else
+                {
+                    SystemsCollection farSystems = new SystemsCollection(workSpace.CurrentProjectConnection).QueryBySysNameLocation(cable.DestSys, cable.DestLoc);
+                    if (farSystems != null)
+                    {
+                        PortDescriptionInfo farPort = new PortDescriptionInfo();
+                        farPort.Name = cable.DestPin;
+                        farPort.Type = cable.SignalType;
+                        farPort.Conn = cable.DestConn;
+                        farPort.Sys = farSystems[0];
+                        visited.Add(far);
+                        Follow(farPort, ending, route, visited, routes);
+                        visited.Remove(far);
+                    }
+                }
+                route.RemoveAt(route.Count - 1);
+            }
         }
 
         /// <summary>

@@ -220,11 +220,11 @@ namespace AldaVio.MIBETO.TALDAREN {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("FromLoc", "From (left side)", 75, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("ToLoc", "To (right side)", 90, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near)});
             this.lueSysNames.Properties.DataSource = this.systemsCollectionBindingSource;
-            this.lueSysNames.Properties.DisplayMember = "CableId";
+            this.lueSysNames.Properties.DisplayMember = "CombinedSysNoWithLocation";
             this.lueSysNames.Properties.NullText = "";
             this.lueSysNames.Properties.NullValuePrompt = "Starting System";
             this.lueSysNames.Properties.NullValuePromptShowForEmptyValue = true;
-            this.lueSysNames.Properties.ValueMember = "Id";
+            this.lueSysNames.Properties.ValueMember = "SysNameGUID";
             this.lueSysNames.Size = new System.Drawing.Size(849, 20);
             this.lueSysNames.StyleController = this.layoutControl1;
             this.lueSysNames.TabIndex = 43;

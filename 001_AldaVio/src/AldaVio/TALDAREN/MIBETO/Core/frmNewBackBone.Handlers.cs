@@ -21,6 +21,57 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             base.Dispose(disposing);
         }
 
+        private void frmNewBackBone_Load(object sender, System.EventArgs e)
+        {
+            LoadCombos();
+        }
+
+        private void cboLoc_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            BindSysCols();
+        }
+
+        /// <summary>
+        /// Creates the backbone between the chosen systems: one cable per strand of the chosen cable
+        /// type (its conductors), numbered after the prefix, strand n leaving pin n and arriving at
+        /// pin n.
+        /// </summary>
+        private void butOK_Click(object sender, System.EventArgs e)
+        {
+            AldaVio.ProjectFile.DAL.Systems from = lueFromSys.GetSelectedDataRow() as AldaVio.ProjectFile.DAL.Systems;
+            AldaVio.ProjectFile.DAL.Systems to = lueToSys.GetSelectedDataRow() as AldaVio.ProjectFile.DAL.Systems;
+            AldaVio.GlobalDataAccess.CableTypes type = lueCableType.GetSelectedDataRow() as AldaVio.GlobalDataAccess.CableTypes;
+            string prefix = txtCableNoPrefix.Text;
+            if (from == null || to == null || type == null || string.IsNullOrEmpty(prefix))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Choose the From and To systems, the cable type and the cable number prefix.");
+                return;
+            }
+            int strands;
+            if (!int.TryParse(type.CableConductors, out strands) || strands < 1) strands = 1;
+            AldaVio.ProjectFile.DAL.CablesCollection cables = new AldaVio.ProjectFile.DAL.CablesCollection(workSpace.CurrentProjectConnection);
+            for (int i = 1; i <= strands; i++)
+            {
+                AldaVio.ProjectFile.DAL.Cables c = cables.AddNew();
+                c.CableGUID = System.Guid.NewGuid();
+                c.IsBackbone = true;
+                c.CableNoPrefix = prefix;
+                c.CableNo = prefix + "-" + i.ToString(new string('0', strands.ToString().Length));
+                c.CableTypeManu = type.ManufacturerID;
+                c.CableType = type.CableType;
+                c.FKCableTypeNo = type.CableTypeGUID;
+                c.SRCSys = from.Sysname;
+                c.SRCLoc = from.Location;
+                c.SRCPin = i.ToString();
+                c.DestSys = to.Sysname;
+                c.DestLoc = to.Location;
+                c.DestPin = i.ToString();
+            }
+            cables.Save();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+            Close();
+        }
+
         #region IGlobalDrawingSettingsChanged Members
 
         public void GlobalDrawingSettingsChanged()

@@ -338,7 +338,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             this.lueSystemsAtDest.Properties.DisplayMember = "CombinedSysNoWithLocation";
             this.lueSystemsAtDest.Properties.NullValuePrompt = "Please select or add a new system.";
             this.lueSystemsAtDest.Properties.NullValuePromptShowForEmptyValue = true;
-            this.lueSystemsAtDest.Properties.ValueMember = "CombinedSysNo";
+            this.lueSystemsAtDest.Properties.ValueMember = "SysNameGUID";
             this.lueSystemsAtDest.Size = new System.Drawing.Size(268, 20);
             this.lueSystemsAtDest.StyleController = this.layoutControl1;
             this.lueSystemsAtDest.TabIndex = 30;

@@ -136,7 +136,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             this.colName1.OptionsColumn.ReadOnly=true;
             this.colName1.Visible=true;
             this.colName1.VisibleIndex=0;
-            this.colConn1.FieldName = "Connection";
+            this.colConn1.FieldName = "Conn";
             this.colConn1.Name = "colConn";
             this.colConn1.OptionsColumn.AllowEdit=false;
             this.colConn1.OptionsColumn.AllowFocus=false;
@@ -209,7 +209,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             this.colTagString.OptionsColumn.ReadOnly=true;
             this.colTagString.Visible=true;
             this.colTagString.VisibleIndex=0;
-            this.colConn.FieldName = "Connection";
+            this.colConn.FieldName = "Conn";
             this.colConn.Name = "colConn";
             this.colConn.OptionsColumn.AllowEdit=false;
             this.colConn.OptionsColumn.AllowFocus=false;
@@ -238,11 +238,11 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             this.lueMasterSrcSys.Properties.Buttons.AddRange(new EditorButton[] {new EditorButton(ButtonPredefines.Combo), new EditorButton(ButtonPredefines.Delete), new EditorButton(ButtonPredefines.Ellipsis, "", -1, true, true, false, ImageLocation.MiddleCenter, null, new KeyShortcut(Keys.None), serializableAppearanceObject1, "", null, superToolTip1, true)});
             this.lueMasterSrcSys.Properties.Columns.AddRange(new LookUpColumnInfo[] {new LookUpColumnInfo("ID", "ID", 53, FormatType.None, "", true, HorzAlignment.Near), new LookUpColumnInfo("MasterCO_Name", "MasterCO_Name", 95, FormatType.None, "", true, HorzAlignment.Near), new LookUpColumnInfo("IsSponsor", "IsSponsor", 75, FormatType.None, "", true, HorzAlignment.Near), new LookUpColumnInfo("SystemName", "System Name", 90, FormatType.None, "", true, HorzAlignment.Near)});
             this.lueMasterSrcSys.Properties.DataSource = this.systemsCollectionBindingSource;
-            this.lueMasterSrcSys.Properties.DisplayMember = "SystemName";
+            this.lueMasterSrcSys.Properties.DisplayMember = "CombinedSysNoWithLocation";
             this.lueMasterSrcSys.Properties.NullText = "";
             this.lueMasterSrcSys.Properties.NullValuePrompt = "Search / Browse systems";
             this.lueMasterSrcSys.Properties.TextEditStyle = TextEditStyles.Standard;
-            this.lueMasterSrcSys.Properties.ValueMember = "SystemID";
+            this.lueMasterSrcSys.Properties.ValueMember = "SysNameGUID";
             this.lueMasterSrcSys.Properties.ButtonClick += new ButtonPressedEventHandler(this.lueMasterSrcSys_Properties_ButtonClick);
             this.lueMasterSrcSys.Size = new System.Drawing.Size(257, 20);
             this.lueMasterSrcSys.StyleController = this.layoutControl1;
@@ -255,12 +255,12 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             this.lueMasterDestSys.Properties.Buttons.AddRange(new EditorButton[] {new EditorButton(ButtonPredefines.Combo), new EditorButton(ButtonPredefines.Delete), new EditorButton(ButtonPredefines.Ellipsis, "", -1, true, true, false, ImageLocation.MiddleCenter, null, new KeyShortcut(Keys.None), serializableAppearanceObject2, "", null, superToolTip3, true)});
             this.lueMasterDestSys.Properties.Columns.AddRange(new LookUpColumnInfo[] {new LookUpColumnInfo("ID", "ID", 53, FormatType.None, "", true, HorzAlignment.Near), new LookUpColumnInfo("MasterCO_Name", "MasterCO_Name", 95, FormatType.None, "", true, HorzAlignment.Near), new LookUpColumnInfo("IsSponsor", "IsSponsor", 75, FormatType.None, "", true, HorzAlignment.Near), new LookUpColumnInfo("SystemName", "System Name", 90, FormatType.None, "", true, HorzAlignment.Near)});
             this.lueMasterDestSys.Properties.DataSource = this.systemsCollectionBindingSource;
-            this.lueMasterDestSys.Properties.DisplayMember = "SystemName";
+            this.lueMasterDestSys.Properties.DisplayMember = "CombinedSysNoWithLocation";
             this.lueMasterDestSys.Properties.NullText = "";
             this.lueMasterDestSys.Properties.NullValuePrompt = "Type to search system / Browse";
             this.lueMasterDestSys.Properties.NullValuePromptShowForEmptyValue=true;
             this.lueMasterDestSys.Properties.TextEditStyle = TextEditStyles.Standard;
-            this.lueMasterDestSys.Properties.ValueMember = "SystemID";
+            this.lueMasterDestSys.Properties.ValueMember = "SysNameGUID";
             this.lueMasterDestSys.Size = new System.Drawing.Size(280, 20);
             this.lueMasterDestSys.StyleController = this.layoutControl1;
             this.lueMasterDestSys.TabIndex = 17;

@@ -319,13 +319,12 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 								}
 								
 								// DestinationCFEItem replaces a missing query result only when it
-								// is set; if destSystems is null and it isn't, destSystems[0]
-								// throws.
+								// is set; otherwise a missing system leaves the destination empty.
 								if (destSystems == null && DestinationCFEItem != null)
 								{
 									non_existing_system = DestinationCFEItem;
 								}
-								else
+								else if (destSystems != null)
 								{
 									non_existing_system = destSystems[0];
 								}
@@ -536,15 +535,14 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 					
 					
 					
-					// Reads the near-end pin of each row on the page; the column names differ in
-					// form (SRC_Pin against DestPin) as the grid defines them.
+					// Reads the near-end pin of each row on the page.
 					for (int i = 0; i <= src_rows.Length - 1; i++)
 					{
 						string ordinalNo;
 						
 						if (try_swap == false)
 						{
-							ordinalNo = this.gvProposedManual.GetRowCellDisplayText(src_rows[i], "SRC_Pin");
+							ordinalNo = this.gvProposedManual.GetRowCellDisplayText(src_rows[i], "SRCPin");
 						}
 						else
 						{
@@ -573,9 +571,8 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 					
 					AldaVio.ProjectFile.DAL.Systems non_existing_system = null;
 					
-					// destSystems is null in this branch, so each destSystems[0] here throws;
-					// SourceCFEItem is used only when its Sysname equals the cable's near-end
-					// system.
+					// With no such system in the project, SourceCFEItem is used only when its
+					// Sysname equals the cable's near-end system.
 					if (destSystems == null)
 					{
 						if (this.SourceCFEItem != null)
@@ -586,19 +583,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 								{
 									non_existing_system = this.SourceCFEItem;
 								}
-								else
-								{
-									non_existing_system = destSystems[0];
-								}
 							}
-							else
-							{
-								non_existing_system = destSystems[0];
-							}
-						}
-						else
-						{
-							non_existing_system = destSystems[0];
 						}
 					}
 					else
@@ -670,7 +655,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 						}
 						else
 						{
-							non_existing_system = destSystems[0];
+							non_existing_system = destSystems == null ? null : destSystems[0];
 						}
 						
 						
@@ -698,7 +683,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 								}
 								else
 								{
-									ordinalNo = this.gvProposedManual.GetRowCellDisplayText(src_rows[i], "SRC_Pin");
+									ordinalNo = this.gvProposedManual.GetRowCellDisplayText(src_rows[i], "SRCPin");
 								}
 								
 								from_ordinals.Add(ordinalNo);

@@ -1,0 +1,200 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AldaVio.GlobalDataAccess;
+using AldaVio.MIBETO.TALDAREN;
+using AldaVio.ProjectFile.DAL;
+using AldaVio.TALDAREN.MIBETO.Core;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace AldaVio.Tests.Circuits
+{
+    /// <summary>
+    /// A small project: systems SRC (ROOM1) and patch panels PP1 (ROOM1) and PP2 (ROOM2), all of one
+    /// patch-panel equipment with ports OUT-1..4 and IN-1..4, and one four-strand backbone BB from PP1
+    /// to PP2 whose pins are numbered 1..4.
+    /// </summary>
+    [Collection("Workspace")]
+    public class CircuitsTests : IDisposable
+    {
+        readonly string folder = Path.Combine(Path.GetTempPath(), "AldaVioCkt-" + Guid.NewGuid().ToString("N"));
+        readonly string manufacturer = "M" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly Workspace ws = new Workspace();
+
+        public CircuitsTests()
+        {
+            ws.NewProject(folder);
+            ManufacturersCollection manus = new ManufacturersCollection(ws.GlobalEquipmentConnection);
+            Manufacturers m = manus.AddNew();
+            m.ManuGUID = Guid.NewGuid();
+            m.ManufacturerName = manufacturer;
+            manus.Save();
+            EquipmentCollection eqs = new EquipmentCollection(ws.GlobalEquipmentConnection);
+            Equipment eq = eqs.AddNew();
+            eq.EquipmentGUID = Guid.NewGuid();
+            eq.FKManufacturer = m.ManuGUID;
+            eq.EquipmentName = "PATCH4";
+            for (int i = 1; i <= 4; i++)
+            {
+                Inputs input = eq.InputsCollectionByFKEquip.AddNew();
+                input.InputGUID = Guid.NewGuid();
+                input.Name = "IN-" + i;
+                input.Type = "FIBER";
+                Outputs output = eq.OutputsCollectionByFkEquipment.AddNew();
+                output.OutputGUID = Guid.NewGuid();
+                output.Name = "OUT-" + i;
+                output.Type = "FIBER";
+            }
+            eqs.Save();
+            CableTypesCollection types = new CableTypesCollection(ws.GlobalEquipmentConnection);
+            CableTypes type = types.AddNew();
+            type.CableTypeGUID = Guid.NewGuid();
+            type.CableType = manufacturer;
+            type.CableConductors = "4";
+            types.Save();
+
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);
+            foreach (string[] s in new[] { new[] { "SRC", "ROOM1" }, new[] { "PP1", "ROOM1" }, new[] { "PP2", "ROOM2" } })
+            {
+                Systems sys = systems.AddNew();
+                sys.SysNameGUID = Guid.NewGuid();
+                sys.Sysname = s[0];
+                sys.Location = s[1];
+                sys.QualifiedLocation = s[1];
+                sys.Manufacturer = manufacturer;
+                sys.EquipmentName = "PATCH4";
+            }
+            systems.Save();
+            NewBackBone("PP1", "PP2", "BB");
+            CablesCollection bb = Cables();
+            foreach (Cables c in bb) c.SignalType = "FIBER";
+            bb.Save();
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+        }
+
+        static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        // A click on a button, also on a tab page that isn't in front.
+        static void Click(object form, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<SimpleButton>(form, button), new object[] { EventArgs.Empty });
+        }
+
+        static void Pick(LookUpEdit lue, string display)
+        {
+            lue.EditValue = lue.Properties.GetRows().Cast<Systems>().Concat(new Systems[0]).Where(s => s.CombinedSysNoWithLocation.StartsWith(display)).Select(s => s.SysNameGUID).First();
+        }
+
+        CablesCollection Cables()
+        {
+            CablesCollection cables = new CablesCollection(ws.CurrentProjectConnection);
+            cables.LoadAll();
+            return cables;
+        }
+
+        // The New Backbone job as the user runs it: systems, cable type and prefix, then OK.
+        void NewBackBone(string from, string to, string prefix)
+        {
+            using (frmNewBackBone form = new frmNewBackBone(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueFromSys"), from);
+                Pick(Get<LookUpEdit>(form, "lueToSys"), to);
+                LookUpEdit type = Get<LookUpEdit>(form, "lueCableType");
+                type.EditValue = type.Properties.GetRows().Cast<CableTypes>().Single(t => t.CableType == manufacturer).CableTypeGUID;
+                Get<TextEdit>(form, "txtCableNoPrefix").Text = prefix;
+                Click(form, "butOK");
+            }
+        }
+
+        [Fact]
+        public void NewBackboneMakesOneBackboneCablePerStrand()
+        {
+            var bb = Cables().Where(c => c.CableNoPrefix == "BB").OrderBy(c => c.CableNo).ToList();
+            Assert.Equal(new[] { "BB-1", "BB-2", "BB-3", "BB-4" }, bb.Select(c => c.CableNo));
+            Assert.All(bb, c => Assert.True(c.IsBackbone == true && c.SRCSys == "PP1" && c.DestSys == "PP2" && c.DestLoc == "ROOM2"));
+        }
+
+        [Fact]
+        public void BackboneGridListsTheBranchAtBothEndsAndImports()
+        {
+            string csv = Path.Combine(folder, "bb.csv");
+            File.WriteAllText(csv, "CableNoPrefix,CableNo,SRCSys,SRCLoc,SRCPin,DestSys,DestLoc,DestPin\nBX,BX-1,PP2,ROOM2,1,SRC,ROOM1,1\n");
+            using (frmBackBoneGrid form = new frmBackBoneGrid(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                LookUpEdit lue = Get<LookUpEdit>(form, "lueSysNames");
+                BindingSource rows = Get<BindingSource>(form, "cablesCollectionBindingSource");
+                Pick(lue, "PP2");
+                Cables branch = (Cables)rows[0];
+                Assert.Equal(1, rows.Count);
+                Assert.Equal("1 - 4", branch.SRCPin);
+                Assert.Equal("BB - ", branch.CableNo);
+                Assert.Equal(1, form.ImportBackbone(csv));
+                Click(form, "butReset");
+                Assert.Equal(new[] { "BB - ", "BX-1" }, rows.Cast<Cables>().Select(c => c.CableNo).OrderBy(n => n));
+                Assert.NotEmpty(Get<wcControls.wcScrollableControl>(form, "wcScrollableControl1").BaseControl.ActiveDocument.ActiveLayOut.Entities);
+            }
+        }
+
+        [Fact]
+        public void AutoRoutingFollowsCablesHopByHopOrFindsNone()
+        {
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);
+            systems.LoadAll();
+            Systems src = systems.FindSysNameLocationPair("SRC", "ROOM1"), pp1 = systems.FindSysNameLocationPair("PP1", "ROOM1"), pp2 = systems.FindSysNameLocationPair("PP2", "ROOM2");
+            CircuitFinderEx finder = new CircuitFinderEx(ws);
+            finder.SignalType = "FIBER";
+            CablesCollection route = finder.FindCircuit(src, "OUT-3", pp1, pp2, null, pp2);
+            Assert.Equal("BB-3", route.Single().CableNo);
+            Assert.Empty(finder.FindCircuit(src, "OUT-3", pp2, src, null, src));
+            finder.MaxDepth = 0;
+            Assert.Empty(finder.FindCircuit(src, "OUT-3", pp1, pp2, null, pp2));
+        }
+
+        [Fact]
+        public void NewCircuitIsBuiltHopByHopAndSaved()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueMasterDestSys"), "PP2");
+                Assert.Equal(4, Get<BindingSource>(form, "outputsCollectionBindingSource").Count);
+                // First hop by hand: a jumper from SRC to PP1.
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
+                Assert.Equal("IN-1", ((Inputs)Get<BindingSource>(form, "inputsCollectionBindingSource")[0]).Name);
+                Click(form, "butAddJumper");
+                Assert.Equal("PP1", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
+                // The rest by auto routing from PP1's OUT-1 along the backbone.
+                Click(form, "butAddFromAuto");
+                BindingSource proposed = Get<BindingSource>(form, "PreviewCablesColBSManual");
+                Assert.Equal(new[] { "SRC>PP1", "PP1>PP2" }, proposed.Cast<Cables>().Select(c => c.SRCSys + ">" + c.DestSys));
+                Assert.Equal(2, form.NavMax);
+                // Paging back shows the first hop's ports again.
+                Click(form, "sbLast");
+                Click(form, "sbLast");
+                Assert.Equal("SRC", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvProposedManual").SelectAll();
+                Click(form, "butCommit");
+            }
+            var circuit = Cables().Where(c => c.CktID.HasValue).OrderBy(c => c.CktOrdinal).ToList();
+            Assert.Equal(new[] { "SRC:OUT-1>PP1:IN-1", "PP1:1>PP2:1" }, circuit.Select(c => c.SRCSys + ":" + c.SRCPin + ">" + c.DestSys + ":" + c.DestPin));
+            Assert.Equal(new int?[] { 1, 2 }, circuit.Select(c => c.CktOrdinal));
+            Assert.Single(circuit.Select(c => c.CktID).Distinct());
+        }
+    }
+}
