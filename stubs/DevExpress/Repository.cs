@@ -128,7 +128,19 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
-        public object DataSource { get { return dataSource; } set { dataSource = value; OwnerEdit?.OnPropertiesChanged(); } }
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                if (dataSource is System.ComponentModel.IBindingList old) old.ListChanged -= DataSourceListChanged;
+                dataSource = value;
+                // A binding source filled later (or refilled) shows its new rows.
+                if (dataSource is System.Windows.Forms.BindingSource bs) bs.ListChanged += DataSourceListChanged;
+                OwnerEdit?.OnPropertiesChanged();
+            }
+        }
+        void DataSourceListChanged(object sender, System.ComponentModel.ListChangedEventArgs e) { if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset) OwnerEdit?.OnPropertiesChanged(); }
         object dataSource;
         public string DisplayMember { get; set; } = "";
         public string ValueMember { get; set; } = "";

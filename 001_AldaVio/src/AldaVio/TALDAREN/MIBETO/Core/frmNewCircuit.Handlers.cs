@@ -131,6 +131,8 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             if (hops.Count == 0) return;
             int first = proposed.Count;
             foreach (AldaVio.ProjectFile.DAL.Cables c in hops) proposed.Add(c);
+            // As in DoNavigation, the grid finishes taking the new rows before they are selected.
+            System.Windows.Forms.Application.DoEvents();
             gvProposedManual.ClearSelection();
             gvProposedManual.SelectRange(first, proposed.Count - 1);
             // The next hop starts at the system the last one reached.
@@ -405,6 +407,8 @@ namespace AldaVio.TALDAREN.MIBETO.Core
         private void lueCustomer_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
         private void lueMasterDestSys_EditValueChanged(object sender, EventArgs e)
         {
+            // Only the user's choice counts (DoNavigation locks the source after the first page).
+            if (!lueMasterDestSys.Enabled) return;
             AldaVio.ProjectFile.DAL.Systems dst = lueMasterDestSys.GetSelectedDataRow() as AldaVio.ProjectFile.DAL.Systems;
             lueLastSys.EditValue = dst == null ? null : dst.CombinedSysNo;
             butAddFromAuto.Enabled = dst != null;
@@ -413,6 +417,8 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 
         private void lueMasterSrcSys_EditValueChanged(object sender, EventArgs e)
         {
+            // Only the user's choice counts (DoNavigation locks the source after the first page).
+            if (!lueMasterSrcSys.Enabled) return;
             AldaVio.ProjectFile.DAL.Systems src = lueMasterSrcSys.GetSelectedDataRow() as AldaVio.ProjectFile.DAL.Systems;
             beFromEquip.EditValue = src;
             lueFirstSys.EditValue = src == null ? null : src.CombinedSysNo;
