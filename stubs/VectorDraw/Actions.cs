@@ -1,6 +1,6 @@
 // Stand-in for the CAD engine's commands, user input and undo (not the engine itself).
-// vdCommandAction does the plain geometric thing for each command (move, scale, copy, explode,
-// write a block or a selection to a file, area, zoom) and writes what it did to the prompt; the
+// vdCommandAction does the plain geometric thing for each command (move, scale, rotate, mirror, copy,
+// explode, write a block or a selection to a file, area, zoom) and writes what it did to the prompt; the
 // user answers prompts by typing on the command line or clicking on the view (typed-ahead input is
 // taken first, also by the file dialogs); the undo history records additions and deletions.
 using System;
@@ -176,6 +176,26 @@ namespace VectorDraw.Actions
             foreach (vdFigure f in Figures(sel)) f.Transformby(m);
             doc.Redraw(true); return true;
         }
+        public bool CmdRotate(object selection, object basePoint, object angle)
+        {
+            vdSelection sel = AskSelection(selection); if (sel == null) return false;
+            doc.Prompt("Base point:"); gPoint p = basePoint as gPoint ?? U.getUserPoint() as gPoint; doc.Prompt(null); if (p == null) return false;
+            doc.Prompt("Angle:"); object a = angle ?? U.getUserAngle(p); doc.Prompt(null); if (a == null) return false;
+            Matrix m = new Matrix(); m.TranslateMatrix(-p.x, -p.y, -p.z); m.RotateZMatrix(Convert.ToDouble(a)); m.TranslateMatrix(p);
+            foreach (vdFigure f in Figures(sel)) f.Transformby(m);
+            doc.Redraw(true); return true;
+        }
+        /// <summary>Reflects the selection about the line through the two points.</summary>
+        public bool CmdMirror(object selection, object first, object second)
+        {
+            vdSelection sel = AskSelection(selection); if (sel == null) return false;
+            doc.Prompt("First point of mirror line:"); gPoint a = first as gPoint ?? U.getUserPoint() as gPoint; doc.Prompt(null); if (a == null) return false;
+            doc.Prompt("Second point:"); gPoint b = second as gPoint ?? U.getUserRefPoint(a) as gPoint; doc.Prompt(null); if (b == null) return false;
+            double ang = a.GetAngle(b);
+            Matrix m = new Matrix(); m.TranslateMatrix(-a.x, -a.y, -a.z); m.RotateZMatrix(-ang); m.ScaleMatrix(1, -1, 1); m.RotateZMatrix(ang); m.TranslateMatrix(a);
+            foreach (vdFigure f in Figures(sel)) f.Transformby(m);
+            doc.Redraw(true); return true;
+        }
         public bool CmdErase(object selection) { vdSelection sel = AskSelection(selection); if (sel == null) return false; foreach (vdFigure f in Figures(sel)) f.Deleted = true; doc.Redraw(true); return true; }
         public bool CmdExplode(object selection) { vdSelection sel = AskSelection(selection); if (sel == null) return false; foreach (vdFigure f in Figures(sel)) f.Explode(); doc.Redraw(true); return true; }
         /// <summary>Asks for entities into the "PREV" selection.</summary>
@@ -232,12 +252,15 @@ namespace VectorDraw.Actions
             return true;
         }
 
-        /// <summary>E extents, S scale (factor), W window (two points), A all.</summary>
+        gPoint previousCenter; double previousSize;
+        /// <summary>E extents, S scale (factor), W window (two points), A all, P the view before the last zoom.</summary>
         public bool Zoom(string mode, object a, object b)
         {
             vdLayout l = doc.ActiveLayOut;
+            gPoint c = l.ViewCenter; double size = l.ViewSize;
             switch ((mode ?? "E").ToUpperInvariant())
             {
+                case "P": if (previousCenter == null) return false; l.ViewCenter = previousCenter; l.ViewSize = previousSize; break;
                 case "S": l.ZoomScale(Convert.ToDouble(a ?? 1.0)); break;
                 case "W":
                     gPoint p1 = a as gPoint ?? U.getUserPoint() as gPoint; if (p1 == null) return false;
@@ -245,6 +268,7 @@ namespace VectorDraw.Actions
                     l.ZoomWindow(p1, p2); break;
                 default: l.ZoomExtents(); break;
             }
+            previousCenter = c; previousSize = size;
             doc.Redraw(true); return true;
         }
         public bool Pan()
@@ -284,7 +308,7 @@ namespace VectorDraw.Actions
         public void RegenAll() { doc.Redraw(true); }
 
         // ---- the commands the command line runs itself when its handler leaves them ----
-        internal static readonly string[] Defaults = { "line", "pline", "circle", "rect", "text", "erase", "move", "scale", "copy", "explode", "ze", "zoom", "undo", "redo", "new", "open", "save", "saveas", "regen" };
+        internal static readonly string[] Defaults = { "line", "pline", "circle", "rect", "text", "point", "arc", "erase", "move", "scale", "rotate", "mirror", "copy", "explode", "ze", "zoom", "undo", "redo", "new", "open", "save", "saveas", "regen" };
         internal void RunDefault(string cmd)
         {
             U.Running = cmd;
@@ -310,9 +334,19 @@ namespace VectorDraw.Actions
                             doc.Prompt("Text:"); string t = U.getUserString(); doc.Prompt(null); if (string.IsNullOrEmpty(t)) return;
                             doc.ActiveLayOut.Entities.AddItem(new vdText(doc, t, p, doc.ActiveLayOut.ViewSize / 40)); break;
                         }
+                    case "point": { doc.Prompt("Point:"); gPoint p = U.getUserPoint() as gPoint; doc.Prompt(null); if (p == null) return; vdPoint pt = new vdPoint { InsPoint = p }; pt.SetUnRegisterDocument(doc); pt.setDocumentDefaults(); doc.ActiveLayOut.Entities.AddItem(pt); break; }
+                    case "arc":
+                        {
+                            doc.Prompt("Center:"); gPoint c = U.getUserPoint() as gPoint; doc.Prompt(null); if (c == null) return;
+                            doc.Prompt("Start point:"); gPoint s = U.getUserRefPoint(c) as gPoint; doc.Prompt(null); if (s == null) return;
+                            doc.Prompt("End point:"); gPoint e = U.getUserRefPoint(c) as gPoint; doc.Prompt(null); if (e == null) return;
+                            doc.ActiveLayOut.Entities.AddItem(new vdArc(doc, c, c.Distance2D(s), c.GetAngle(s), c.GetAngle(e))); break;
+                        }
                     case "erase": CmdErase(null); break;
                     case "move": CmdMove(null, null, null); break;
                     case "scale": CmdScale(null, null, null); break;
+                    case "rotate": CmdRotate(null, null, null); break;
+                    case "mirror": CmdMirror(null, null, null); break;
                     case "copy": if (CmdSelect(null)) CmdCopy("prev", null, null); break;
                     case "explode": CmdExplode(null); break;
                     case "ze": case "zoom": Zoom("E", null, null); break;

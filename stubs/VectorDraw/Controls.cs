@@ -23,6 +23,7 @@ namespace VectorDraw.Professional.Constants
     public enum VdConstPlineFlag { PlFlagOPEN = 0, PlFlagCLOSE = 1 }
     public enum VdConstDimType { dim_Rotated = 0, dim_Aligned = 1, dim_Angular = 2, dim_Radial = 3, dim_Diameter = 4 }
     public enum VdConstImg { Show = 1, ShowUnAligned = 2, UseClipping = 4, Transparent = 8 }
+    [Flags] public enum OsnapModes { None = 0, END = 1, MID = 2, CEN = 4, INS = 8, PER = 16, NEA = 32, INTERS = 64, NODE = 128, QUA = 256, TANG = 512, APPINT = 1024, ALL = 2047 }
     [Flags] public enum PickEntityMode { Default = 0, DisableNearestEntity = 1, DisableSelectIfGrip = 2 }
     public enum RasterImageType { None = 0, Png = 1, Jpg = 2, Bmp = 3 }
 }
@@ -96,6 +97,11 @@ namespace VectorDraw.Professional.Control
             vdLayout l = ActiveDocument.ActiveLayOut;
             l.Aspect = (double)Math.Max(1, Width) / Math.Max(1, Height);
             l.RenderToGraphics(e.Graphics, null, Width, Height);
+            Box v = l.ViewBox(); double g = ActiveDocument.GridSpacing;
+            if (ActiveDocument.GridMode && g > 0 && v.Width / g < 200)
+                for (double x = Math.Ceiling(v.Left / g) * g; x <= v.Right; x += g)
+                    for (double y = Math.Ceiling(v.Bottom / g) * g; y <= v.Top; y += g)
+                        e.Graphics.FillRectangle(Brushes.Gray, (float)((x - v.Left) / v.Width * Width), (float)((v.Top - y) / v.Height * Height), 1, 1);
             using (Pen p = new Pen(Color.Red, 2))
             {
                 GdiRender r = new GdiRender(e.Graphics, l.ViewBox(), Width, Height);
@@ -110,7 +116,7 @@ namespace VectorDraw.Professional.Control
             if (cancel || e.Button != MouseButtons.Left) return;
             gPoint p = ToWorld(e.Location);
             vdActionUtility u = ActiveDocument.ActionUtility;
-            if (u.Waiting != null) { u.Post(p); return; }
+            if (u.Waiting != null) { u.Post(ActiveDocument.Snap(p)); return; }
             vdSelection grips = ActiveDocument.GetGripSelection();
             vdFigure f = u.Pick(p);
             if (f == null) grips.RemoveAll(); else if (!grips.Remove(f)) grips.Add(f);

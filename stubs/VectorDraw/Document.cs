@@ -83,6 +83,48 @@ namespace VectorDraw.Professional.vdObjects
         public int PointStyleMode { get; set; }
         public double PointStyleSize { get; set; }
         public bool ExplodeCustomObjectsOnSave { get; set; } = true;
+        // drafting aids: the view applies them to the points the user clicks for a command
+        public OsnapModes OsnapMode { get; set; }
+        public bool OsnapDisabled { get; set; }
+        public bool GridMode { get; set; }
+        public bool SnapMode { get; set; }
+        public bool PolarMode { get; set; }
+        public bool OrthoMode { get; set; }
+        public double GridSpacing { get; set; } = 1;
+        /// <summary>
+        /// The clicked point moved to the nearest object snap point within a fiftieth of the view
+        /// (the stand-in finds END, MID, CEN, INS, NODE and QUA points and keeps the other modes
+        /// without effect); else onto the grid (SnapMode), then horizontal or vertical (OrthoMode)
+        /// or to a multiple of 15 degrees (PolarMode) from the last point.
+        /// </summary>
+        internal gPoint Snap(gPoint p)
+        {
+            double tol = ActiveLayOut.ViewSize / 50;
+            gPoint best = OsnapDisabled || OsnapMode == OsnapModes.None ? null : ActiveLayOut.Entities.Where(f => !f.Deleted).SelectMany(SnapPoints).Where(q => q.Distance2D(p) <= tol).OrderBy(q => q.Distance2D(p)).FirstOrDefault();
+            if (best != null) return best;
+            if (SnapMode) p = new gPoint(Math.Round(p.x / GridSpacing) * GridSpacing, Math.Round(p.y / GridSpacing) * GridSpacing);
+            if (OrthoMode) p = Math.Abs(p.x - LastPoint.x) >= Math.Abs(p.y - LastPoint.y) ? new gPoint(p.x, LastPoint.y) : new gPoint(LastPoint.x, p.y);
+            else if (PolarMode) p = LastPoint.Polar(Math.Round(LastPoint.GetAngle(p) / (Math.PI / 12)) * (Math.PI / 12), LastPoint.Distance2D(p));
+            return p;
+        }
+        List<gPoint> SnapPoints(vdFigure f)
+        {
+            List<gPoint> r = new List<gPoint>();
+            vdCircle c = f as vdCircle;
+            if ((OsnapMode & OsnapModes.CEN) != 0 && c != null) r.Add(c.Center);
+            if ((OsnapMode & OsnapModes.QUA) != 0 && c != null && !(c is vdArc)) for (int i = 0; i < 4; i++) r.Add(c.Center.Polar(i * Math.PI / 2, c.Radius));
+            if ((OsnapMode & OsnapModes.INS) != 0 && f is vdInsert) r.Add(((vdInsert)f).InsertionPoint);
+            if ((OsnapMode & OsnapModes.INS) != 0 && f is vdText) r.Add(((vdText)f).InsertionPoint);
+            if ((OsnapMode & OsnapModes.NODE) != 0 && f is vdPoint) r.Add(((vdPoint)f).InsPoint);
+            if (c == null && !(f is vdInsert) && !(f is vdText))
+                foreach (gPoints o in f.Outline())
+                    for (int i = 0; i < o.Count; i++)
+                    {
+                        if ((OsnapMode & OsnapModes.END) != 0) r.Add(o[i]);
+                        if ((OsnapMode & OsnapModes.MID) != 0 && i > 0) r.Add(new gPoint((o[i].x + o[i - 1].x) / 2, (o[i].y + o[i - 1].y) / 2));
+                    }
+            return r;
+        }
         /// <summary>The control that shows this document (null for a document with no view).</summary>
         public System.Windows.Forms.Control ActionControl { get; set; }
         public System.Windows.Forms.Control ActiveActionControl { get { return ActionControl; } }

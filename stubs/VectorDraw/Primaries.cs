@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Text;
 using VectorDraw.Geometry;
 using VectorDraw.Generics;
 using VectorDraw.Professional.Constants;
@@ -226,6 +227,7 @@ namespace VectorDraw.Professional.vdPrimaries
                 string dir = Path.GetDirectoryName(PrinterName);
                 if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
                 if (PrinterName.EndsWith(".emf", StringComparison.OrdinalIgnoreCase)) { EmfWriter.Write(PrinterName, layout, window, px, Resolution); return true; }
+                if (PrinterName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase)) { EmfWriter.WritePdf(PrinterName, layout, window, px); return true; }
                 using (Bitmap b = new Bitmap(px.Width, px.Height))
                 {
                     using (Graphics g = Graphics.FromImage(b)) layout.RenderToGraphics(g, window, px.Width, px.Height);
@@ -233,14 +235,23 @@ namespace VectorDraw.Professional.vdPrimaries
                 }
                 return true;
             }
-            using (System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument())
-            {
-                pd.PrinterSettings.PrinterName = PrinterName;
-                pd.DefaultPageSettings.Landscape = LandScape;
-                pd.PrintPage += (s, e) => { layout.RenderToGraphics(e.Graphics, window, e.MarginBounds.Width, e.MarginBounds.Height); };
-                pd.Print();
-            }
+            using (System.Drawing.Printing.PrintDocument pd = Document(window)) pd.Print();
             return true;
+        }
+        System.Drawing.Printing.PrintDocument Document(Box window)
+        {
+            System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
+            if (PrinterName != "") pd.PrinterSettings.PrinterName = PrinterName;
+            pd.DefaultPageSettings.Landscape = LandScape;
+            pd.PrintPage += (s, e) => { e.Graphics.TranslateTransform(e.MarginBounds.Left, e.MarginBounds.Top); layout.RenderToGraphics(e.Graphics, window, e.MarginBounds.Width, e.MarginBounds.Height); };
+            return pd;
+        }
+        /// <summary>Shows the layout's page (its extents) in a print preview window.</summary>
+        public void DialogPreview()
+        {
+            Box window = PrintWindow ?? layout.Entities.GetBoundingBox(true, false);
+            using (System.Drawing.Printing.PrintDocument pd = Document(window.IsEmpty ? layout.ViewBox() : window))
+            using (System.Windows.Forms.PrintPreviewDialog d = new System.Windows.Forms.PrintPreviewDialog { Document = pd }) d.ShowDialog();
         }
     }
 
@@ -310,6 +321,21 @@ namespace VectorDraw.Professional.vdPrimaries
                 foreach (byte[] rec in records) w.Write(rec);
                 w.Write(14); w.Write(20); w.Write(0); w.Write(0); w.Write(20); // EMR_EOF
             }
+        }
+        /// <summary>A one-page PDF whose content stream strokes each outline.</summary>
+        public static void WritePdf(string file, vdLayout layout, Box window, Size px)
+        {
+            PolyRender r = new PolyRender(window, px);
+            layout.DrawTo(r);
+            StringBuilder c = new StringBuilder("0.5 w\n");
+            foreach (List<Point> pl in r.Lines) { for (int i = 0; i < pl.Count; i++) c.AppendFormat("{0} {1} {2}\n", pl[i].X, px.Height - pl[i].Y, i == 0 ? "m" : "l"); c.Append("S\n"); }
+            string[] objs = { "<< /Type /Catalog /Pages 2 0 R >>", "<< /Type /Pages /Kids [3 0 R] /Count 1 >>", "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 " + px.Width + " " + px.Height + "] /Contents 4 0 R >>", "<< /Length " + c.Length + " >>\nstream\n" + c + "endstream" };
+            StringBuilder pdf = new StringBuilder("%PDF-1.4\n"); List<int> offsets = new List<int>();
+            for (int i = 0; i < objs.Length; i++) { offsets.Add(pdf.Length); pdf.Append(i + 1).Append(" 0 obj\n").Append(objs[i]).Append("\nendobj\n"); }
+            int xref = pdf.Length;
+            pdf.Append("xref\n0 5\n0000000000 65535 f \n"); foreach (int o in offsets) pdf.Append(o.ToString("D10")).Append(" 00000 n \n");
+            pdf.Append("trailer\n<< /Size 5 /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
+            File.WriteAllText(file, pdf.ToString(), Encoding.ASCII);
         }
         class PolyRender : vdRender
         {

@@ -156,22 +156,20 @@ namespace AldaVio
             while ((obj = curvd.Blocks.FindName(blockname)) != null)
             {
                 //check last two digit of entity
-                if (System.Text.RegularExpressions.Regex.IsMatch(blockname.Substring(blockname.Length - 2), "^.\\d{1}$"))
+                if (System.Text.RegularExpressions.Regex.IsMatch(blockname.Substring(blockname.Length - 2), "^\\D\\d{1}$"))
                 {
                     curNumber = blockname.Substring(blockname.Length - 1).ToString();
-                    // The + 1 here appends the character "1" to curNumber's text rather than
-                    // adding to its value.
-                    number = short.Parse(curNumber.ToString() + 1);
+                    number = short.Parse(curNumber) + 1;
                 }
-                else if (System.Text.RegularExpressions.Regex.IsMatch(blockname.Substring(blockname.Length - 3), "^.\\d{2}$"))
+                else if (System.Text.RegularExpressions.Regex.IsMatch(blockname.Substring(blockname.Length - 3), "^\\D\\d{2}$"))
                 {
                     curNumber = blockname.Substring(blockname.Length - 2).ToString();
-                    number = short.Parse(curNumber.ToString() + 1);
+                    number = short.Parse(curNumber) + 1;
                 }
                 else if (blockname.Substring(blockname.Length - 4) == ".000")
                 {
                         curNumber = blockname.Substring(blockname.Length - 3).ToString();
-                        number = short.Parse((curNumber.ToString() + 1));
+                        number = short.Parse(curNumber) + 1;
                     
                 }
 

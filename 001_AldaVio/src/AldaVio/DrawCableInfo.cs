@@ -14,13 +14,13 @@ namespace AldaVio
             TerminalOptions = new TerminalSettings();
         }
 
-        public string DrawText { get; set; }
-        public string AuxTextVar { get; set; }
-        public string AuxTextFormat { get; set; }
+        public string DrawText { get; set; } = "";
+        public string AuxTextVar { get; set; } = "";
+        public string AuxTextFormat { get; set; } = "";
         public double AuxTextHeightMulMode { get; set; }
         public bool AuxTextVisible { get; set; }
-        public string DefaultLineEnding { get; set; }
-        public string AuxTextPosition { get; set; }
+        public string DefaultLineEnding { get; set; } = "";
+        public string AuxTextPosition { get; set; } = "";
         public double AlignRightXoffset { get; set; }
         public double AlignRightYoffset { get; set; }
         public double MinimalCableTextHeight { get; set; }

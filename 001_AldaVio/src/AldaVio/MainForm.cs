@@ -49,6 +49,10 @@ namespace AldaVio
             project.ItemLinks.Add(NewItem(xlate.TR("MainForm|Open Project"), bbOpenProject_ItemClick));
             RibbonPage home = new RibbonPage(xlate.TR("MainForm|Home"));
             home.Groups.Add(project);
+            RibbonPageGroup drawing = new RibbonPageGroup(xlate.TR("MainForm|Drawing"));
+            drawing.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Drawing"), delegate { frmDraw.ShowDrawing(application, null); }));
+            drawing.ItemLinks.Add(NewItem(xlate.TR("MainForm|Open Drawing"), bbOpenDrawing_ItemClick));
+            home.Groups.Add(drawing);
             TheRibbon.Pages.Add(home);
 
             TheCommandLine = new vdCommandLine();
@@ -127,6 +131,12 @@ namespace AldaVio
             if (folder == null) return;
             try { application.NewProject(folder); }
             catch (Exception ex) { XtraMessageBox.Show(ex.Message); }
+        }
+
+        private void bbOpenDrawing_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog { Filter = "Drawings (*.vdml)|*.vdml|All files (*.*)|*.*" })
+                if (dlg.ShowDialog(this) == DialogResult.OK) frmDraw.ShowDrawing(application, dlg.FileName);
         }
 
         private void bbOpenProject_ItemClick(object sender, ItemClickEventArgs e)

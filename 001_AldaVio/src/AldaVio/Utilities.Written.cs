@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using AldaVio.Delegates;
 using AldaVio.GlobalDataAccess;
 using AldaVio.ProjectFile.DAL;
@@ -44,11 +45,33 @@ namespace AldaVio
         }
 
         /// <summary>
-        /// Renames the systems in the project's drawings. The work comes with its own issue.
+        /// Writes the new system name into the SysName attribute of each block that stands for one
+        /// of the systems (its WCDB_REF_2 holds the system's GUID), in every drawing of the
+        /// project: open drawings are changed in their window, the others in their file. Returns
+        /// one line for each drawing changed.
         /// </summary>
         public string UpdateSystemInAllDrawings(SystemsCollection SystemsCol, string sNewSysName, List<Drawings> OpenDrawings, DrawingsCollection InDrawings)
         {
-            throw new NotImplementedException("UpdateSystemInAllDrawings");
+            StringBuilder changed = new StringBuilder();
+            foreach (Drawings d in InDrawings)
+            {
+                VectorDraw.Professional.vdObjects.vdDocument doc = null;
+                if (OpenDrawings != null && OpenDrawings.Any(o => o.DrawingPath == d.DrawingPath))
+                    doc = application.MainForm.MdiChildren.OfType<Interfaces.IHasDrawingItem>().Select(f => f.Drawing).FirstOrDefault(v => v.FileName == d.DrawingPath);
+                bool open = doc != null;
+                if (!open && !(doc = new VectorDraw.Professional.vdObjects.vdDocument()).Open(d.DrawingPath)) continue;
+                int n = 0;
+                foreach (vdInsert ins in doc.Model.Entities.OfType<vdInsert>())
+                    if (SystemsCol.Any(sys => sys.SysNameGUID.ToString() == XDataFunctions.GetWCDB_REF_2(ins)))
+                    {
+                        SafeSetAttributeValue(ins, "SysName", sNewSysName);
+                        n++;
+                    }
+                if (n == 0) continue;
+                if (open) doc.Redraw(true); else doc.SaveAs(d.DrawingPath);
+                changed.AppendLine(d.DrawingName + ": " + n);
+            }
+            return changed.ToString();
         }
     }
 }

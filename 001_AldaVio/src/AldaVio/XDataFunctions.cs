@@ -12,6 +12,7 @@ namespace AldaVio
         public static string GetWCEntity_Type(vdFigure fig) { return Get(fig, "WCENTITY_TYPE"); }
         public static void SetWCASSOC(vdFigure fig, string value) { Set(fig, "WCASSOC", value); }
         public static void SetWCDB_REF_1(vdFigure fig, string value) { Set(fig, "WCDB_REF_1", value); }
+        public static string GetWCDB_REF_2(vdFigure fig) { return Get(fig, "WCDB_REF_2"); }
         public static void SetWCDB_REF_2(vdFigure fig, string value) { Set(fig, "WCDB_REF_2", value); }
         public static void SetWCDB_REF_3(vdFigure fig, string value) { Set(fig, "WCDB_REF_3", value); }
         public static void SetWCDB_REF_4(vdFigure fig, string value) { Set(fig, "WCDB_REF_4", value); }

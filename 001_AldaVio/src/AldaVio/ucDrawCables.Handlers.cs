@@ -1,15 +1,71 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using VectorDraw.Geometry;
+using VectorDraw.Professional.vdFigures;
+using VectorDraw.Professional.vdObjects;
 
 namespace AldaVio
 {
     // The written part of the cable-drawing control: its constructor, Dispose, the interface member it
-    // declares and one handler for each event that the designer parts wire. The jobs behind the
-    // handlers come with their own issues.
+    // declares and one handler for each event that the designer parts wire. Draw and Preview
+    // (both wired to simpleButton1_Click) draw the cables; handlers left empty are settings that
+    // the bound DrawCableInfo keeps.
     public partial class ucDrawCables
     {
         public ucDrawCables()
         {
             InitializeComponent();
+            bindingSource1.DataSource = Info = new DrawCableInfo();
+        }
+
+        /// <summary>The drawing the cables are drawn in.</summary>
+        public vdDocument Drawing { get; set; }
+
+        /// <summary>The settings the control's editors are bound to.</summary>
+        public DrawCableInfo Info { get; private set; }
+
+        /// <summary>
+        /// Draws one cable from each output port of the first block picked in the drawing to the
+        /// input port of the same order of the second block: out along OutputPanel.H_Extension, across,
+        /// and into the input, labelled with DrawText and, when AuxTextVisible, with AuxTextFormat
+        /// (%INPUT_NAME% is the input's name) at the input. Preview draws copies of the two blocks
+        /// and the cables in the preview view instead. Returns the cables drawn.
+        /// </summary>
+        public List<vdPolyline> DrawCables(bool preview)
+        {
+            List<vdPolyline> cables = new List<vdPolyline>();
+            vdInsert[] blocks = Drawing.GetGripSelection().OfType<vdInsert>().Where(i => !i.Deleted).ToArray();
+            if (blocks.Length < 2) return cables;
+            vdDocument target = preview ? VD0.ActiveDocument : Drawing;
+            if (preview)
+            {
+                target.New();
+                foreach (vdInsert b in blocks.Take(2)) target.Model.Entities.AddItem((vdFigure)b.Clone(target));
+            }
+            List<KeyValuePair<string, gPoint>> outs = Ports(blocks[0], false), ins = Ports(blocks[1], true);
+            double ext = Info.OutputPanel.H_Extension, height = Math.Max(Info.MinimalCableTextHeight, 0.1);
+            for (int i = 0; i < Math.Min(outs.Count, ins.Count); i++)
+            {
+                gPoint a = outs[i].Value, b = ins[i].Value;
+                vdPolyline cable = new vdPolyline(target, new gPoints { a, new gPoint(a.x + ext, a.y), new gPoint(b.x - ext, b.y), b });
+                target.Model.Entities.AddItem(cable);
+                cables.Add(cable);
+                if (!string.IsNullOrEmpty(Info.DrawText)) target.Model.Entities.AddItem(new vdText(target, Info.DrawText, new gPoint((a.x + b.x) / 2, (a.y + b.y) / 2), height));
+                if (Info.AuxTextVisible && !string.IsNullOrEmpty(Info.AuxTextFormat)) target.Model.Entities.AddItem(new vdText(target, Info.AuxTextFormat.Replace("%INPUT_NAME%", ins[i].Key), new gPoint(b.x - ext, b.y + height / 2), height));
+            }
+            if (preview) target.CommandAction.Zoom("E", null, null);
+            target.Redraw(true);
+            return cables;
+        }
+
+        // The ports of an equipment block (CreateBlock's port lines) by name, with the world point of
+        // their outer end, top to bottom.
+        private static List<KeyValuePair<string, gPoint>> Ports(vdInsert block, bool inputs)
+        {
+            return block.Block.Entities.OfType<vdLine>().Where(l => l.XProperties.FindName(CreateBlock.PortTag) != null && (l.StartPoint.x < 0) == inputs)
+                .Select(l => new KeyValuePair<string, gPoint>((string)l.XProperties.FindName(CreateBlock.PortTag).PropValue, block.InsertMatrix.Transform(inputs ? l.StartPoint : l.EndPoint)))
+                .OrderByDescending(p => p.Value.y).ToList();
         }
 
         protected override void Dispose(bool disposing)
@@ -40,7 +96,10 @@ namespace AldaVio
         private void radioGroup3_EditValueChanged(object sender, EventArgs e) { }
         private void rgManyToMany_SelectedIndexChanged(object sender, EventArgs e) { }
         private void rgManyToManyDb_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void simpleButton1_Click(object sender, EventArgs e) { }
+        private void simpleButton1_Click(object sender, EventArgs e)
+        {
+            DrawCables(sender == simpleButton3);
+        }
         private void spinOutputCount_EditValueChanged(object sender, EventArgs e) { }
         private void spinOutputCount_Spin(object sender, DevExpress.XtraEditors.Controls.SpinEventArgs e) { }
         private void txtAuxTextformat_Validating(object sender, System.ComponentModel.CancelEventArgs e) { }

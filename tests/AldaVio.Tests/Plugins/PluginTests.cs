@@ -54,16 +54,22 @@ namespace AldaVio.Tests.Plugins
         {
             PluginHost host = PluginHost.Start(ws, AppDomain.CurrentDomain.BaseDirectory);
             main.Show();
-            Assert.Equal(new[] { "AldaVio.AllBlockExtractor.MyPlugin", "AldaVio.BlockFixer.MyPlugin", "BatchPlot.Plugin" },
+            Assert.Equal(new[] { "AldaVio.AllBlockExtractor.MyPlugin", "AldaVio.BlockFixer.MyPlugin", "BatchPlot.Plugin", "Favorites.PluginCore" },
                 host.Loaded.Select(p => p.GetType().FullName).OrderBy(n => n).ToArray());
             RibbonPage page = main.TheRibbon.Pages.Cast<RibbonPage>().Single(p => p.Text == "Plug-ins");
             BarItem[] items = page.Groups.Cast<RibbonPageGroup>().SelectMany(g => g.ItemLinks.Cast<BarItemLink>()).Select(l => l.Item).ToArray();
-            Assert.Equal(new[] { "BatchPlot", "BlockFixer", "ExtractAllInserts" }, items.Select(i => i.Caption).OrderBy(c => c).ToArray());
+            Assert.Equal(new[] { "BatchPlot", "BlockFixer", "ExtractAllInserts", "ShowFavorites" }, items.Select(i => i.Caption).OrderBy(c => c).ToArray());
 
             // a ribbon button runs its command on the workspace
             ws.NewProject(Path.Combine(dir, "project"));
             items.Single(i => i.Caption == "BatchPlot").PerformClick();
             Assert.Single(main.MdiChildren.OfType<global::BatchPlot.MainForm>());
+
+            // Favorites.Load docked its panel; its command shows it.
+            DockPanel favorites = main.TheDockManager.Panels["Favorites"];
+            favorites.Visibility = DockVisibility.Hidden;
+            items.Single(i => i.Caption == "ShowFavorites").PerformClick();
+            Assert.Equal(DockVisibility.Visible, favorites.Visibility);
 
             main.Close();
             Assert.Empty(host.Loaded);
