@@ -369,7 +369,8 @@ namespace DevExpress.XtraEditors
             get { return combo.SelectedIndex >= 0 ? ItemValue(combo.SelectedIndex) : null; }
             set { EditValue = value; }
         }
-        public override string Text { get { return combo.Text; } set { EditValue = value; } }
+        // A value that is none of the items stays the text, even where typing is off.
+        public override string Text { get { return combo.SelectedIndex < 0 && combo.DropDownStyle == ComboBoxStyle.DropDownList ? Properties.GetDisplayText(EditValue) : combo.Text; } set { EditValue = value; } }
         public override bool IsPopupOpen => combo.DroppedDown;
         public override void ShowPopup() { combo.DroppedDown = true; }
         public override void ClosePopup() { combo.DroppedDown = false; }

@@ -1,9 +1,11 @@
-// The least that the form families of the first commit use and that no file holds: the rows their
-// lists show, the cable-number helper, the circuit form's end-equipment picker and the backbone
-// grid's settings type. Behaviour beyond what the forms' constructors and designers need comes
-// with the jobs that use it.
+// What the form families of the first commit use and that no file holds: the rows their lists
+// show, the number and name format helpers, the multi-core dialog, the circuit form's
+// end-equipment picker and the backbone grid's settings type.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using AldaVio.Enums;
 using AldaVio.GlobalDataAccess;
@@ -58,9 +60,49 @@ namespace AldaVio
     }
 
     /// <summary>
-    /// Cable numbers of the project's selected number format. The forms create it when they open;
-    /// the numbering itself (masks from the format details, the next free number, the numbers in
-    /// use) comes with the cable-number job, whose format details the first commit doesn't hold.
+    /// The masks of a number or name format, built from its detail rows in their order: a Text
+    /// part is matched as written, a Letters part by one or more letters (named Prefix in the
+    /// complex mask) and a Number part by its count of digits (named Number).
+    /// </summary>
+    internal static class FormatMasks
+    {
+        public static void Build(IEnumerable<KeyValuePair<string, string>> parts, out string simple, out string complex)
+        {
+            StringBuilder s = new StringBuilder(), c = new StringBuilder();
+            foreach (KeyValuePair<string, string> part in parts)
+            {
+                if (part.Key == "Letters")
+                {
+                    s.Append("[A-Za-z]+");
+                    c.Append("(?<Prefix>[A-Za-z]+)");
+                }
+                else if (part.Key == "Number")
+                {
+                    string digits = @"\d{" + Digits(part.Value, 0) + "}";
+                    s.Append(digits);
+                    c.Append("(?<Number>" + digits + ")");
+                }
+                else
+                {
+                    s.Append(Regex.Escape(part.Value ?? string.Empty));
+                    c.Append(Regex.Escape(part.Value ?? string.Empty));
+                }
+            }
+            simple = s.ToString();
+            complex = c.ToString();
+        }
+
+        /// <summary>The digits of a Number part: its value, at least the leading zeros asked for.</summary>
+        public static int Digits(string value, int leadingZeros)
+        {
+            int n;
+            return Math.Max(int.TryParse(value, out n) && n > 0 ? n : 1, leadingZeros);
+        }
+    }
+
+    /// <summary>
+    /// Cable numbers of the project's selected number format: its masks, the next free number of a
+    /// signal type's prefix, and the rows of the cable-number drop-down.
     /// </summary>
     public class CableNumberHelper
     {
@@ -71,31 +113,83 @@ namespace AldaVio
             this.workspace = workspace;
         }
 
+        static IEnumerable<KeyValuePair<string, string>> Parts(CableNoFormatMaster master)
+        {
+            return master.CableNoFormatDetailCollectionByFKCableFormatMaster.OrderBy(d => d.Order)
+                .Select(d => new KeyValuePair<string, string>(d.SegmentType, d.SegmentValue));
+        }
+
+        /// <summary>Stores the format's simple and complex masks on it and returns the simple one.</summary>
         public string EnsureRegex(CableNoFormatMaster master, CableNoFormatDetailCollection details)
         {
-            throw new NotImplementedException("Cable number masks come with the cable-number job.");
+            string simple, complex;
+            FormatMasks.Build(details.Select(d => new KeyValuePair<string, string>(d.SegmentType, d.SegmentValue)), out simple, out complex);
+            master.FormatMaskSimple = simple;
+            master.FormatMaskComplex = complex;
+            return simple;
         }
 
+        /// <summary>
+        /// The next number of the format for the signal type's prefix (the cable's own prefix when
+        /// the signal type has none): one past the highest number of that prefix in the project, and
+        /// at least the starting number.
+        /// </summary>
         public string BuildCableNoString(Cables cable, CableNoFormatMaster master, object value, int leadingZeros, int startingNumber, SignalTypes signalType)
         {
-            throw new NotImplementedException("Cable numbers come with the cable-number job.");
+            string prefix = signalType != null && !string.IsNullOrEmpty(signalType.CableNoPrefix) ? signalType.CableNoPrefix : cable.CableNoPrefix ?? string.Empty;
+            EnsureRegex(master, master.CableNoFormatDetailCollectionByFKCableFormatMaster);
+            CablesCollection used = new CablesCollection(workspace.CurrentProjectConnection);
+            used.Query.Where(used.Query.CableNo.Like(LikeString(master, prefix)));
+            used.Query.Load();
+            Regex mask = new Regex("^" + master.FormatMaskComplex + "$");
+            int next = Math.Max(startingNumber, 1);
+            foreach (Cables c in used)
+            {
+                Match m = mask.Match(c.CableNo ?? string.Empty);
+                if (m.Success && m.Groups["Prefix"].Value == prefix && m.Groups["Number"].Success)
+                    next = Math.Max(next, int.Parse(m.Groups["Number"].Value) + 1);
+            }
+            StringBuilder number = new StringBuilder();
+            foreach (KeyValuePair<string, string> part in Parts(master))
+            {
+                if (part.Key == "Letters") number.Append(prefix);
+                else if (part.Key == "Number") number.Append(next.ToString().PadLeft(FormatMasks.Digits(part.Value, leadingZeros), '0'));
+                else number.Append(part.Value);
+            }
+            return number.ToString();
         }
 
+        /// <summary>A LIKE pattern for the numbers of the format with the cable's prefix.</summary>
         public string GetLikeString(Cables cable, CableNoFormatMaster master)
         {
-            throw new NotImplementedException("Cable number queries come with the cable-number job.");
+            return LikeString(master, cable.CableNoPrefix);
         }
 
-        public List<CableNoInfo> GetAvailableList(CablesCollection cables, bool value, string formatMaskComplex)
+        static string LikeString(CableNoFormatMaster master, string prefix)
         {
-            throw new NotImplementedException("Free cable numbers come with the cable-number job.");
+            StringBuilder like = new StringBuilder();
+            foreach (KeyValuePair<string, string> part in Parts(master))
+            {
+                if (part.Key == "Letters") like.Append(string.IsNullOrEmpty(prefix) ? "%" : prefix);
+                else if (part.Key == "Number") like.Append('_', FormatMasks.Digits(part.Value, 0));
+                else like.Append(part.Value);
+            }
+            return like.ToString();
+        }
+
+        /// <summary>
+        /// One row for each cable whose number matches the format's complex mask, New when the
+        /// numbers are free, ExistingInUse when they are taken.
+        /// </summary>
+        public List<CableNoInfo> GetAvailableList(CablesCollection cables, bool inUse, string formatMaskComplex)
+        {
+            Regex mask = new Regex("^" + formatMaskComplex + "$");
+            return cables.Where(c => mask.IsMatch(c.CableNo ?? string.Empty))
+                .Select(c => new CableNoInfo(c.CableNo, null, null, null, null, inUse ? AvailableStatus.ExistingInUse : AvailableStatus.New)).ToList();
         }
     }
 
-    /// <summary>
-    /// System names of the project's selected name format; the masks from the format details
-    /// come with the system-name job, as the cable numbers do.
-    /// </summary>
+    /// <summary>System names of the project's selected name format: its masks.</summary>
     public class SysNameHelper
     {
         readonly Workspace workspace;
@@ -105,23 +199,73 @@ namespace AldaVio
             this.workspace = workspace;
         }
 
+        /// <summary>Stores the format's simple and complex masks on it and returns the simple one.</summary>
         public string EnsureRegex(SysNameFormatMaster master, SysNameFormatDetailCollection details)
         {
-            throw new NotImplementedException("System name masks come with the system-name job.");
+            string simple, complex;
+            FormatMasks.Build(details.Select(d => new KeyValuePair<string, string>(d.SegmentType, d.SegmentValue)), out simple, out complex);
+            master.FormatMaskSimple = simple;
+            master.FormatMaskComplex = complex;
+            return simple;
         }
     }
 
     /// <summary>
-    /// The dialog that asks for the base number and cable type of a multi-core cable; its editors
-    /// come with the multi-core job.
+    /// The dialog that asks for the base number and cable type of a multi-core cable.
     /// </summary>
     public class frmAddMultiCore : DevExpress.XtraEditors.XtraForm
     {
         readonly Workspace workspace;
+        readonly DevExpress.XtraEditors.TextEdit teNumberBase = new DevExpress.XtraEditors.TextEdit();
+        readonly DevExpress.XtraEditors.ComboBoxEdit cbCableType = new DevExpress.XtraEditors.ComboBoxEdit();
+        readonly Label lblMask = new Label();
+        readonly List<CableTypes> cableTypes = new List<CableTypes>();
 
         public frmAddMultiCore(Workspace workspace)
         {
             this.workspace = workspace;
+            Text = Translation.xlate.TR("Add Multi-Core Cable");
+            ClientSize = new System.Drawing.Size(360, 150);
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            StartPosition = FormStartPosition.CenterParent;
+            DevExpress.XtraEditors.SimpleButton ok = new DevExpress.XtraEditors.SimpleButton(), cancel = new DevExpress.XtraEditors.SimpleButton();
+            ok.Text = Translation.xlate.TR("OK");
+            ok.DialogResult = DialogResult.OK;
+            cancel.Text = Translation.xlate.TR("Cancel");
+            cancel.DialogResult = DialogResult.Cancel;
+            AddRow(Translation.xlate.TR("Core Base Number:"), teNumberBase, 12);
+            AddRow(Translation.xlate.TR("Cable Type:"), cbCableType, 42);
+            lblMask.SetBounds(10, 72, 340, 20);
+            ok.SetBounds(190, 110, 75, 25);
+            cancel.SetBounds(275, 110, 75, 25);
+            Controls.AddRange(new Control[] { lblMask, ok, cancel });
+            AcceptButton = ok;
+            CancelButton = cancel;
+            Load += delegate
+            {
+                teNumberBase.Text = NumberBase;
+                lblMask.Text = string.Format(Translation.xlate.TR("Cable number format: {0}"), Mask);
+                CableTypesCollection col = new CableTypesCollection(workspace.GlobalEquipmentConnection);
+                col.LoadAll();
+                cableTypes.AddRange(col.OrderBy(t => t.ManufacturerID).ThenBy(t => t.CableType));
+                foreach (CableTypes t in cableTypes)
+                    cbCableType.Properties.Items.Add(t.ManufacturerID + " " + t.CableType);
+            };
+            FormClosing += delegate
+            {
+                NumberBase = teNumberBase.Text;
+                SelectedCableType = cbCableType.SelectedIndex < 0 ? null : cableTypes[cbCableType.SelectedIndex];
+            };
+        }
+
+        void AddRow(string caption, Control editor, int top)
+        {
+            Label label = new Label();
+            label.Text = caption;
+            label.SetBounds(10, top + 3, 120, 20);
+            editor.SetBounds(135, top, 215, 20);
+            Controls.Add(label);
+            Controls.Add(editor);
         }
 
         public string Mask { get; set; }

@@ -48,7 +48,11 @@ namespace AldaVio
             project.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Project"), bbNewProject_ItemClick));
             project.ItemLinks.Add(NewItem(xlate.TR("MainForm|Open Project"), bbOpenProject_ItemClick));
             RibbonPage home = new RibbonPage(xlate.TR("MainForm|Home"));
+            RibbonPageGroup tools = new RibbonPageGroup(xlate.TR("MainForm|Tools"));
+            tools.ItemLinks.Add(NewItem(xlate.TR("MainForm|Import Tool"), delegate { new ImportTools.frmImportTool(application).Show(this); }));
+            tools.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Cable"), delegate { new frmNewCable(application).ShowDialog(this); }));
             home.Groups.Add(project);
+            home.Groups.Add(tools);
             TheRibbon.Pages.Add(home);
 
             TheCommandLine = new vdCommandLine();

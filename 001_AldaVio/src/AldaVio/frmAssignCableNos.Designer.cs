@@ -11,6 +11,10 @@ namespace AldaVio
         private DevExpress.XtraEditors.LookUpEdit CableTypeManuLookUpEdit;
         private DevExpress.XtraEditors.LookUpEdit NamedPathLookUpEdit;
         private DevExpress.XtraEditors.SimpleButton butAddMultiCore;
+        private DevExpress.XtraEditors.SimpleButton butOK;
+        private DevExpress.XtraEditors.SimpleButton butCancel;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForOK;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForCancel;
         private System.Windows.Forms.PictureBox pbConnection;
         private DevExpress.XtraLayout.LayoutControlItem ItemForCableNo;
         private DevExpress.XtraLayout.LayoutControlItem ItemForCableTypeManu;
@@ -35,6 +39,10 @@ namespace AldaVio
             this.CableTypeManuLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
             this.NamedPathLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
             this.butAddMultiCore = new DevExpress.XtraEditors.SimpleButton();
+            this.butOK = new DevExpress.XtraEditors.SimpleButton();
+            this.butCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.ItemForOK = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ItemForCancel = new DevExpress.XtraLayout.LayoutControlItem();
             this.pbConnection = new System.Windows.Forms.PictureBox();
             this.ItemForCableNo = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForCableTypeManu = new DevExpress.XtraLayout.LayoutControlItem();
@@ -58,6 +66,8 @@ namespace AldaVio
             this.layoutControl1.Controls.Add(this.NamedPathLookUpEdit);
             this.layoutControl1.Controls.Add(this.butAddMultiCore);
             this.layoutControl1.Controls.Add(this.pbConnection);
+            this.layoutControl1.Controls.Add(this.butOK);
+            this.layoutControl1.Controls.Add(this.butCancel);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
@@ -88,6 +98,12 @@ namespace AldaVio
             this.butAddMultiCore.Name = "butAddMultiCore";
             this.butAddMultiCore.Text = "Add Multi-Core Cable...";
             this.butAddMultiCore.Click += new System.EventHandler(this.butAddMultiCore_Click);
+            this.butOK.Name = "butOK";
+            this.butOK.Text = "OK";
+            this.butOK.Click += new System.EventHandler(this.butOK_Click);
+            this.butCancel.Name = "butCancel";
+            this.butCancel.Text = "Cancel";
+            this.butCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // 
             // pbConnection
             // 
@@ -104,7 +120,9 @@ namespace AldaVio
             this.ItemForNamedPath,
             this.ItemForAddMultiCore,
             this.ItemForConnection,
-            this.simpleLabelItem1});
+            this.simpleLabelItem1,
+            this.ItemForOK,
+            this.ItemForCancel});
             this.layoutControlGroup1.Name = "Root";
             this.layoutControlGroup1.TextVisible = false;
             this.ItemForCableNo.Control = this.CableNoLookUpEdit;
@@ -122,6 +140,12 @@ namespace AldaVio
             this.ItemForConnection.Control = this.pbConnection;
             this.ItemForConnection.Name = "ItemForConnection";
             this.ItemForConnection.TextVisible = false;
+            this.ItemForOK.Control = this.butOK;
+            this.ItemForOK.Name = "ItemForOK";
+            this.ItemForOK.TextVisible = false;
+            this.ItemForCancel.Control = this.butCancel;
+            this.ItemForCancel.Name = "ItemForCancel";
+            this.ItemForCancel.TextVisible = false;
             this.simpleLabelItem1.Name = "simpleLabelItem1";
             this.simpleLabelItem1.Text = " ";
             // 
@@ -132,6 +156,9 @@ namespace AldaVio
             this.Name = "frmAssignCableNos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Assign Cable Number";
+            this.AcceptButton = this.butOK;
+            this.CancelButton = this.butCancel;
+            this.Load += new System.EventHandler(this.frmAssignCableNos_Load);
             this.Resize += new System.EventHandler(this.frmAssignCableNos_Resize);
             this.ResizeEnd += new System.EventHandler(this.frmAssignCableNos_ResizeEnd);
             this.ResumeLayout(false);

@@ -1,15 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using AldaVio.Enums;
 using AldaVio.GlobalDataAccess;
 using AldaVio.ProjectFile.DAL;
 
 namespace AldaVio
 {
-    // The written part of the cable-number dialog: its constructor and the state that
-    // frmAssignCableNos.cs and .2.cs read. The members whose jobs the first commit doesn't hold
-    // (EnableControls, EnableMultiCoreControls, FillPinoutCombo, the Validated handler) come with
-    // the cable-number job.
+    // The written part of the cable-number dialog: its constructors and the state and helpers that
+    // frmAssignCableNos.cs and .2.cs read, and its OK button, which gives the cable the chosen
+    // number and saves it.
     public partial class frmAssignCableNos
     {
         private Workspace application;
@@ -29,27 +29,79 @@ namespace AldaVio
         private string defaultCableManu;
         private string defaultCableType;
 
-        public frmAssignCableNos(Workspace ws)
+        /// <summary>Numbers a new cable of the current project.</summary>
+        public frmAssignCableNos(Workspace ws) : this(ws, null, FormModes.New)
+        {
+        }
+
+        /// <summary>
+        /// Numbers the cable (a new one of the current project when null) in the given mode; in
+        /// Duplicate mode the cable's number clashes with the given entries, the selected one first.
+        /// A new cable without a number is offered the next number of the selected format.
+        /// </summary>
+        public frmAssignCableNos(Workspace ws, Cables cable, FormModes mode, List<CableNoInfo> errorCables = null, int errorCableIndex = 0)
         {
             application = ws;
             helper = new CableNumberHelper(ws);
+            formMode = mode;
+            cableToWorkWith = cable ?? new CablesCollection(ws.CurrentProjectConnection).AddNew();
+            if (errorCables != null) listOfErrorCables = errorCables;
+            listOfErrorCablesSelectedIndex = errorCableIndex;
+            cabFormatCol = new CableNoFormatMasterCollection(ws.CurrentProjectConnection);
+            cabFormatCol.Query.Where(cabFormatCol.Query.SelectedFormat == true);
+            cabFormatCol.Query.Load();
+            stCol = new SignalTypesCollection(ws.GlobalEquipmentConnection);
+            stCol.Query.Where(stCol.Query.Type == cableToWorkWith.SignalType);
+            stCol.Query.Load();
+            if (string.IsNullOrEmpty(cableToWorkWith.CableNo))
+                cableToWorkWith.CableNo = mode == FormModes.New && cabFormatCol.Count > 0
+                    ? helper.BuildCableNoString(cableToWorkWith, cabFormatCol[0], null, leadingZeros, startingNumber, stCol.FirstOrDefault())
+                    : string.Empty;
             InitializeComponent();
+            cablesBindingSource.DataSource = cableToWorkWith;
         }
 
+        /// <summary>The cable being numbered.</summary>
+        public Cables CableToWorkWith { get { return cableToWorkWith; } }
+
+        /// <summary>OK takes a free number, or the cable's own number.</summary>
         private void EnableControls(string cableNo)
         {
+            bool usable = !string.IsNullOrEmpty(cableNo) && (currentStatus == AvailableStatus.New || cableNo == cableToWorkWith.CableNo);
+            butOK.Enabled = usable;
+            simpleLabelItem1.Text = usable ? cableNo : string.Format(Translation.xlate.TR("{0} is in use"), cableNo);
         }
 
+        /// <summary>A core of a multi-core cable gets no further cores.</summary>
         private void EnableMultiCoreControls()
         {
+            butAddMultiCore.Enabled = cableToWorkWith.MultiCore != true && cabFormatCol.Count > 0;
         }
 
+        // The dialog shows no pin-out editor.
         private void FillPinoutCombo()
         {
         }
 
         private void NamedPathLookUpEdit_Validated(object sender, EventArgs e)
         {
+            cableToWorkWith.NamedPath = NamedPathLookUpEdit.Text;
+        }
+
+        private void butOK_Click(object sender, EventArgs e)
+        {
+            string cableNo = CableNoLookUpEdit.Text;
+            CableNoInfo info = avails.FirstOrDefault(a => a.CableNo == cableNo);
+            currentStatus = info == null ? AvailableStatus.New : info.Status;
+            EnableControls(cableNo);
+            if (!butOK.Enabled) return;
+            cableToWorkWith.CableNo = cableNo;
+            if (!string.IsNullOrEmpty(CableTypeManuLookUpEdit.Text)) cableToWorkWith.CableTypeManu = CableTypeManuLookUpEdit.Text;
+            if (!string.IsNullOrEmpty(NamedPathLookUpEdit.Text)) cableToWorkWith.NamedPath = NamedPathLookUpEdit.Text;
+            if (cabFormatCol.Count > 0) cableToWorkWith.CableMask = helper.EnsureRegex(cabFormatCol[0], cabFormatCol[0].CableNoFormatDetailCollectionByFKCableFormatMaster);
+            if (cableToWorkWith.CableGUID == null) cableToWorkWith.CableGUID = Guid.NewGuid();
+            if (cableToWorkWith.GetCollection() != null) cableToWorkWith.GetCollection().Save();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
     }
 }

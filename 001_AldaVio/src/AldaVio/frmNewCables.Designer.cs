@@ -179,6 +179,7 @@ namespace AldaVio
             this.simpleButton1.Name = "simpleButton1";
             this.simpleButton1.Text = "OK";
             this.simpleButton1.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
             this.simpleButton2.Name = "simpleButton2";
             this.simpleButton2.Text = "Cancel";
             this.simpleButton2.DialogResult = System.Windows.Forms.DialogResult.Cancel;

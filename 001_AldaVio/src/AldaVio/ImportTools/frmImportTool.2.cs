@@ -166,6 +166,7 @@ namespace AldaVio.ImportTools
                     switch (colnm.ToLower())
                     {
                         case "sysname":
+                        case "location":
                         case "manufacturer":
                         case "equipment":
                         case "manuguid":

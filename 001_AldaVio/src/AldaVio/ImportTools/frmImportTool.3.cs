@@ -267,6 +267,7 @@ namespace AldaVio.ImportTools
 				if (!string.IsNullOrEmpty(dicManufEquipSys.ElementAt(i).Value.Manufacturer))
 				{
 					colManufacturers = new GlobalDataAccess.ManufacturersCollection(workSpace.GlobalEquipmentConnection);
+					queManufacturers = new GlobalDataAccess.ManufacturersQuery();
 					queManufacturers.Where(queManufacturers.ManufacturerName == dicManufEquipSys.ElementAt(i).Value.Manufacturer);
 					if (colManufacturers.Load(queManufacturers) == false)
 					{
@@ -277,6 +278,7 @@ namespace AldaVio.ImportTools
 				if (!string.IsNullOrEmpty(dicManufEquipSys.ElementAt(i).Value.Equip))
 				{
 					colEquipment = new GlobalDataAccess.EquipmentCollection(workSpace.GlobalEquipmentConnection);
+					queEquipment = new GlobalDataAccess.EquipmentQuery();
 					queEquipment.Where(queEquipment.EquipmentName == dicManufEquipSys.ElementAt(i).Value.Equip);
 					if (colEquipment.Load(queEquipment) == false)
 					{

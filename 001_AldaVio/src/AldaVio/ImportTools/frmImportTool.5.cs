@@ -64,7 +64,7 @@ namespace AldaVio.ImportTools
             }
 
             cableNoFormatMasterCollection.es.Connection.Name = workSpace.CurrentProjectConnection.Name;
-            cableNoFormatMasterCollection.Query.Where(sysNameFormatMasterCollection.Query.SelectedFormat == true);
+            cableNoFormatMasterCollection.Query.Where(cableNoFormatMasterCollection.Query.SelectedFormat == true);
             // A cable number mask is required just like the system name mask. Without it no row is
             // checked at all.
             if (cableNoFormatMasterCollection.Load())
@@ -218,9 +218,7 @@ namespace AldaVio.ImportTools
                             }
                             else
                             {
-                                // The format arguments are passed as cell value, then delimiter,
-                                // then row.
-                                SetWarningText(String.Format(xlate.TR("Can't find {0} delimiter in {1}, on Row {2}, skipping multi location"), rowCurrent[locationSlot].ToString(), mDelimiter, rowI.ToString()));
+                                SetWarningText(String.Format(xlate.TR("Can't find {0} delimiter in {1}, on Row {2}, skipping multi location"), mDelimiter, rowCurrent[locationSlot].ToString(), rowI.ToString()));
                                 sysLocation = rowCurrent[locationSlot].ToString();
                             }
                         }
@@ -309,7 +307,7 @@ namespace AldaVio.ImportTools
                                 else
                                 {
                                     SetWarningText(String.Format(xlate.TR("Can't find {0} delimiter in {1}, on Row {2}, skipping multi location"),
-                                        rowCurrent[locationSlot].ToString(), mDelimiter, rowI.ToString()));
+                                        mDelimiter, rowCurrent[locationSlot].ToString(), rowI.ToString()));
                                     sysLocation = rowCurrent[locationSlot].ToString();
                                 }
                             }

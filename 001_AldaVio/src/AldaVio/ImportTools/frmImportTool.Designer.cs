@@ -2,7 +2,8 @@ namespace AldaVio.ImportTools
 {
     // The import tool's designer part: the controls that the frmImportTool parts use (the output and
     // preflight lists, the two progress bars, the option check boxes and the grid whose view is
-    // gridView3), laid out in one layout control.
+    // gridView3, which maps each column of the file to a field), laid out in one layout control,
+    // under a row of buttons that open the file and run the jobs.
     public partial class frmImportTool
     {
         private System.ComponentModel.IContainer components = null;
@@ -23,6 +24,16 @@ namespace AldaVio.ImportTools
         private DevExpress.XtraLayout.LayoutControlItem ItemForChecking;
         private DevExpress.XtraLayout.LayoutControlItem ItemForOut;
         private DevExpress.XtraLayout.LayoutControlItem ItemForOutput;
+        private System.Windows.Forms.FlowLayoutPanel panelButtons;
+        private DevExpress.XtraEditors.SimpleButton butOpen;
+        private DevExpress.XtraEditors.SimpleButton butPreflightSysNames;
+        private DevExpress.XtraEditors.SimpleButton butImportSysNames;
+        private DevExpress.XtraEditors.SimpleButton butPreflightHybrid;
+        private DevExpress.XtraEditors.SimpleButton butImportHybrid;
+        private DevExpress.XtraEditors.SimpleButton butPreflightCables;
+        private DevExpress.XtraGrid.Columns.GridColumn colColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn colField;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemField;
 
         private void InitializeComponent()
         {
@@ -46,7 +57,43 @@ namespace AldaVio.ImportTools
             this.ItemForChecking = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForOut = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForOutput = new DevExpress.XtraLayout.LayoutControlItem();
+            this.panelButtons = new System.Windows.Forms.FlowLayoutPanel();
+            this.butOpen = new DevExpress.XtraEditors.SimpleButton();
+            this.butPreflightSysNames = new DevExpress.XtraEditors.SimpleButton();
+            this.butImportSysNames = new DevExpress.XtraEditors.SimpleButton();
+            this.butPreflightHybrid = new DevExpress.XtraEditors.SimpleButton();
+            this.butImportHybrid = new DevExpress.XtraEditors.SimpleButton();
+            this.butPreflightCables = new DevExpress.XtraEditors.SimpleButton();
+            this.colColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colField = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemField = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
             this.SuspendLayout();
+            // 
+            // panelButtons: the file and the jobs
+            // 
+            this.panelButtons.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelButtons.AutoSize = true;
+            this.panelButtons.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.butOpen, this.butPreflightSysNames, this.butImportSysNames, this.butPreflightHybrid, this.butImportHybrid, this.butPreflightCables});
+            this.butOpen.Name = "butOpen";
+            this.butOpen.Text = "Open File...";
+            this.butOpen.Click += new System.EventHandler(this.butOpen_Click);
+            this.butPreflightSysNames.Name = "butPreflightSysNames";
+            this.butPreflightSysNames.Text = "Preflight Systems";
+            this.butPreflightSysNames.Click += new System.EventHandler(this.butPreflightSysNames_Click);
+            this.butImportSysNames.Name = "butImportSysNames";
+            this.butImportSysNames.Text = "Import Systems";
+            this.butImportSysNames.Click += new System.EventHandler(this.butImportSysNames_Click);
+            this.butPreflightHybrid.Name = "butPreflightHybrid";
+            this.butPreflightHybrid.Text = "Preflight Hybrid";
+            this.butPreflightHybrid.Click += new System.EventHandler(this.butPreflightHybrid_Click);
+            this.butImportHybrid.Name = "butImportHybrid";
+            this.butImportHybrid.Text = "Import Hybrid";
+            this.butImportHybrid.Click += new System.EventHandler(this.butImportHybrid_Click);
+            this.butPreflightCables.Name = "butPreflightCables";
+            this.butPreflightCables.Text = "Preflight Cables";
+            this.butPreflightCables.Click += new System.EventHandler(this.butPreflightCables_Click);
+            foreach (System.Windows.Forms.Control button in this.panelButtons.Controls) button.Width = 120;
             // 
             // layoutControl1
             // 
@@ -70,6 +117,21 @@ namespace AldaVio.ImportTools
             this.gridView3});
             this.gridView3.GridControl = this.gridControl1;
             this.gridView3.Name = "gridView3";
+            this.gridView3.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colColumn,
+            this.colField});
+            this.colColumn.Caption = "Import Column";
+            this.colColumn.FieldName = "Column";
+            this.colColumn.Name = "colColumn";
+            this.colColumn.OptionsColumn.AllowEdit = false;
+            this.colColumn.Visible = true;
+            this.colColumn.VisibleIndex = 0;
+            this.colField.Caption = "Field";
+            this.colField.ColumnEdit = this.repositoryItemField;
+            this.colField.FieldName = "Field";
+            this.colField.Name = "colField";
+            this.colField.Visible = true;
+            this.colField.VisibleIndex = 1;
             // 
             // option check boxes
             // 
@@ -128,6 +190,7 @@ namespace AldaVio.ImportTools
             // 
             this.ClientSize = new System.Drawing.Size(800, 600);
             this.Controls.Add(this.layoutControl1);
+            this.Controls.Add(this.panelButtons);
             this.Name = "frmImportTool";
             this.Text = "Import Tool";
             this.Load += new System.EventHandler(this.frmImportTool_Load);

@@ -159,7 +159,9 @@ CREATE TABLE [CableNoFormatMaster] (
 CREATE TABLE [CableNoFormatDetail] (
     [DetailGUID] GUID PRIMARY KEY,
     [FKCableFormatMaster] GUID,
-    [Order] INTEGER
+    [Order] INTEGER,
+    [SegmentType] TEXT,
+    [SegmentValue] TEXT
 );
 
 CREATE TABLE [SysNameFormatMaster] (
@@ -173,7 +175,9 @@ CREATE TABLE [SysNameFormatMaster] (
 CREATE TABLE [SysNameFormatDetail] (
     [DetailGUID] GUID PRIMARY KEY,
     [FKSysNameFormatDetail] GUID,
-    [Order] INTEGER
+    [Order] INTEGER,
+    [SegmentType] TEXT,
+    [SegmentValue] TEXT
 );
 
 CREATE TABLE [Customers] (
@@ -181,3 +185,15 @@ CREATE TABLE [Customers] (
     [CustomerName] TEXT,
     [CustomerNumber] TEXT
 );
+
+-- The selected number and name formats a new project starts with. Each detail row is one part
+-- of a number or name, in Order: Text (its value as written), Letters (one or more letters; in a
+-- cable number the signal type's CableNoPrefix) or Number (its value is the count of digits).
+-- GUIDs are the 16-byte blobs the program writes.
+INSERT INTO [CableNoFormatMaster] VALUES (X'102A0C5F000000408000000000000001', 'Default', 1, NULL, NULL);
+INSERT INTO [CableNoFormatDetail] VALUES (X'102A0C5F000000408000000000000011', X'102A0C5F000000408000000000000001', 1, 'Letters', NULL);
+INSERT INTO [CableNoFormatDetail] VALUES (X'102A0C5F000000408000000000000012', X'102A0C5F000000408000000000000001', 2, 'Text', '-');
+INSERT INTO [CableNoFormatDetail] VALUES (X'102A0C5F000000408000000000000013', X'102A0C5F000000408000000000000001', 3, 'Number', '3');
+INSERT INTO [SysNameFormatMaster] VALUES (X'102A0C5F000000408000000000000002', 'Default', 1, NULL, NULL);
+INSERT INTO [SysNameFormatDetail] VALUES (X'102A0C5F000000408000000000000021', X'102A0C5F000000408000000000000002', 1, 'Letters', NULL);
+INSERT INTO [SysNameFormatDetail] VALUES (X'102A0C5F000000408000000000000022', X'102A0C5F000000408000000000000002', 2, 'Number', '2');
