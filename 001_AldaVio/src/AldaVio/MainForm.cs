@@ -47,8 +47,12 @@ namespace AldaVio
             RibbonPageGroup project = new RibbonPageGroup(xlate.TR("MainForm|Project"));
             project.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Project"), bbNewProject_ItemClick));
             project.ItemLinks.Add(NewItem(xlate.TR("MainForm|Open Project"), bbOpenProject_ItemClick));
+            RibbonPageGroup drawing = new RibbonPageGroup(xlate.TR("MainForm|Drawing"));
+            drawing.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Drawing"), bbNewDrawing_ItemClick));
+            drawing.ItemLinks.Add(NewItem(xlate.TR("MainForm|Open Drawing"), bbOpenDrawing_ItemClick));
             RibbonPage home = new RibbonPage(xlate.TR("MainForm|Home"));
             home.Groups.Add(project);
+            home.Groups.Add(drawing);
             TheRibbon.Pages.Add(home);
 
             TheCommandLine = new vdCommandLine();
@@ -71,6 +75,7 @@ namespace AldaVio
             lbProjectExplorer = new ListBox();
             lbProjectExplorer.Name = "lbProjectExplorer";
             lbProjectExplorer.Dock = DockStyle.Fill;
+            lbProjectExplorer.DoubleClick += lbProjectExplorer_DoubleClick;
             explorer.Controls.Add(lbProjectExplorer);
 
             TheTabManager = new XtraTabbedMdiManager();
@@ -109,7 +114,41 @@ namespace AldaVio
         {
             lbProjectExplorer.Items.Clear();
             lbProjectExplorer.Items.Add(Path.GetFileName(Path.GetFullPath(application.CurrentProjectLocation).TrimEnd(Path.DirectorySeparatorChar)));
+            foreach (string file in Directory.GetFiles(application.CurrentProjectLocation, "*" + DrawingExtension))
+                lbProjectExplorer.Items.Add(Path.GetFileName(file));
             Text = "AldaVio 8 - " + application.CurrentProjectLocation;
+        }
+
+        /// <summary>
+        /// The drawings of the project folder that the explorer lists.
+        /// </summary>
+        public const string DrawingExtension = ".vdml";
+
+        private void lbProjectExplorer_DoubleClick(object sender, EventArgs e)
+        {
+            if (lbProjectExplorer.SelectedIndex > 0)
+                OpenDrawing(Path.Combine(application.CurrentProjectLocation, (string)lbProjectExplorer.SelectedItem));
+        }
+
+        private void OpenDrawing(string fileName)
+        {
+            try { application.OpenDrawing(fileName); }
+            catch (Exception ex) { XtraMessageBox.Show(ex.Message); }
+        }
+
+        private void bbNewDrawing_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            application.NewDrawing();
+        }
+
+        private void bbOpenDrawing_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                dlg.Filter = xlate.TR("MainForm|Open Drawing|Drawings") + " (*" + DrawingExtension + ")|*" + DrawingExtension + "|" + xlate.TR("MainForm|Open Drawing|All files") + " (*.*)|*.*";
+                dlg.InitialDirectory = application.CurrentProjectLocation;
+                if (dlg.ShowDialog(this) == DialogResult.OK) OpenDrawing(dlg.FileName);
+            }
         }
 
         private string AskFolder(string description)

@@ -110,6 +110,37 @@ namespace AldaVio
                 CurrentProjectConnectionChanged(this, new WCCurrentProjectChangedEventArgs(folder));
         }
 
+        /// <summary>
+        /// Opens a drawing window on a new, empty document.
+        /// </summary>
+        public frmDraw NewDrawing()
+        {
+            return Show(new frmDraw());
+        }
+
+        /// <summary>
+        /// Opens the drawing file in a drawing window.
+        /// </summary>
+        public frmDraw OpenDrawing(string fileName)
+        {
+            frmDraw frm = new frmDraw();
+            if (!frm.Drawing.Open(fileName))
+            {
+                frm.Dispose();
+                throw new FileNotFoundException(string.Format(Translation.xlate.TR("Workspace|OpenDrawing|{0} is not a drawing."), fileName), fileName);
+            }
+            frm.Text = Path.GetFileName(fileName);
+            return Show(frm);
+        }
+
+        private frmDraw Show(frmDraw frm)
+        {
+            frm.MdiParent = MainForm;
+            frm.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            frm.Show();
+            return frm;
+        }
+
         static esConnectionElement Connect(string name, string file)
         {
             esConnectionElement conn = new esConnectionElement();

@@ -30,5 +30,29 @@ namespace AldaVio.Tests.App
                 frm.Close();
             }
         }
+
+        [Fact]
+        public void DrawingsOpenInWindowsAndTheActiveOneIsTheActiveDrawing()
+        {
+            Workspace ws = new Workspace();
+            string file = Path.Combine(folder, "a" + MainForm.DrawingExtension);
+            Directory.CreateDirectory(folder);
+            using (MainForm frm = new MainForm(ws))
+            {
+                frm.Show();
+                Assert.False(Commands.IsActiveDrawing(ws, false));
+                frmDraw first = ws.NewDrawing();
+                Assert.True(first.Drawing.SaveAs(file));
+                frmDraw second = ws.OpenDrawing(file);
+                Assert.Equal(file, second.Drawing.FileName);
+
+                first.Activate();
+                Assert.Same(first.Drawing, ws.ActiveDrawing);
+                second.Activate();
+                Assert.Same(second.Drawing, ws.ActiveDrawing);
+                Assert.Throws<FileNotFoundException>(() => ws.OpenDrawing(Path.Combine(folder, "none" + MainForm.DrawingExtension)));
+                frm.Close();
+            }
+        }
     }
 }
