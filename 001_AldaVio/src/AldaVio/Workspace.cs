@@ -135,6 +135,8 @@ namespace AldaVio
 
         private frmDraw Show(frmDraw frm)
         {
+            DevExpress.XtraBars.PopupMenu menu = frm.Ribbon.GetPopupContextMenu(frm.Drawing.ActionControl.Parent);
+            if (menu != null) menu.BeforePopup += delegate { QueryActiveDrawingContextPopupMenuItems(menu); };
             frm.MdiParent = MainForm;
             frm.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             frm.Show();

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 
 namespace wcControls
@@ -11,6 +12,8 @@ namespace wcControls
         public wcScrollableControl()
         {
             LookAndFeel = new UserLookAndFeel();
+            // A click on the view is a click on this control (its context menu is set on it).
+            BaseControl.MouseUp += (s, e) => OnMouseUp(new MouseEventArgs(e.Button, e.Clicks, e.X + BaseControl.Left, e.Y + BaseControl.Top, e.Delta));
         }
 
         public UserLookAndFeel LookAndFeel { get; private set; }

@@ -50,6 +50,13 @@ namespace AldaVio.Tests.App
                 Assert.Same(first.Drawing, ws.ActiveDrawing);
                 second.Activate();
                 Assert.Same(second.Drawing, ws.ActiveDrawing);
+
+                object queried = null;
+                ws.ActiveDrawingQueryContextPopupMenuItems += (s, e) => queried = s;
+                DevExpress.XtraBars.PopupMenu menu = second.Ribbon.GetPopupContextMenu(second.Drawing.ActionControl.Parent);
+                menu.ShowPopup(System.Drawing.Point.Empty);
+                menu.HidePopup();
+                Assert.Same(menu, queried);
                 Assert.Throws<FileNotFoundException>(() => ws.OpenDrawing(Path.Combine(folder, "none" + MainForm.DrawingExtension)));
                 frm.Close();
             }
