@@ -91,7 +91,7 @@ namespace AldaVio.ImportTools
         {
             using (OpenFileDialog dlg = new OpenFileDialog())
             {
-                dlg.Filter = xlate.TR("Delimited text (*.csv;*.txt)|*.csv;*.txt|All files (*.*)|*.*");
+                dlg.Filter = "Delimited text (*.csv;*.txt)|*.csv;*.txt|All files (*.*)|*.*";
                 if (dlg.ShowDialog(this) == DialogResult.OK) LoadImportFile(dlg.FileName);
             }
         }
