@@ -32,32 +32,11 @@ namespace AldaVio
         public frmDraw()
         {
             InitializeComponent();
-            // The right-click menu opens on the view itself, and asks the plug-ins for their items.
-            ribbonControl1.SetPopupContextMenu(vdScrollableControl1.BaseControl, ContextMenu);
-            ContextMenu.BeforePopup += rmContext_BeforePopup;
         }
 
         public frmDraw(Workspace ws) : this()
         {
             application = ws;
-        }
-
-        /// <summary>
-        /// Opens a drawing window on the main window: a new drawing when file is null, else the
-        /// drawing in the file (null when it can't be read).
-        /// </summary>
-        public static frmDraw ShowDrawing(Workspace ws, string file)
-        {
-            frmDraw frm = new frmDraw(ws);
-            if (file != null && !frm.Drawing.Open(file))
-            {
-                frm.Dispose();
-                XtraMessageBox.Show(string.Format(xlate.TR("frmDraw|Open|{0} holds no drawing."), file));
-                return null;
-            }
-            frm.MdiParent = ws.MainForm;
-            frm.Show();
-            return frm;
         }
 
         protected override void Dispose(bool disposing)
@@ -108,6 +87,15 @@ namespace AldaVio
         /// <summary>Runs the CAD stand-in's command of this name on the main window's command line.</summary>
         private void Run(string command)
         {
+            if (Drawing.ActiveLayOut.OverAllActiveActions.Count > 0)
+            {
+                // A command still waits for input: Escape ends it, and this one starts once it has.
+                application.MainForm.TheCommandLine.ExecuteCommand("\u001b");
+                Timer later = new Timer { Interval = 50 };
+                later.Tick += delegate { later.Dispose(); Run(command); };
+                later.Start();
+                return;
+            }
             lastCommand = command;
             application.MainForm.TheCommandLine.ExecuteCommand(command);
             UpdateTitle();
@@ -527,13 +515,13 @@ namespace AldaVio
         }
         private void bbNewDrawing_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ShowDrawing(application, null);
+            application.NewDrawing();
         }
         private void bbNewVP_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbOffset_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbOpenDrawing_ItemClick(object sender, ItemClickEventArgs e)
         {
-            string file = Drawing.GetOpenFileNameDlg(0, "", 0) as string; if (file != null) ShowDrawing(application, file);
+            string file = Drawing.GetOpenFileNameDlg(0, "", 0) as string; if (file == null) return; try { application.OpenDrawing(file); } catch (Exception ex) { XtraMessageBox.Show(ex.Message); }
         }
         private void bbPan_ItemClick(object sender, ItemClickEventArgs e)
         {

@@ -28,7 +28,7 @@ namespace AldaVio.Tests.Draw
             Directory.CreateDirectory(dir);
             main = new MainForm(ws);
             main.Show();
-            frm = frmDraw.ShowDrawing(ws, null);
+            frm = ws.NewDrawing();
         }
 
         public void Dispose()
@@ -88,7 +88,7 @@ namespace AldaVio.Tests.Draw
             frm.Drawing.FileName = file;
             Click("bbSaveDrawing");
             Click("bbCloseDrawing");
-            frmDraw opened = frmDraw.ShowDrawing(ws, file);
+            frmDraw opened = ws.OpenDrawing(file);
             Assert.Equal("plan.vdml", opened.Text);
             Assert.Equal(5, opened.Drawing.Model.Entities.OfType<vdLine>().Single().EndPoint.y, 6);
         }
