@@ -298,7 +298,7 @@ namespace AldaVio
         private void bbAddlocations_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbAddMultiCoreCable_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new frmAddMultiCore(application).ShowDialog(this);
+            new frmAssignCableNos(application).ShowDialog(this);
         }
         private void bbAddPort_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbAldaVioifyBlock_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -317,7 +317,7 @@ namespace AldaVio
         }
         private void bbAssignSysName_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new frmAssignSysNamesEx().ShowDialog(this);
+            new frmAssignSysNamesEx(application).ShowDialog(this);
         }
         private void bbAtrribDef_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -424,7 +424,7 @@ namespace AldaVio
         }
         private void bbiAssignSysName_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new frmAssignSysNamesEx().ShowDialog(this);
+            new frmAssignSysNamesEx(application).ShowDialog(this);
         }
         private void bbiAssignTerminal_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbID_ItemClick(object sender, ItemClickEventArgs e)
