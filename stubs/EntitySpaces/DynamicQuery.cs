@@ -193,6 +193,8 @@ namespace EntitySpaces.DynamicQuery
         public string JoinAlias { get; set; }
         public bool Distinct { get; set; }
         public int Top { get; set; }
+        public int PageNumber { get; set; }
+        public int PageSize { get; set; }
         public esConjunction DefaultConjunction { get; set; }
     }
 
@@ -316,6 +318,7 @@ namespace EntitySpaces.DynamicQuery
             }
 
             if (settings.Top > 0) sql.Append(" LIMIT ").Append(settings.Top);
+            else if (settings.PageSize > 0) sql.Append(" LIMIT ").Append(settings.PageSize).Append(" OFFSET ").Append(settings.PageSize * (Math.Max(1, settings.PageNumber) - 1));
             return sql.ToString();
         }
 

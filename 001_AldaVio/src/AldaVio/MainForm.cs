@@ -47,6 +47,7 @@ namespace AldaVio
             RibbonPageGroup project = new RibbonPageGroup(xlate.TR("MainForm|Project"));
             project.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Project"), bbNewProject_ItemClick));
             project.ItemLinks.Add(NewItem(xlate.TR("MainForm|Open Project"), bbOpenProject_ItemClick));
+            project.ItemLinks.Add(NewItem(xlate.TR("MainForm|Equipment Library"), delegate { new frmEquipmentLibrary(application).Show(); }));
             RibbonPage home = new RibbonPage(xlate.TR("MainForm|Home"));
             home.Groups.Add(project);
             TheRibbon.Pages.Add(home);

@@ -128,7 +128,13 @@ namespace AldaVio
         public AppSettings()
         {
             ProjectSettings = new ProjectLevelSettings();
+            CommunityDatabase = Path.Combine(Workspace.CommonDataFolder, "CommunityEquipment.db");
         }
+
+        /// <summary>
+        /// The database file that stands in for the community equipment server.
+        /// </summary>
+        public string CommunityDatabase { get; set; }
 
         public ProjectLevelSettings ProjectSettings { get; private set; }
     }

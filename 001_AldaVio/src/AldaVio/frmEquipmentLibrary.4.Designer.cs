@@ -118,7 +118,7 @@ namespace AldaVio
             // 
             // outputsCollectionByFkEquipmentBindingSource
             // 
-            this.outputsCollectionByFkEquipmentBindingSource.DataMember = "OutputsCollectionByFK_Equipment";
+            this.outputsCollectionByFkEquipmentBindingSource.DataMember = "OutputsCollectionByFkEquipment";
             this.outputsCollectionByFkEquipmentBindingSource.DataSource = this.equipmentCollectionBindingSource;
             // 
             // gridView3
@@ -137,7 +137,7 @@ namespace AldaVio
             // colName
             // 
             this.colName.Caption = Strings.EQ__GridHeader_Code;
-            this.colName.FieldName = "Code";
+            this.colName.FieldName = "Name";
             this.colName.Name = "colName";
             this.colName.Visible = true;
             this.colName.VisibleIndex = 0;
@@ -145,14 +145,14 @@ namespace AldaVio
             // colGrouping1
             // 
             this.colGrouping1.Caption = Strings.EQ__GroupingColumn_Equipment_Group;
-            this.colGrouping1.FieldName = "Grouping1";
+            this.colGrouping1.FieldName = "Grouping";
             this.colGrouping1.Name = "colGrouping1";
             this.colGrouping1.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             // 
             // colType
             // 
             this.colType.Caption = Strings.EQ__GridHeader_Description;
-            this.colType.FieldName = "Description";
+            this.colType.FieldName = "Type";
             this.colType.Name = "colType";
             this.colType.Visible = true;
             this.colType.VisibleIndex = 1;
@@ -160,7 +160,7 @@ namespace AldaVio
             // colConn
             // 
             this.colConn.Caption = Strings.EQ__GridHeader_SignalTypes;
-            this.colConn.FieldName = "FK_SignalType";
+            this.colConn.FieldName = "Conn";
             this.colConn.Name = "colConn";
             this.colConn.Visible = true;
             this.colConn.VisibleIndex = 2;

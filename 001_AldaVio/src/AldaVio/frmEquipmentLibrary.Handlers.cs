@@ -1,12 +1,41 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AldaVio.ES.Common;
+using AldaVio.GlobalDataAccess;
+using AldaVio.Translation;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraVerticalGrid.Rows;
+using EntitySpaces.DynamicQuery;
+using EntitySpaces.Interfaces;
+using AldaVio.Equipment_Library;
+using VectorDraw.Geometry;
 
 namespace AldaVio
 {
-    // The equipment library's written part: Dispose and one handler for each event that the designer
-    // parts wire. The jobs behind the handlers come with their own issues.
+    // The equipment library's written part: the constructor that takes the workspace, Dispose and
+    // one handler for each event that the designer parts wire, on the global equipment database.
     public partial class frmEquipmentLibrary
     {
+        DisplayPropertyInfo displayProps = new DisplayPropertyInfo(PresetModes.DefaultValues);
+        DisplayPropertyInfo projectDefaultDisplayProps;
+
+        /// <summary>
+        /// Opens the library on the workspace's global equipment database (the community database is
+        /// the file that Settings.CommunityDatabase names).
+        /// </summary>
+        public frmEquipmentLibrary(Workspace ws) : this()
+        {
+            application = ws;
+            helper = new EquipmentLibraryHelpers(ws);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -16,98 +45,461 @@ namespace AldaVio
             base.Dispose(disposing);
         }
 
+        Equipment Current { get { return equipmentCollectionBindingSource.Current as Equipment; } }
+        GridView PortView { get { return gridOuts.ContainsFocus ? gridView3 : gridView4; } }
+        esConnectionElement Connection { get { return ceCommServ.Checked ? CommunityConnection() : application.GlobalEquipmentConnection; } }
+
+        void SetStatus(string text)
+        {
+            sblblStatus.Caption = text;
+            tmrSBReseter.Stop();
+            tmrSBReseter.Start();
+        }
+
+        /// <summary>
+        /// The stand-in for the community server: the second local database file that the setting
+        /// names, created empty on first use.
+        /// </summary>
+        esConnectionElement CommunityConnection()
+        {
+            string file = application.Settings.CommunityDatabase;
+            esConnectionElement conn = new esConnectionElement { Name = "Community:" + Path.GetFullPath(file), ConnectionString = "Data Source=" + file };
+            bool exists = File.Exists(file);
+            esConfigSettings.ConnectionInfo.Connections.Add(conn);
+            if (!exists) GlobalDatabase.CreateDatabase(conn);
+            return conn;
+        }
+
+        /// <summary>
+        /// The designer's field names of the detail rows, the input and rating columns and the inputs'
+        /// DataMember are hidden strings here: each row and column whose field is no member of its
+        /// data is bound by its own name ("rowEquipmentName", "colRatedBy", "colName1").
+        /// </summary>
+        void BindByOwnNames()
+        {
+            inputsCollectionByFKEquipBindingSource.DataMember = nameof(Equipment.InputsCollectionByFKEquip);
+            foreach (FieldInfo f in GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+            {
+                string name = f.Name.Substring(Math.Min(3, f.Name.Length)).TrimEnd('1');
+                EditorRow row = f.GetValue(this) as EditorRow;
+                if (row != null && typeof(Equipment).GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) != null)
+                {
+                    row.Properties.FieldName = typeof(Equipment).GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).Name;
+                    vGridControl1.Rows.Add(row);
+                }
+                GridColumn col = f.GetValue(this) as GridColumn;
+                Type item = col == null ? null : col.View == gvRating ? typeof(EquipmentRatings) : col.View == gridView4 ? typeof(Inputs) : null;
+                if (item != null && item.GetProperty(name) != null) col.FieldName = name;
+            }
+        }
+
+        /// <summary>
+        /// Loads the page of equipment that the find text, the user filter and the page size choose,
+        /// from the local or the community database.
+        /// </summary>
+        void LoadEquipment()
+        {
+            esConnectionElement conn = Connection;
+            collManu = new ManufacturersCollection(conn);
+            collManu.LoadAll();
+            EquipmentCollection all = new EquipmentCollection(conn);
+            all.Load(Filter(new EquipmentQuery()));
+            int pageSize = Math.Max(1, (int)spinPageSize.Value);
+            commNavMax = Math.Max(1, (all.Count + pageSize - 1) / pageSize);
+            commNavPosition = Math.Max(1, Math.Min(commNavPosition, commNavMax));
+            if (collEquip == null) equipmentCollectionBindingSource.DataSource = collEquip = new EquipmentCollection(conn);
+            collEquip.es.Connection.Name = conn.Name;
+            EquipmentQuery q = Filter(new EquipmentQuery());
+            q.es.PageSize = pageSize;
+            q.es.PageNumber = commNavPosition;
+            collEquip.Load(q);
+            gridView1.RefreshData();
+            beNav.Text = string.Format(xlate.TR("frmEquipmentLibrary|Page {0} of {1} ({2})"), commNavPosition, commNavMax, all.Count);
+            isDirty = false;
+            ShowCurrent();
+        }
+
+        EquipmentQuery Filter(EquipmentQuery q)
+        {
+            string find = "%" + (txtFind.Text ?? "").Trim() + "%";
+            if (find != "%%")
+                q.Where(q.EquipmentName.Like(find) | q.EquipmentDescription.Like(find) | q.EquipmentType.Like(find) | q.ManufacturerID.Like(find));
+            if (Equals(rgView.EditValue, true))
+            {
+                esComparison users = q.FKManufacturer == Guid.Empty;
+                foreach (Manufacturers m in collManu.Where(m => m.UserAdded == Environment.UserName))
+                    users = users | q.FKManufacturer == m.ManuGUID;
+                q.Where(users);
+            }
+            q.OrderBy(q.EquipmentName.Ascending);
+            return q;
+        }
+
+        /// <summary>
+        /// Shows the focused equipment in the detail rows, its ports and its ratings.
+        /// </summary>
+        void ShowCurrent()
+        {
+            Equipment eq = Current;
+            vGridControl1.FocusedRecord = Math.Max(0, equipmentCollectionBindingSource.Position);
+            equipmentRatingsCollectionBindingSource.DataSource = eq == null ? (object)typeof(EquipmentRatingsCollection) : eq.EquipmentRatingsCollectionByFKEquipment;
+            ratingControl1.Rating = eq == null || eq.EquipmentRatingsCollectionByFKEquipment.Count == 0 ? 0m : (decimal)eq.EquipmentRatingsCollectionByFKEquipment.Average(r => r.Rating ?? 0);
+            string[] groups = eq == null ? new string[0] : eq.InputsCollectionByFKEquip.Select(p => p.Grouping).Concat(eq.OutputsCollectionByFkEquipment.Select(p => p.Grouping)).Where(g => !string.IsNullOrEmpty(g)).Distinct().ToArray();
+            SimpleButton[] select = { sbSelect1, sbSelect2, sbSelect3, sbSelect4, sbSelect5, sbSelect6, sbSelect7, sbSelect8, sbSelect9, sbSelect10 };
+            for (int i = 0; i < select.Length; i++)
+            {
+                select[i].Text = i < groups.Length ? groups[i] : "";
+                select[i].Enabled = i < groups.Length;
+            }
+            gridView4.RefreshData();
+            gridView3.RefreshData();
+        }
+
+        IEnumerable<dynamic> Ports(bool inputs, bool outputs)
+        {
+            Equipment eq = Current;
+            if (eq == null) return new dynamic[0];
+            return (inputs ? eq.InputsCollectionByFKEquip.Cast<dynamic>() : new dynamic[0]).Concat(outputs ? eq.OutputsCollectionByFkEquipment.Cast<dynamic>() : new dynamic[0]);
+        }
+
+        void SelectPorts(bool inputs, bool outputs, Func<dynamic, bool> which)
+        {
+            isSelectionModifying = true;
+            foreach (dynamic p in Ports(true, true)) p.IsSelected = (inputs && p is Inputs || outputs && p is Outputs) && which(p);
+            isSelectionModifying = false;
+            gridView4.RefreshData();
+            gridView3.RefreshData();
+        }
+
+        /// <summary>
+        /// Moves the display order of the selected ports by a step (the offset buttons).
+        /// </summary>
+        void MoveSelectedPorts(bool inputs, bool outputs, int step)
+        {
+            foreach (dynamic p in Ports(inputs, outputs).Where(p => p.IsSelected)) p.DisplayOrder = (short)Math.Max(0, (p.DisplayOrder ?? 0) + step);
+            isDirty = true;
+            gridView4.RefreshData();
+            gridView3.RefreshData();
+        }
+
+        string Ask(string prompt, string value)
+        {
+            return Microsoft.VisualBasic.Interaction.InputBox(prompt, Text, value);
+        }
+
+        Manufacturers FocusedManufacturer()
+        {
+            Equipment eq = Current;
+            return eq == null ? collManu.FirstOrDefault() : collManu.FirstOrDefault(m => m.ManuGUID == eq.FKManufacturer) ?? collManu.FirstOrDefault();
+        }
+
         // The designer wires this name; Form1_FormClosing is the same handler under its old name.
         private void frmEquipmentLibrary_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             Form1_FormClosing(sender, e);
         }
 
+        private void EquipmentLibrary_Load(object sender, EventArgs e)
+        {
+            LoadEquipment();
+            BindByOwnNames();
+            dataAccessBindingSource.DataSource = application.DataAccess;
+            vGridControl1.DataSource = equipmentCollectionBindingSource;
+            gridControl1.DataSource = equipmentCollectionBindingSource;
+            gridView1.FocusedRowChanged += (s, a) => { if (a.FocusedRowHandle >= 0) equipmentCollectionBindingSource.Position = a.FocusedRowHandle; ShowCurrent(); };
+            propertyGridControlDisplayProps.SelectedObject = displayProps;
+            ShowCurrent();
+            Form1_FormClosing(this, null);
+        }
+
+        private void frmEquipmentLibrary_VisibleChanged(object sender, EventArgs e)
+        {
+            if (Visible) Form1_Shown(sender, e);
+        }
+
+        // Browse and search
+        private void butFind_Click(object sender, EventArgs e) { commNavPosition = 1; LoadEquipment(); }
+        private void sbFindAll_Click(object sender, EventArgs e) { txtFind.Text = ""; commNavPosition = 1; LoadEquipment(); }
+        private void txtFind_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { SetStatus(xlate.TR("frmEquipmentLibrary|Press Find to search")); }
+        private void gridControl1_KeyDown(object sender, KeyEventArgs e) { if (e.KeyCode == Keys.Enter) xtraTabControl1.SelectedTabPage = tabpageDetail; }
+        private void repositoryItemHyperLinkEdit1_Click(object sender, EventArgs e) { xtraTabControl1.SelectedTabPage = tabpageDetail; }
+        private void rgView_SelectedIndexChanged(object sender, EventArgs e) { commNavPosition = 1; LoadEquipment(); }
+        private void butNavLeft_Click(object sender, EventArgs e) { commNavPosition--; LoadEquipment(); }
+        private void butNavRight_Click(object sender, EventArgs e) { commNavPosition++; LoadEquipment(); }
+        private void beNav_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { commNavPosition = e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Left ? 1 : commNavMax; LoadEquipment(); }
+        private void spinPageSize_EditValueChanged(object sender, EventArgs e) { if (collEquip != null) { commNavPosition = 1; LoadEquipment(); } }
+        private void sbRefresh_Click(object sender, EventArgs e) { ShowCurrent(); }
+
+        // Details and ports
+        private void vGridControl1_CellValueChanged(object sender, DevExpress.XtraVerticalGrid.Events.CellValueChangedEventArgs e) { isDirty = true; gridView1.RefreshData(); }
+        private void riButPath_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
+
+        private void sbAddPorts_Click(object sender, EventArgs e)
+        {
+            Equipment eq = Current;
+            if (eq == null) return;
+            dynamic port = PortView == gridView3 ? (object)eq.OutputsCollectionByFkEquipment.AddNew() : eq.InputsCollectionByFKEquip.AddNew();
+            if (port is Inputs) port.InputGUID = Guid.NewGuid(); else port.OutputGUID = Guid.NewGuid();
+            port.DisplayOrder = (short)Ports(port is Inputs, port is Outputs).Count();
+            isDirty = true;
+            ShowCurrent();
+        }
+
+        private void sbDeletePorts_Click(object sender, EventArgs e)
+        {
+            foreach (dynamic p in Ports(true, true).Where(p => p.IsSelected).ToList()) p.MarkAsDeleted();
+            isDirty = true;
+            ShowCurrent();
+        }
+
+        private void sbSelectAll_Click(object sender, EventArgs e) { SelectPorts(true, true, p => true); }
+        private void sbClearSelection_Click(object sender, EventArgs e) { SelectPorts(true, true, p => false); }
+        private void sbAllIns_Click(object sender, EventArgs e) { SelectPorts(true, false, p => true); }
+        private void sbAllOuts_Click(object sender, EventArgs e) { SelectPorts(false, true, p => true); }
+        private void sbSelect1_Click(object sender, EventArgs e) { string g = ((SimpleButton)sender).Text; SelectPorts(true, true, p => p.Grouping == g); }
+        private void gridView4_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e) { }
+        private void gridView3_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e) { }
+        private void tmrSelectAll_Tick(object sender, EventArgs e) { tmrSelectAll.Stop(); }
+
+        /// <summary>The rows' Order follows the order the grid shows them in, once sorted.</summary>
+        private void gridView4_EndSorting(object sender, EventArgs e) { if (ceSort.Checked) for (int i = 0; i < gridView4.RowCount; i++) gridView4.SetRowCellValue(i, "Order", i + 1); }
+        private void gridView3_EndSorting(object sender, EventArgs e) { if (ceSort.Checked) for (int i = 0; i < gridView3.RowCount; i++) gridView3.SetRowCellValue(i, "Order", i + 1); }
+        private void ceSort_CheckedChanged(object sender, EventArgs e) { isOrderFieldSorting = ceSort.Checked; gridView4_EndSorting(sender, e); gridView3_EndSorting(sender, e); }
+
+        private void sbSetDisplayOrder_Click(object sender, EventArgs e)
+        {
+            foreach (dynamic p in Ports(true, true).Where(p => p.Order > 0)) p.DisplayOrder = (short)p.Order;
+            isDirty = true;
+            ShowCurrent();
+        }
+
+        private void spinEdit1_Spin(object sender, DevExpress.XtraEditors.Controls.SpinEventArgs e) { MoveSelectedPorts(true, false, e.IsSpinUp ? -1 : 1); }
+        private void spinMoveOuts_Spin(object sender, DevExpress.XtraEditors.Controls.SpinEventArgs e) { MoveSelectedPorts(false, true, e.IsSpinUp ? -1 : 1); }
+        private void buttonEdit2_Properties_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { MoveSelectedPorts(true, true, e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Up ? -1 : 1); }
+        private void spinEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
+        private void spinMoveOuts_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
+        private void luSig_GetNotInListValue(object sender, DevExpress.XtraEditors.Controls.GetNotInListValueEventArgs e) { }
+
+        // Edit menu
+        private void bbiUndo_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Equipment eq = Current;
+            if (eq == null) return;
+            eq.InputsCollectionByFKEquip.RejectChanges();
+            eq.OutputsCollectionByFkEquipment.RejectChanges();
+            eq.RejectChanges();
+            vGridControl1.RefreshDataSource();
+            ShowCurrent();
+        }
+
+        private void bbiClearData_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            foreach (DevExpress.XtraGrid.Views.Base.GridCell c in PortView.GetSelectedCells()) PortView.SetRowCellValue(c.RowHandle, c.Column, null);
+            isDirty = true;
+        }
+
+        private void bbDeleteRow_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            GridView view = PortView;
+            foreach (int r in view.GetSelectedRows().OrderByDescending(r => r)) ((EntitySpaces.Core.esEntity)view.GetRow(r)).MarkAsDeleted();
+            isDirty = true;
+            ShowCurrent();
+        }
+
+        private void bbiCopyDown_ItemClick(object sender, ItemClickEventArgs e) { GridHelper.CopyGridSelectionDown(PortView); isDirty = true; }
+        private void bbiIncrementDown_ItemClick(object sender, ItemClickEventArgs e) { GridHelper.IncrementDownSelection(PortView); isDirty = true; }
+        private void gridIns_KeyDown(object sender, KeyEventArgs e) { if (e.KeyCode == Keys.Delete && !e.Control) bbiClearData_ItemClick(sender, null); }
+        private void gridOuts_KeyDown(object sender, KeyEventArgs e) { gridIns_KeyDown(sender, e); }
+        private void bbiCopyPortData_ItemClick(object sender, ItemClickEventArgs e) { }
+
+        // Add, delete, save
+        private void butAddManu_Click(object sender, EventArgs e)
+        {
+            string name = (Ask(xlate.TR("frmEquipmentLibrary|Name of the new manufacturer"), "") ?? "").Trim();
+            if (name.Length == 0) return;
+            Manufacturers m = collManu.AddNew();
+            m.ManuGUID = Guid.NewGuid();
+            m.ManufacturerID = name;
+            m.ManufacturerName = name;
+            m.DisplayInEquipment = true;
+            m.UserAdded = Environment.UserName;
+            collManu.Save();
+            SetStatus(string.Format(xlate.TR("frmEquipmentLibrary|Manufacturer {0} added"), name));
+        }
+
+        private void butAddEquipment_Click(object sender, EventArgs e)
+        {
+            Manufacturers m = FocusedManufacturer();
+            if (m == null) { XtraMessageBox.Show(xlate.TR("frmEquipmentLibrary|Add a manufacturer first.")); return; }
+            Equipment eq = collEquip.AddNew();
+            eq.EquipmentGUID = Guid.NewGuid();
+            eq.FKManufacturer = m.ManuGUID;
+            eq.ManufacturerID = m.ManufacturerID;
+            eq.EquipmentName = "";
+            eq.EquipmentType = rgMode.SelectedIndex > 0 ? rgMode.Properties.Items[rgMode.SelectedIndex].Description : null;
+            isDirty = true;
+            equipmentCollectionBindingSource.Position = equipmentCollectionBindingSource.IndexOf(eq);
+            gridView1.FocusedRowHandle = equipmentCollectionBindingSource.Position;
+            ShowCurrent();
+            xtraTabControl1.SelectedTabPage = tabpageDetail;
+        }
+
+        private void rgMode_SelectedIndexChanged(object sender, EventArgs e) { if (rgMode.SelectedIndex > 0 && collEquip != null) butAddEquipment_Click(sender, e); }
+
+        private void butDelete_Click(object sender, EventArgs e)
+        {
+            Equipment eq = Current;
+            if (eq == null || XtraMessageBox.Show(string.Format(xlate.TR("frmEquipmentLibrary|Delete {0}?"), eq.EquipmentName), Text, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            foreach (dynamic p in Ports(true, true).ToList()) p.MarkAsDeleted();
+            eq.EquipmentRatingsCollectionByFKEquipment.MarkAllAsDeleted();
+            eq.MarkAsDeleted();
+            collEquip.Save();
+            LoadEquipment();
+        }
+
+        /// <summary>Saves the library; equipment without a name is not saved.</summary>
+        private void bbiSave_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            vGridControl1.PostEditor();
+            gridView4.PostEditor();
+            gridView3.PostEditor();
+            if (collEquip.Any(q => string.IsNullOrEmpty((q.EquipmentName ?? "").Trim())))
+            {
+                XtraMessageBox.Show(xlate.TR("frmEquipmentLibrary|Each piece of equipment needs a name."));
+                return;
+            }
+            collEquip.Save();
+            isDirty = false;
+            SetStatus(xlate.TR("frmEquipmentLibrary|Saved"));
+        }
+
+        /// <summary>Saves a copy of the focused equipment, with its ports, under a new name.</summary>
+        private void bbiSaveAs_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Equipment eq = Current;
+            if (eq == null) return;
+            string name = (Ask(xlate.TR("frmEquipmentLibrary|Save as"), eq.EquipmentName) ?? "").Trim();
+            if (name.Length == 0 || collEquip.FindByEquipmentName(name) != null) { SetStatus(xlate.TR("frmEquipmentLibrary|Give a new name")); return; }
+            Equipment copy = collEquip.AddNew();
+            foreach (string p in new[] { "FKManufacturer", "ManufacturerID", "EquipmentDescription", "EquipmentType", "Sku", "Btu" }) copy.SetProperty(p, eq.GetColumn(p));
+            copy.EquipmentGUID = Guid.NewGuid();
+            copy.EquipmentName = name;
+            foreach (Inputs p in eq.InputsCollectionByFKEquip) { Inputs c = copy.InputsCollectionByFKEquip.AddNew(); foreach (string n in new[] { "Name", "Grouping", "Type", "Conn", "DisplayOrder", "PinType" }) c.SetProperty(n, p.GetColumn(n)); c.InputGUID = Guid.NewGuid(); }
+            foreach (Outputs p in eq.OutputsCollectionByFkEquipment) { Outputs c = copy.OutputsCollectionByFkEquipment.AddNew(); foreach (string n in new[] { "Name", "Grouping", "Type", "Conn", "DisplayOrder", "PinType" }) c.SetProperty(n, p.GetColumn(n)); c.OutputGUID = Guid.NewGuid(); }
+            bbiSave_ItemClick(sender, e);
+            LoadEquipment();
+        }
+
+        private void butExit_Click(object sender, EventArgs e) { Close(); }
+
+        // Ratings
+        private void butRateThis_Click(object sender, EventArgs e)
+        {
+            Equipment eq = Current;
+            int stars;
+            if (eq == null || !int.TryParse(Ask(xlate.TR("frmEquipmentLibrary|Rating, 1 to 5"), "5"), out stars) || stars < 1 || stars > 5) return;
+            EquipmentRatingsCollection ratings = eq.EquipmentRatingsCollectionByFKEquipment;
+            EquipmentRatings r = ratings.AddNew();
+            r.PKRating = Guid.NewGuid();
+            r.FKEquipment = eq.EquipmentGUID;
+            r.Rating = stars;
+            r.RatedBy = Environment.UserName;
+            r.Comment = Ask(xlate.TR("frmEquipmentLibrary|Comment"), "");
+            r.CreateOn = DateTime.Now;
+            ratings.Save();
+            ShowCurrent();
+        }
+
+        // Insertion: display properties and shapes
+        private void propertyGridControlDisplayProps_CellValueChanged(object sender, DevExpress.XtraVerticalGrid.Events.CellValueChangedEventArgs e) { }
+        private void propertyGridControlDisplayProps_FocusedRecordCellChanged(object sender, DevExpress.XtraVerticalGrid.Events.IndexChangedEventArgs e) { }
+        private void butSetProjectDefault_Click(object sender, EventArgs e) { projectDefaultDisplayProps = Copy(displayProps); }
+        private void butClearProjectDefault_Click(object sender, EventArgs e) { ShowDisplayProps(Copy(projectDefaultDisplayProps)); }
+        private void butClearDeviceSettings_Click(object sender, EventArgs e) { ShowDisplayProps(new DisplayPropertyInfo(PresetModes.DefaultValues)); }
+
+        static DisplayPropertyInfo Copy(DisplayPropertyInfo pi)
+        {
+            return pi == null ? null : (DisplayPropertyInfo)typeof(object).GetMethod("MemberwiseClone", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pi, null);
+        }
+
+        void ShowDisplayProps(DisplayPropertyInfo pi)
+        {
+            if (pi == null) return;
+            displayProps = pi;
+            propertyGridControlDisplayProps.SelectedObject = pi;
+        }
+
+        private void tabShapes_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e) { }
+        private void gridControlStockShapes_Click(object sender, EventArgs e) { }
+        private void gridControlTerminals_MouseDown(object sender, MouseEventArgs e) { }
+        private void layoutViewTerminals_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e) { }
+        private void layoutViewTerminals_MouseDown(object sender, MouseEventArgs e) { }
+        private void shapeFileInfoBindingSource1_CurrentChanged(object sender, EventArgs e) { }
+        private void shapeFileInfoBindingSource_CurrentChanged(object sender, EventArgs e) { }
+        private void stockShapesInfoBindingSource_CurrentChanged(object sender, EventArgs e) { }
+        private void stockShapesInfoBindingSource_CurrentItemChanged(object sender, EventArgs e) { }
+        private void tlTerminals_MouseClick(object sender, MouseEventArgs e) { }
+        private void tlTerminals_MouseDown(object sender, MouseEventArgs e) { }
+        private void pePreview_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
+        private void pePreview_QueryPopUp(object sender, System.ComponentModel.CancelEventArgs e) { }
+
+        // Use the selected equipment elsewhere
+        private void butAddToProj_Click(object sender, EventArgs e) { }
+        private void butAddToQuote_Click(object sender, EventArgs e) { }
+
+        /// <summary>Inserts the focused equipment's block into the active drawing, at its origin.</summary>
+        private void butAddtoDrawing_Click(object sender, EventArgs e)
+        {
+            Equipment eq = Current;
+            if (eq == null || application.ActiveDrawing == null) { SetStatus(xlate.TR("frmEquipmentLibrary|Open a drawing and choose one piece of equipment")); return; }
+            CreateBlock cb = new CreateBlock(application) { VD = application.ActiveDrawing };
+            cb.CreateBlockInDrawing(true, new gPoint(0, 0, 0), null, false, displayProps, null, eq, eq.InputsCollectionByFKEquip.ToList(), eq.OutputsCollectionByFkEquipment.ToList(), eq.UpToManufacturersByFKManufacturer);
+            SetStatus(string.Format(xlate.TR("frmEquipmentLibrary|{0} added to the drawing"), eq.EquipmentName));
+        }
+
+        // Local and community databases
+        private void ceLocalDb_CheckedChanged(object sender, EventArgs e) { if (collEquip != null) { commNavPosition = 1; LoadEquipment(); } }
+        private void ceCommServ_CheckedChanged(object sender, EventArgs e) { sbUpload.Enabled = sbDownload.Enabled = isCommunityConnected && ceCommServ.Checked; }
+
+        private void sbTestConn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                new ManufacturersCollection(CommunityConnection()).LoadAll();
+                isCommunityConnected = true;
+            }
+            catch (Exception ex)
+            {
+                isCommunityConnected = false;
+                SetStatus(ex.Message);
+            }
+            lblCommunity.Text = isCommunityConnected ? xlate.TR("frmEquipmentLibrary|Community database available") : xlate.TR("frmEquipmentLibrary|Community database not available");
+            ceCommServ_CheckedChanged(sender, e);
+        }
+
+        void Synchronize(SyncDirection direction)
+        {
+            wcSynchronizer sync = new wcSynchronizer();
+            List<SyncStats> stats = sync.SynchronizeAll(application.GlobalEquipmentConnection, CommunityConnection(), null, null, direction, ConflictDirective.None, wcSynchronizer.GlobalTablesToSynchronize.All);
+            SetStatus(sync.IsOK ? xlate.TR("frmEquipmentLibrary|Synchronized") : string.Join("; ", stats.Where(s => s.CollectionName.Contains("FAILED")).Select(s => s.CollectionName)));
+            LoadEquipment();
+        }
+
+        /// <summary>Upload: the community database gets the local library's changes.</summary>
+        private void sbUpload_Click(object sender, EventArgs e) { Synchronize(SyncDirection.Export); }
+        /// <summary>Download: the local library gets the community database's changes.</summary>
+        private void sbDownload_Click(object sender, EventArgs e) { Synchronize(SyncDirection.Import); }
+        private void timerStartComm_Tick(object sender, EventArgs e) { timerStartComm.Stop(); sbTestConn_Click(sender, e); }
+
+        // Menus, tabs and timers
+        private void tmrSBReseter_Tick(object sender, EventArgs e) { tmrSBReseter.Stop(); sblblStatus.Caption = ""; }
+        private void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e) { ShowCurrent(); }
+        private void xtraTabControl1_SelectedPageChanging(object sender, DevExpress.XtraTab.TabPageChangingEventArgs e) { vGridControl1.PostEditor(); gridView4.PostEditor(); gridView3.PostEditor(); }
         private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e) { }
         private void barButtonItem4_ItemClick(object sender, ItemClickEventArgs e) { }
         private void barButtonItem5_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbDeleteRow_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbiClearData_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbiCopyDown_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbiCopyPortData_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbiIncrementDown_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbiSave_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbiSaveAs_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiShowTips_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiTest1_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbiUndo_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void beNav_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
-        private void butAddEquipment_Click(object sender, EventArgs e) { }
-        private void butAddManu_Click(object sender, EventArgs e) { }
-        private void butAddtoDrawing_Click(object sender, EventArgs e) { }
-        private void butAddToProj_Click(object sender, EventArgs e) { }
-        private void butAddToQuote_Click(object sender, EventArgs e) { }
-        private void butClearDeviceSettings_Click(object sender, EventArgs e) { }
-        private void butClearProjectDefault_Click(object sender, EventArgs e) { }
-        private void butDelete_Click(object sender, EventArgs e) { }
-        private void butExit_Click(object sender, EventArgs e) { }
-        private void butFind_Click(object sender, EventArgs e) { }
-        private void butNavLeft_Click(object sender, EventArgs e) { }
-        private void butNavRight_Click(object sender, EventArgs e) { }
-        private void butRateThis_Click(object sender, EventArgs e) { }
-        private void butSetProjectDefault_Click(object sender, EventArgs e) { }
-        private void buttonEdit2_Properties_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
-        private void ceCommServ_CheckedChanged(object sender, EventArgs e) { }
-        private void ceLocalDb_CheckedChanged(object sender, EventArgs e) { }
-        private void ceSort_CheckedChanged(object sender, EventArgs e) { }
-        private void EquipmentLibrary_Load(object sender, EventArgs e) { }
-        private void frmEquipmentLibrary_VisibleChanged(object sender, EventArgs e) { }
-        private void gridControl1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) { }
-        private void gridControlStockShapes_Click(object sender, EventArgs e) { }
-        private void gridControlTerminals_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) { }
-        private void gridIns_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) { }
-        private void gridOuts_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) { }
-        private void gridView3_EndSorting(object sender, EventArgs e) { }
-        private void gridView3_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e) { }
-        private void gridView4_EndSorting(object sender, EventArgs e) { }
-        private void gridView4_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e) { }
-        private void layoutViewTerminals_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e) { }
-        private void layoutViewTerminals_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) { }
-        private void luSig_GetNotInListValue(object sender, DevExpress.XtraEditors.Controls.GetNotInListValueEventArgs e) { }
-        private void pePreview_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
-        private void pePreview_QueryPopUp(object sender, System.ComponentModel.CancelEventArgs e) { }
-        private void propertyGridControlDisplayProps_CellValueChanged(object sender, DevExpress.XtraVerticalGrid.Events.CellValueChangedEventArgs e) { }
-        private void propertyGridControlDisplayProps_FocusedRecordCellChanged(object sender, DevExpress.XtraVerticalGrid.Events.IndexChangedEventArgs e) { }
-        private void repositoryItemHyperLinkEdit1_Click(object sender, EventArgs e) { }
-        private void rgMode_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void rgView_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void riButPath_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
-        private void sbAddPorts_Click(object sender, EventArgs e) { }
-        private void sbAllIns_Click(object sender, EventArgs e) { }
-        private void sbAllOuts_Click(object sender, EventArgs e) { }
-        private void sbClearSelection_Click(object sender, EventArgs e) { }
-        private void sbDeletePorts_Click(object sender, EventArgs e) { }
-        private void sbDownload_Click(object sender, EventArgs e) { }
-        private void sbFindAll_Click(object sender, EventArgs e) { }
-        private void sbRefresh_Click(object sender, EventArgs e) { }
-        private void sbSelect1_Click(object sender, EventArgs e) { }
-        private void sbSelectAll_Click(object sender, EventArgs e) { }
-        private void sbSetDisplayOrder_Click(object sender, EventArgs e) { }
-        private void sbTestConn_Click(object sender, EventArgs e) { }
-        private void sbUpload_Click(object sender, EventArgs e) { }
-        private void shapeFileInfoBindingSource1_CurrentChanged(object sender, EventArgs e) { }
-        private void shapeFileInfoBindingSource_CurrentChanged(object sender, EventArgs e) { }
-        private void spinEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
-        private void spinEdit1_Spin(object sender, DevExpress.XtraEditors.Controls.SpinEventArgs e) { }
-        private void spinMoveOuts_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
-        private void spinMoveOuts_Spin(object sender, DevExpress.XtraEditors.Controls.SpinEventArgs e) { }
-        private void spinPageSize_EditValueChanged(object sender, EventArgs e) { }
-        private void stockShapesInfoBindingSource_CurrentChanged(object sender, EventArgs e) { }
-        private void stockShapesInfoBindingSource_CurrentItemChanged(object sender, EventArgs e) { }
-        private void tabShapes_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e) { }
-        private void timerStartComm_Tick(object sender, EventArgs e) { }
-        private void tlTerminals_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e) { }
-        private void tlTerminals_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) { }
-        private void tmrSBReseter_Tick(object sender, EventArgs e) { }
-        private void tmrSelectAll_Tick(object sender, EventArgs e) { }
-        private void tmrShowTip_Tick(object sender, EventArgs e) { }
-        private void txtFind_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { }
-        private void vGridControl1_CellValueChanged(object sender, DevExpress.XtraVerticalGrid.Events.CellValueChangedEventArgs e) { }
-        private void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e) { }
-        private void xtraTabControl1_SelectedPageChanging(object sender, DevExpress.XtraTab.TabPageChangingEventArgs e) { }
+        private void tmrShowTip_Tick(object sender, EventArgs e) { tmrShowTip.Stop(); }
     }
 }
