@@ -78,6 +78,8 @@ namespace AldaVio
         void BindByOwnNames()
         {
             inputsCollectionByFKEquipBindingSource.DataMember = nameof(Equipment.InputsCollectionByFKEquip);
+            outputsCollectionByFkEquipmentBindingSource.DataMember = "";
+            outputsCollectionByFkEquipmentBindingSource.DataMember = nameof(Equipment.OutputsCollectionByFkEquipment);
             foreach (FieldInfo f in GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
             {
                 string name = f.Name.Substring(Math.Min(3, f.Name.Length)).TrimEnd('1');
@@ -206,10 +208,23 @@ namespace AldaVio
             dataAccessBindingSource.DataSource = application.DataAccess;
             vGridControl1.DataSource = equipmentCollectionBindingSource;
             gridControl1.DataSource = equipmentCollectionBindingSource;
-            gridView1.FocusedRowChanged += (s, a) => { if (a.FocusedRowHandle >= 0) equipmentCollectionBindingSource.Position = a.FocusedRowHandle; ShowCurrent(); };
+            gridView1.FocusedRowChanged += gridView1_FocusedRowChanged;
             propertyGridControlDisplayProps.SelectedObject = displayProps;
             ShowCurrent();
             Form1_FormClosing(this, null);
+        }
+
+        /// <summary>The focused row of the browse grid is the equipment that the other tabs show.</summary>
+        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            if (FreezePreviewUpdates || e.FocusedRowHandle < 0) return;
+            FreezePreviewUpdates = true;
+            try
+            {
+                equipmentCollectionBindingSource.Position = e.FocusedRowHandle;
+                ShowCurrent();
+            }
+            finally { FreezePreviewUpdates = false; }
         }
 
         private void frmEquipmentLibrary_VisibleChanged(object sender, EventArgs e)
