@@ -47,6 +47,7 @@ namespace AldaVio
             RibbonPageGroup project = new RibbonPageGroup(xlate.TR("MainForm|Project"));
             project.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Project"), bbNewProject_ItemClick));
             project.ItemLinks.Add(NewItem(xlate.TR("MainForm|Open Project"), bbOpenProject_ItemClick));
+            project.ItemLinks.Add(NewItem(xlate.TR("MainForm|Equipment Library"), delegate { new frmEquipmentLibrary(application).Show(); }));
             RibbonPageGroup drawing = new RibbonPageGroup(xlate.TR("MainForm|Drawing"));
             drawing.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Drawing"), bbNewDrawing_ItemClick));
             drawing.ItemLinks.Add(NewItem(xlate.TR("MainForm|Open Drawing"), bbOpenDrawing_ItemClick));
