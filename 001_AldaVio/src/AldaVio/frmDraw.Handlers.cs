@@ -394,7 +394,7 @@ namespace AldaVio
         private void bbEllipse_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbEquipmentLibrary_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ShowChild(new frmEquipmentLibrary());
+            ShowChild(new frmEquipmentLibrary(application));
         }
         private void bbErase_ItemClick(object sender, ItemClickEventArgs e)
         {
