@@ -110,6 +110,39 @@ namespace AldaVio
                 CurrentProjectConnectionChanged(this, new WCCurrentProjectChangedEventArgs(folder));
         }
 
+        /// <summary>
+        /// Opens a drawing window on a new, empty document.
+        /// </summary>
+        public frmDraw NewDrawing()
+        {
+            return Show(new frmDraw(this));
+        }
+
+        /// <summary>
+        /// Opens the drawing file in a drawing window.
+        /// </summary>
+        public frmDraw OpenDrawing(string fileName)
+        {
+            frmDraw frm = new frmDraw(this);
+            if (!frm.Drawing.Open(fileName))
+            {
+                frm.Dispose();
+                throw new FileNotFoundException(string.Format(Translation.xlate.TR("Workspace|OpenDrawing|{0} is not a drawing."), fileName), fileName);
+            }
+            frm.Text = Path.GetFileName(fileName);
+            return Show(frm);
+        }
+
+        private frmDraw Show(frmDraw frm)
+        {
+            DevExpress.XtraBars.PopupMenu menu = frm.Ribbon.GetPopupContextMenu(frm.Drawing.ActionControl.Parent);
+            if (menu != null) menu.BeforePopup += delegate { QueryActiveDrawingContextPopupMenuItems(menu); };
+            frm.MdiParent = MainForm;
+            frm.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            frm.Show();
+            return frm;
+        }
+
         static esConnectionElement Connect(string name, string file)
         {
             esConnectionElement conn = new esConnectionElement();
@@ -128,7 +161,13 @@ namespace AldaVio
         public AppSettings()
         {
             ProjectSettings = new ProjectLevelSettings();
+            CommunityDatabase = Path.Combine(Workspace.CommonDataFolder, "CommunityEquipment.db");
         }
+
+        /// <summary>
+        /// The database file that stands in for the community equipment server.
+        /// </summary>
+        public string CommunityDatabase { get; set; }
 
         public ProjectLevelSettings ProjectSettings { get; private set; }
     }
