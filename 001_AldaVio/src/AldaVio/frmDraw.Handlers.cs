@@ -385,7 +385,7 @@ namespace AldaVio
         }
         private void bbDrawBackBone_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ShowChild(new MIBETO.TALDAREN.frmBackBoneGrid());
+            ShowChild(new MIBETO.TALDAREN.frmBackBoneGrid(application));
         }
         private void bbEditAttributes_ItemClick(object sender, ItemClickEventArgs e)
         {
