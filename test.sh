@@ -3,6 +3,10 @@
 set -o pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# The tests run with a home folder of their own, so that the program's data folders (the global
+# equipment library, BLOCKS, favourites) are made fresh there and the user's are left alone.
+export DOTNET_CLI_HOME="${DOTNET_CLI_HOME:-$HOME}" NUGET_PACKAGES="${NUGET_PACKAGES:-$HOME/.nuget/packages}"
+export HOME=$(mktemp -d)
 log=$(mktemp)
 xvfb-run -a dotnet test AldaVio.sln 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}

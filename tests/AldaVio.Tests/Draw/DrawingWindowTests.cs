@@ -147,6 +147,11 @@ namespace AldaVio.Tests.Draw
                 cable.SignalType = "VIDEO";
             }
             cables.Save();
+            // The library knows the cables' signal type, so their ports are kept on every system.
+            GlobalDataAccess.SignalTypes video = ws.DataAccess.GlobalSignalTypesCollection.FindBySignalTypeString("VIDEO") ?? ws.DataAccess.GlobalSignalTypesCollection.AddNew();
+            video.Type = video.SignalType = "VIDEO";
+            video.Color = "Black";
+            ws.DataAccess.GlobalSignalTypesCollection.Save();
 
             Click("bbAutoBlock");
             vdInsert[] blocks = frm.Drawing.Model.Entities.OfType<vdInsert>().ToArray();
