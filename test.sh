@@ -8,7 +8,7 @@ export MONO_IOMAP=all
 export DOTNET_CLI_HOME="${DOTNET_CLI_HOME:-$HOME}" NUGET_PACKAGES="${NUGET_PACKAGES:-$HOME/.nuget/packages}"
 export HOME=$(mktemp -d)
 log=$(mktemp)
-xvfb-run -a dotnet test AldaVio.sln 2>&1 | tee "$log"
+xvfb-run -a dotnet test AldaVio.sln --blame-hang-timeout 10m 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
 # the plain closing line: "N passed, N failed"
 grep -E "^(Passed|Failed)!" "$log" | sed -E 's/.*Failed: *([0-9]+), Passed: *([0-9]+).*/\2 \1/' \
