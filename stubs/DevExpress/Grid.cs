@@ -24,12 +24,13 @@ namespace DevExpress.XtraGrid
     /// <summary>A grid: shows its MainView over its DataSource in a DataGridView.</summary>
     public class GridControl : UserControl, ISupportInitialize
     {
-        internal readonly DataGridView Grid = new DataGridView
+        internal readonly DataGridView Grid = new RebindingGrid
         {
             Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoGenerateColumns = false,
             RowHeadersWidth = 24, BackgroundColor = SystemColors.Window, BorderStyle = System.Windows.Forms.BorderStyle.None,
         };
         readonly BindingSource binding = new BindingSource();
+        BindingSource Source => dataSource as BindingSource ?? binding;
         BaseView mainView;
         object dataSource;
         int initializing;
@@ -65,15 +66,43 @@ namespace DevExpress.XtraGrid
         internal void Bind()
         {
             if (initializing > 0) return;
-            binding.DataSource = dataSource;
+            // A form's BindingSource is shown as it is: Mono's DataGridView takes a row twice away
+            // when one BindingSource is chained to another.
+            binding.DataSource = dataSource is BindingSource ? null : dataSource;
+            if (Grid.DataSource != Source) Grid.DataSource = Source;
             (mainView as ColumnView)?.BuildColumns();
         }
 
-        internal void ResetData() { binding.ResetBindings(false); Grid.Invalidate(); }
-        internal void SuspendData() { binding.RaiseListChangedEvents = false; }
-        internal void ResumeData() { binding.RaiseListChangedEvents = true; ResetData(); }
-        public override void Refresh() { ResetData(); base.Refresh(); }
+        /// <summary>
+        /// Rereads the data. The current cell is let go first (Mono's DataGridView leaves a cell of
+        /// the old rows otherwise) and taken up again where it still exists, with the selected cells.
+        /// </summary>
+        internal void ResetData()
+        {
+            DataGridViewCell current = Grid.CurrentCell;
+            int row = current?.RowIndex ?? -1, column = current?.ColumnIndex ?? -1;
+            var selected = Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => new Point(c.ColumnIndex, c.RowIndex)).ToList();
+            if (current != null) { Grid.EndEdit(); Grid.CurrentCell = null; }
+            Source.ResetBindings(false);
+            if (row >= 0 && row < Grid.Rows.Count && column < Grid.Columns.Count) Grid.CurrentCell = Grid.Rows[row].Cells[column];
+            foreach (Point c in selected.Where(c => c.Y < Grid.Rows.Count && c.X < Grid.Columns.Count)) Grid.Rows[c.Y].Cells[c.X].Selected = true;
+            Grid.Invalidate();
+        }
+        internal void SuspendData() { Source.RaiseListChangedEvents = false; }
+        internal void ResumeData() { Source.RaiseListChangedEvents = true; ResetData(); }
         public void RefreshDataSource() { ResetData(); }
+    }
+
+    /// <summary>
+    /// Mono's DataGridView leaves, after its rows are reread, a cell address of the old rows, and
+    /// takes leave of that cell: a cell that no longer exists is passed over.
+    /// </summary>
+    class RebindingGrid : DataGridView
+    {
+        protected override void OnCellLeave(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.RowIndex < Rows.Count && e.ColumnIndex >= 0 && e.ColumnIndex < Rows[e.RowIndex].Cells.Count) base.OnCellLeave(e);
+        }
     }
 
     /// <summary>The record navigator strip of a grid (its settings only).</summary>

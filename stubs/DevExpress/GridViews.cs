@@ -136,8 +136,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginInit() { }
         public void EndInit() { }
         public virtual void RefreshData() { grid?.ResetData(); }
-        public void BeginDataUpdate() { grid?.SuspendData(); }
-        public void EndDataUpdate() { grid?.ResumeData(); }
+        public void BeginDataUpdate() { if (Grid != null) grid.SuspendData(); }
+        public void EndDataUpdate() { if (Grid != null) grid.ResumeData(); }
         public void BeginUpdate() { Grid?.SuspendLayout(); }
         public void EndUpdate() { Grid?.ResumeLayout(); RefreshData(); }
         public void Focus() { Grid?.Focus(); }

@@ -71,28 +71,13 @@ namespace AldaVio
         }
 
         /// <summary>
-        /// The designer's field names of the detail rows, the input and rating columns and the inputs'
-        /// DataMember are hidden strings here: each row and column whose field is no member of its
-        /// data is bound by its own name ("rowEquipmentName", "colRatedBy", "colName1").
+        /// Puts the detail rows that the constructor cleared back on the vertical grid, bound by the
+        /// field names the designer gave them.
         /// </summary>
-        void BindByOwnNames()
+        void AddCategory()
         {
-            inputsCollectionByFKEquipBindingSource.DataMember = nameof(Equipment.InputsCollectionByFKEquip);
-            outputsCollectionByFkEquipmentBindingSource.DataMember = "";
-            outputsCollectionByFkEquipmentBindingSource.DataMember = nameof(Equipment.OutputsCollectionByFkEquipment);
-            foreach (FieldInfo f in GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
-            {
-                string name = f.Name.Substring(Math.Min(3, f.Name.Length)).TrimEnd('1');
-                EditorRow row = f.GetValue(this) as EditorRow;
-                if (row != null && typeof(Equipment).GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) != null)
-                {
-                    row.Properties.FieldName = typeof(Equipment).GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).Name;
-                    vGridControl1.Rows.Add(row);
-                }
-                GridColumn col = f.GetValue(this) as GridColumn;
-                Type item = col == null ? null : col.View == gvRating ? typeof(EquipmentRatings) : col.View == gridView4 ? typeof(Inputs) : null;
-                if (item != null && item.GetProperty(name) != null) col.FieldName = name;
-            }
+            foreach (FieldInfo f in GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(EditorRow)))
+                vGridControl1.Rows.Add((EditorRow)f.GetValue(this));
         }
 
         /// <summary>
@@ -204,14 +189,15 @@ namespace AldaVio
         private void EquipmentLibrary_Load(object sender, EventArgs e)
         {
             LoadEquipment();
-            BindByOwnNames();
+            AddCategory();
+            // Mono's BindingSource drops the DataMember that the designer sets before its DataSource
+            outputsCollectionByFkEquipmentBindingSource.DataMember = "OutputsCollectionByFkEquipment";
             dataAccessBindingSource.DataSource = application.DataAccess;
             vGridControl1.DataSource = equipmentCollectionBindingSource;
             gridControl1.DataSource = equipmentCollectionBindingSource;
             gridView1.FocusedRowChanged += gridView1_FocusedRowChanged;
             propertyGridControlDisplayProps.SelectedObject = displayProps;
             ShowCurrent();
-            Form1_FormClosing(this, null);
         }
 
         /// <summary>The focused row of the browse grid is the equipment that the other tabs show.</summary>

@@ -1,27 +1,39 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AldaVio.GlobalDataAccess;
 using DevExpress.XtraEditors;
+using EntitySpaces.Interfaces;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using AldaVio.Tests.Plugins;
+using VectorDraw.Professional.vdFigures;
 using Xunit;
 
 namespace AldaVio.Tests.EquipmentLibrary
 {
+
     /// <summary>
     /// The equipment library run as a user runs it, on a library of two manufacturers with equipment
-    /// and ports made in the workspace's global database (removed again afterwards).
+    /// and ports: the workspace's global database is pointed at a file of the test's own.
     /// </summary>
     [Collection("Workspace")]
     public class EquipmentLibraryTests : IDisposable
     {
         readonly Workspace ws = new Workspace();
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string community = Path.Combine(Path.GetTempPath(), "AldaVioCommunity-" + Guid.NewGuid().ToString("N") + ".db");
+        readonly string library = Path.Combine(Path.GetTempPath(), "AldaVioLibrary-" + Guid.NewGuid().ToString("N") + ".db");
+        readonly esConnectionElement global;
         readonly frmEquipmentLibrary form;
 
         public EquipmentLibraryTests()
         {
+            global = esConfigSettings.ConnectionInfo.Connections[ws.GlobalEquipmentConnection.Name];
+            esConfigSettings.ConnectionInfo.Connections.Add(new esConnectionElement { Name = global.Name, ConnectionString = "Data Source=" + library });
+            GlobalDatabase.CreateDatabase(ws.GlobalEquipmentConnection);
             ManufacturersCollection manus = new ManufacturersCollection(ws.GlobalEquipmentConnection);
             EquipmentCollection eqs = new EquipmentCollection(ws.GlobalEquipmentConnection);
             foreach (string m in new[] { "Acme", "Zen" })
@@ -50,6 +62,7 @@ namespace AldaVio.Tests.EquipmentLibrary
             }
             manus.Save();
             eqs.Save();
+            ws.Settings.CommunityDatabase = community;
             form = new frmEquipmentLibrary(ws);
             form.Show();
             Application.DoEvents();
@@ -61,20 +74,9 @@ namespace AldaVio.Tests.EquipmentLibrary
         {
             form.Close();
             form.Dispose();
-            EquipmentCollection eqs = new EquipmentCollection(ws.GlobalEquipmentConnection);
-            eqs.LoadAll();
-            foreach (Equipment eq in eqs.Where(e => (e.ManufacturerID ?? "").EndsWith(tag)).ToList())
-            {
-                eq.InputsCollectionByFKEquip.MarkAllAsDeleted();
-                eq.OutputsCollectionByFkEquipment.MarkAllAsDeleted();
-                eq.EquipmentRatingsCollectionByFKEquipment.MarkAllAsDeleted();
-                eq.MarkAsDeleted();
-            }
-            eqs.Save();
-            ManufacturersCollection manus = new ManufacturersCollection(ws.GlobalEquipmentConnection);
-            manus.LoadAll();
-            foreach (Manufacturers m in manus.Where(m => (m.ManufacturerID ?? "").EndsWith(tag)).ToList()) m.MarkAsDeleted();
-            manus.Save();
+            esConfigSettings.ConnectionInfo.Connections.Add(global);
+            File.Delete(library);
+            File.Delete(community);
         }
 
         T Field<T>(string name) { return (T)typeof(frmEquipmentLibrary).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form); }
@@ -94,6 +96,153 @@ namespace AldaVio.Tests.EquipmentLibrary
             Assert.Equal(new[] { "Zen" + tag + " Unit 2", "Zen" + tag + " Unit 3" }, Shown(Browse, "EquipmentName"));
             Find("Zen" + tag + " Unit 3");
             Assert.Equal(new[] { "Zen" + tag + " Unit 3" }, Shown(Browse, "EquipmentName"));
+        }
+
+        Equipment Focus(string name)
+        {
+            Browse.FocusedRowHandle = Array.IndexOf(Shown(Browse, "EquipmentName"), name + "");
+            Application.DoEvents();
+            return (Equipment)Browse.GetFocusedRow();
+        }
+        EquipmentCollection Saved(string name)
+        {
+            EquipmentCollection eqs = new EquipmentCollection(ws.GlobalEquipmentConnection);
+            eqs.Query.Where(eqs.Query.EquipmentName == name);
+            eqs.Query.Load();
+            return eqs;
+        }
+        void PortsGrid() { Field<DevExpress.XtraTab.XtraTabControl>("xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>("tabpageIO"); form.Activate(); Field<GridControl>("gridOuts").Controls[0].Focus(); Application.DoEvents(); Assert.True(Field<GridControl>("gridOuts").ContainsFocus); }
+        GridView Outs { get { return Field<GridView>("gridView3"); } }
+        // Types the answers into the input boxes the handler opens, one box after the other.
+        static void Answer(params string[] texts)
+        {
+            if (texts.Length > 0) ModalAnswer.When<Form>(f => { f.Controls.OfType<TextBox>().First().Text = texts[0]; f.DialogResult = DialogResult.OK; Answer(texts.Skip(1).ToArray()); });
+        }
+
+        [Fact]
+        public void DetailsPortsAndRatingsFollowTheFocusedEquipment()
+        {
+            Equipment eq = Focus("Acme" + tag + " Unit 3");
+            Assert.Same(eq, Field<DevExpress.XtraVerticalGrid.VGridControl>("vGridControl1").GetRecordObject(Field<DevExpress.XtraVerticalGrid.VGridControl>("vGridControl1").FocusedRecord));
+            Assert.Equal(new[] { "Out 1", "Out 2", "Out 3" }, Shown(Outs, "Name"));
+            Assert.Equal(new[] { "Main", "Aux" }, new[] { "sbSelect1", "sbSelect2" }.Select(b => Field<SimpleButton>(b).Text).ToArray());
+            Focus("Acme" + tag + " Unit 1");
+            Assert.Equal(new[] { "Out 1" }, Shown(Outs, "Name"));
+        }
+
+        [Fact]
+        public void PortsAreAddedDeletedAndSaved()
+        {
+            Focus("Zen" + tag + " Unit 3");
+            PortsGrid();
+            Click("sbAddPorts_Click");
+            Assert.Equal(4, Outs.RowCount);
+            Click("sbAllIns_Click");
+            Click("sbDeletePorts_Click");
+            Click("bbiSave_ItemClick");
+            Equipment saved = Saved("Zen" + tag + " Unit 3")[0];
+            Assert.Empty(saved.InputsCollectionByFKEquip);
+            Assert.Equal(4, saved.OutputsCollectionByFkEquipment.Count);
+        }
+
+        [Fact]
+        public void EquipmentWithoutANameIsNotSaved()
+        {
+            Focus("Zen" + tag + " Unit 2").EquipmentName = " ";
+            string told = null;
+            ModalAnswer.When<Form>(f => { told = f.Text + f.Controls.Cast<Control>().Aggregate("", (t, c) => t + c.Text); f.Close(); });
+            Click("bbiSave_ItemClick");
+            Assert.NotNull(told);
+            Assert.Single(Saved("Zen" + tag + " Unit 2"));
+        }
+
+        [Fact]
+        public void ManufacturerAndEquipmentAreAddedAndSaved()
+        {
+            Answer("Neo" + tag);
+            Click("butAddManu_Click");
+            ManufacturersCollection manus = new ManufacturersCollection(ws.GlobalEquipmentConnection);
+            manus.LoadAll();
+            Assert.Contains(manus, m => m.ManufacturerID == "Neo" + tag);
+            Focus("Zen" + tag + " Unit 1");
+            Click("butAddEquipment_Click");
+            Equipment added = (Equipment)Field<BindingSource>("equipmentCollectionBindingSource").Current;
+            added.EquipmentName = "Zen" + tag + " Unit 4";
+            Click("bbiSave_ItemClick");
+            Assert.Equal(manus.Single(m => m.ManufacturerID == "Zen" + tag).ManuGUID, Saved("Zen" + tag + " Unit 4")[0].FKManufacturer);
+        }
+
+        [Fact]
+        public void DeleteRemovesTheEquipmentAndItsPorts()
+        {
+            Guid id = Focus("Acme" + tag + " Unit 2").EquipmentGUID.Value;
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Yes);
+            Click("butDelete_Click");
+            Assert.Empty(Saved("Acme" + tag + " Unit 2"));
+            InputsCollection ins = new InputsCollection(ws.GlobalEquipmentConnection);
+            ins.LoadAll();
+            Assert.DoesNotContain(ins, i => i.FKEquip == id);
+            Assert.DoesNotContain("Acme" + tag + " Unit 2", Shown(Browse, "EquipmentName"));
+        }
+
+        [Fact]
+        public void DuplicateAndIncrementAboveFillTheSelectedPortCells()
+        {
+            Focus("Acme" + tag + " Unit 3");
+            PortsGrid();
+            Outs.ClearSelection();
+            for (int r = 0; r < 3; r++) Outs.SelectCell(r, Outs.Columns.ColumnByFieldName("Name"));
+            Click("bbiCopyDown_ItemClick");
+            Assert.Equal(new[] { "Out 1", "Out 1", "Out 1" }, Shown(Outs, "Name"));
+            Outs.SetRowCellValue(0, "Name", "Pin07");
+            Click("bbiIncrementDown_ItemClick");
+            Assert.Equal(new[] { "Pin07", "Pin08", "Pin09" }, Shown(Outs, "Name"));
+        }
+
+        [Fact]
+        public void RatingIsSavedAndShown()
+        {
+            Focus("Acme" + tag + " Unit 1");
+            Answer("4", "ok");
+            Click("butRateThis_Click");
+            EquipmentRatingsCollection ratings = Saved("Acme" + tag + " Unit 1")[0].EquipmentRatingsCollectionByFKEquipment;
+            Assert.Equal(4, ratings.Single().Rating);
+            Assert.Equal(4m, Field<RatingControl>("ratingControl1").Rating);
+        }
+
+        [Fact]
+        public void UploadAndDownloadRunBetweenTheLocalAndTheCommunityDatabase()
+        {
+            Click("sbTestConn_Click");
+            Click("sbUpload_Click");
+            Field<CheckEdit>("ceCommServ").Checked = true;
+            Find(tag);
+            Assert.Equal(6, Browse.RowCount);
+            Focus("Zen" + tag + " Unit 1");
+            Click("butAddEquipment_Click");
+            ((Equipment)Field<BindingSource>("equipmentCollectionBindingSource").Current).EquipmentName = "Zen" + tag + " Unit 9";
+            Click("bbiSave_ItemClick");
+            Assert.Empty(Saved("Zen" + tag + " Unit 9"));
+            Click("sbDownload_Click");
+            Assert.Single(Saved("Zen" + tag + " Unit 9"));
+        }
+
+        [Fact]
+        public void AddToDrawingInsertsTheEquipmentsBlock()
+        {
+            MainForm main = new MainForm(ws);
+            main.Show();
+            frmDraw draw = ws.NewDrawing();
+            Application.DoEvents();
+            try
+            {
+                Focus("Acme" + tag + " Unit 2");
+                Click("sbSelectAll_Click");
+                Click("butAddtoDrawing_Click");
+                vdInsert insert = draw.Drawing.Model.Entities.OfType<vdInsert>().Single();
+                Assert.Equal(4, insert.Block.Entities.Count(e => e is vdLine));
+            }
+            finally { main.Close(); main.Dispose(); }
         }
     }
 }
