@@ -55,6 +55,8 @@ namespace AldaVio
             RibbonPageGroup tools = new RibbonPageGroup(xlate.TR("MainForm|Tools"));
             tools.ItemLinks.Add(NewItem(xlate.TR("MainForm|Import Tool"), delegate { new ImportTools.frmImportTool(application).Show(this); }));
             tools.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Cable"), delegate { new frmNewCable(application).ShowDialog(this); }));
+            tools.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Circuit"), delegate { if (Commands.IsActiveProject(application, true)) new TALDAREN.MIBETO.Core.frmNewCircuit(application).Show(this); }));
+            tools.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Backbone"), delegate { if (Commands.IsActiveProject(application, true)) new TALDAREN.MIBETO.Core.frmNewBackBone(application).ShowDialog(this); }));
             home.Groups.Add(project);
             home.Groups.Add(drawing);
             home.Groups.Add(tools);
