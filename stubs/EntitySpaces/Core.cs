@@ -440,6 +440,10 @@ namespace EntitySpaces.Core
 
             if (rowState == esDataRowState.Added)
             {
+                // A Guid key left empty takes a new Guid, as the database's default (newid()) gives it.
+                foreach (esColumnMetadata c in meta.Columns)
+                    if (c.IsInPrimaryKey && c.esType == esSystemType.Guid && GetColumn(c.Name) == null)
+                        current[c.Name] = Guid.NewGuid();
                 foreach (esColumnMetadata c in meta.Columns)
                 {
                     object v;
