@@ -90,6 +90,11 @@ namespace DevExpress.XtraVerticalGrid
         public void CloseEditor() { Grid.EndEdit(); }
         public bool PostEditor() => Grid.EndEdit();
 
+        PropertyDescriptor Field(BaseRow row, int record) { var r = GetRecordObject(record); return r == null ? null : TypeDescriptor.GetProperties(r).Find(row.Properties.FieldName ?? "", true); }
+        /// <summary>The record's value of the row's field (null when the record has no such field).</summary>
+        public object GetCellValue(BaseRow row, int record) => Field(row, record)?.GetValue(GetRecordObject(record));
+        public void SetCellValue(BaseRow row, int record, object value) { Field(row, record)?.SetValue(GetRecordObject(record), value); Fill(); }
+
         System.Collections.IList Records()
         {
             object ds = dataSource;

@@ -15,6 +15,7 @@ using DevExpress.XtraVerticalGrid.Rows;
 using EntitySpaces.DynamicQuery;
 using EntitySpaces.Interfaces;
 using AldaVio.Equipment_Library;
+using AldaVio.HelperClasses;
 using VectorDraw.Geometry;
 
 namespace AldaVio
@@ -114,7 +115,7 @@ namespace AldaVio
             if (Equals(rgView.EditValue, true))
             {
                 esComparison users = q.FKManufacturer == Guid.Empty;
-                foreach (Manufacturers m in collManu.Where(m => m.UserAdded == Environment.UserName))
+                foreach (Manufacturers m in collManu.Where(m => !string.IsNullOrEmpty(m.UserAdded)))
                     users = users | q.FKManufacturer == m.ManuGUID;
                 q.Where(users);
             }
@@ -154,17 +155,6 @@ namespace AldaVio
             isSelectionModifying = true;
             foreach (dynamic p in Ports(true, true)) p.IsSelected = (inputs && p is Inputs || outputs && p is Outputs) && which(p);
             isSelectionModifying = false;
-            gridView4.RefreshData();
-            gridView3.RefreshData();
-        }
-
-        /// <summary>
-        /// Moves the display order of the selected ports by a step (the offset buttons).
-        /// </summary>
-        void MoveSelectedPorts(bool inputs, bool outputs, int step)
-        {
-            foreach (dynamic p in Ports(inputs, outputs).Where(p => p.IsSelected)) p.DisplayOrder = (short)Math.Max(0, (p.DisplayOrder ?? 0) + step);
-            isDirty = true;
             gridView4.RefreshData();
             gridView3.RefreshData();
         }
@@ -233,7 +223,24 @@ namespace AldaVio
 
         // Details and ports
         private void vGridControl1_CellValueChanged(object sender, DevExpress.XtraVerticalGrid.Events.CellValueChangedEventArgs e) { isDirty = true; gridView1.RefreshData(); }
-        private void riButPath_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
+
+        /// <summary>
+        /// Picks the file of a path row; a block or plan view file under the blocks folder is kept
+        /// as a support path.
+        /// </summary>
+        private void riButPath_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            EditorRow row = (EditorRow)vGridControl1.FocusedRow;
+            string value = Convert.ToString(vGridControl1.GetCellValue(row, vGridControl1.FocusedRecord));
+            string full = value.Contains("%") ? helper.FullPathFromSupportPath(value) : value;
+            using (OpenFileDialog dlg = new OpenFileDialog { FileName = full })
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                string support = row == rowBlockRef || row == rowPlanViewFile ? helper.ConvertFullPathToSupportPath(dlg.FileName, "%BLOCKS%") : null;
+                vGridControl1.SetCellValue(row, vGridControl1.FocusedRecord, support != null && support.Contains("%") ? support : dlg.FileName);
+            }
+            isDirty = true;
+        }
 
         private void sbAddPorts_Click(object sender, EventArgs e)
         {
@@ -274,9 +281,10 @@ namespace AldaVio
             ShowCurrent();
         }
 
-        private void spinEdit1_Spin(object sender, DevExpress.XtraEditors.Controls.SpinEventArgs e) { MoveSelectedPorts(true, false, e.IsSpinUp ? -1 : 1); }
-        private void spinMoveOuts_Spin(object sender, DevExpress.XtraEditors.Controls.SpinEventArgs e) { MoveSelectedPorts(false, true, e.IsSpinUp ? -1 : 1); }
-        private void buttonEdit2_Properties_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { MoveSelectedPorts(true, true, e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Up ? -1 : 1); }
+        // The offset groups (OffsetX, OffsetY, MoveOuts): nothing in the code says what they move.
+        private void spinEdit1_Spin(object sender, DevExpress.XtraEditors.Controls.SpinEventArgs e) { }
+        private void spinMoveOuts_Spin(object sender, DevExpress.XtraEditors.Controls.SpinEventArgs e) { }
+        private void buttonEdit2_Properties_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
         private void spinEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
         private void spinMoveOuts_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) { }
         private void luSig_GetNotInListValue(object sender, DevExpress.XtraEditors.Controls.GetNotInListValueEventArgs e) { }
@@ -481,7 +489,8 @@ namespace AldaVio
         void Synchronize(SyncDirection direction)
         {
             wcSynchronizer sync = new wcSynchronizer();
-            List<SyncStats> stats = sync.SynchronizeAll(application.GlobalEquipmentConnection, CommunityConnection(), null, null, direction, ConflictDirective.None, wcSynchronizer.GlobalTablesToSynchronize.All);
+            List<SyncStats> stats;
+            using (new HourGlass()) stats = sync.SynchronizeAll(application.GlobalEquipmentConnection, CommunityConnection(), null, null, direction, ConflictDirective.None, wcSynchronizer.GlobalTablesToSynchronize.All);
             SetStatus(sync.IsOK ? xlate.TR("frmEquipmentLibrary|Synchronized") : string.Join("; ", stats.Where(s => s.CollectionName.Contains("FAILED")).Select(s => s.CollectionName)));
             LoadEquipment();
         }

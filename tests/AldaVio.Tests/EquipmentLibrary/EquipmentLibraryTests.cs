@@ -228,6 +228,91 @@ namespace AldaVio.Tests.EquipmentLibrary
         }
 
         [Fact]
+        public void UndoPutsBackTheEquipmentAndItsPorts()
+        {
+            Equipment eq = Focus("Acme" + tag + " Unit 2");
+            eq.EquipmentName = "Changed";
+            PortsGrid();
+            Click("sbAddPorts_Click");
+            Click("bbiUndo_ItemClick");
+            Assert.Equal("Acme" + tag + " Unit 2", eq.EquipmentName);
+            Assert.Equal(new[] { "Out 1", "Out 2" }, Shown(Outs, "Name"));
+        }
+
+        [Fact]
+        public void ClearFieldEmptiesTheSelectedPortCells()
+        {
+            Focus("Acme" + tag + " Unit 2");
+            PortsGrid();
+            Outs.ClearSelection();
+            Outs.SelectCell(1, Outs.Columns.ColumnByFieldName("Name"));
+            Click("bbiClearData_ItemClick");
+            Assert.Equal(new[] { "Out 1", "" }, Shown(Outs, "Name"));
+        }
+
+        [Fact]
+        public void DeleteRowRemovesTheSelectedPortsOnSave()
+        {
+            Focus("Zen" + tag + " Unit 3");
+            PortsGrid();
+            Outs.ClearSelection();
+            Outs.SelectRow(0);
+            Outs.SelectRow(2);
+            Click("bbDeleteRow_ItemClick");
+            Click("bbiSave_ItemClick");
+            Assert.Equal(new[] { "Out 2" }, Saved("Zen" + tag + " Unit 3")[0].OutputsCollectionByFkEquipment.Select(o => o.Name).ToArray());
+        }
+
+        [Fact]
+        public void SaveAsCopiesTheEquipmentWithItsPorts()
+        {
+            Focus("Acme" + tag + " Unit 2");
+            Answer("Acme" + tag + " Copy");
+            Click("bbiSaveAs_ItemClick");
+            Equipment copy = Saved("Acme" + tag + " Copy").Single();
+            Assert.Equal(new[] { "In 1", "In 2" }, copy.InputsCollectionByFKEquip.Select(p => p.Name).OrderBy(n => n).ToArray());
+            Assert.Equal(2, copy.OutputsCollectionByFkEquipment.Count);
+            Assert.Single(Saved("Acme" + tag + " Unit 2"));
+        }
+
+        [Fact]
+        public void SetDisplayOrderTakesTheOrderColumn()
+        {
+            Equipment eq = Focus("Zen" + tag + " Unit 3");
+            int order = 3;
+            foreach (Outputs o in eq.OutputsCollectionByFkEquipment) o.Order = order--;
+            Click("sbSetDisplayOrder_Click");
+            Assert.Equal(new short?[] { 3, 2, 1 }, eq.OutputsCollectionByFkEquipment.Select(o => o.DisplayOrder).ToArray());
+        }
+
+        [Fact]
+        public void DisplayPropertiesKeepAndRestoreTheProjectDefault()
+        {
+            Field<DisplayPropertyInfo>("displayProps").BodyWidth = 500;
+            Click("butSetProjectDefault_Click");
+            Field<DisplayPropertyInfo>("displayProps").BodyWidth = 700;
+            Click("butClearProjectDefault_Click");
+            Assert.Equal(500, Field<DisplayPropertyInfo>("displayProps").BodyWidth);
+            Click("butClearDeviceSettings_Click");
+            Assert.Equal(300, Field<DisplayPropertyInfo>("displayProps").BodyWidth);
+            Assert.Same(Field<DisplayPropertyInfo>("displayProps"), Field<DevExpress.XtraVerticalGrid.PropertyGridControl>("propertyGridControlDisplayProps").SelectedObject);
+        }
+
+        [Fact]
+        public void ViewUsersShowsTheEquipmentOfUserAddedManufacturers()
+        {
+            ManufacturersCollection manus = new ManufacturersCollection(ws.GlobalEquipmentConnection);
+            manus.LoadAll();
+            manus.Single(m => m.ManufacturerID == "Zen" + tag).UserAdded = "someone";
+            manus.Save();
+            Set("rgView", true);
+            Find(tag);
+            Assert.Equal(new[] { "Zen" + tag + " Unit 1", "Zen" + tag + " Unit 2", "Zen" + tag + " Unit 3" }, Shown(Browse, "EquipmentName"));
+            Set("rgView", false);
+            Assert.Equal(6, Browse.RowCount);
+        }
+
+        [Fact]
         public void AddToDrawingInsertsTheEquipmentsBlock()
         {
             MainForm main = new MainForm(ws);
