@@ -230,7 +230,8 @@ namespace AldaVio
         /// </summary>
         private void riButPath_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            EditorRow row = (EditorRow)vGridControl1.FocusedRow;
+            EditorRow row = vGridControl1.FocusedRow as EditorRow;
+            if (row == null) return;
             string value = Convert.ToString(vGridControl1.GetCellValue(row, vGridControl1.FocusedRecord));
             string full = value.Contains("%") ? helper.FullPathFromSupportPath(value) : value;
             using (OpenFileDialog dlg = new OpenFileDialog { FileName = full })
