@@ -8,8 +8,15 @@ export MONO_IOMAP=all
 export DOTNET_CLI_HOME="${DOTNET_CLI_HOME:-$HOME}" NUGET_PACKAGES="${NUGET_PACKAGES:-$HOME/.nuget/packages}"
 export HOME=$(mktemp -d)
 log=$(mktemp)
-xvfb-run -a dotnet test AldaVio.sln --blame-hang-timeout 10m 2>&1 | tee "$log"
+xvfb-run -a dotnet test AldaVio.sln --blame-hang-timeout 3m 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
+# Mono's native drawing libraries (libgdiplus, fontconfig) now and then crash the test host
+# itself; such a run, and only such a run, is made once more. A failing test is not retried.
+if [ "$rc" != 0 ] && grep -q "Test host process crashed" "$log"; then
+  echo "The test host crashed (not a test failure): running the tests once more."
+  xvfb-run -a dotnet test AldaVio.sln --blame-hang-timeout 3m 2>&1 | tee "$log"
+  rc=${PIPESTATUS[0]}
+fi
 # the plain closing line: "N passed, N failed"
 grep -E "^(Passed|Failed)!" "$log" | sed -E 's/.*Failed: *([0-9]+), Passed: *([0-9]+).*/\2 \1/' \
   | awk '{p+=$1; f+=$2} END {printf "%d passed, %d failed\n", p, f}'
