@@ -11,9 +11,11 @@ log=$(mktemp)
 xvfb-run -a dotnet test AldaVio.sln --blame-hang-timeout 3m 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
 # Mono's native drawing libraries (libgdiplus, fontconfig) now and then crash the test host
-# itself; such a run, and only such a run, is made once more. A failing test is not retried.
-if [ "$rc" != 0 ] && grep -q "Test host process crashed" "$log"; then
-  echo "The test host crashed (not a test failure): running the tests once more."
+# itself, and the virtual display may fail to come up; such a run, and only such a run, is made
+# once more. A failing test is not retried.
+if [ "$rc" != 0 ] && grep -qE "Test host process crashed|Could not open display" "$log"; then
+  echo "The test host crashed or the display did not open (not a test failure): running the tests once more."
+  sleep 3
   xvfb-run -a dotnet test AldaVio.sln --blame-hang-timeout 3m 2>&1 | tee "$log"
   rc=${PIPESTATUS[0]}
 fi
