@@ -2,6 +2,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DXErrorProvider;
+using AldaVio.CustomDXValidationRules;
 
 namespace Favorites
 {
@@ -16,6 +18,7 @@ namespace Favorites
         public ButtonEdit beGlobal, beUser, beProject;
         public TextEdit txtFileName;
         SimpleButton btnOK, btnCancel;
+        DXValidationProvider validation = new DXValidationProvider();
         int top = 12;
 
         public frmSelectSwitch(AldaVio.Workspace ws)
@@ -32,6 +35,9 @@ namespace Favorites
             txtFileName = new TextEdit();
             Place(txtFileName, 22);
             ceStripProjectData = AddCheck("Strip the project data from the selection", true);
+            foreach (ButtonEdit be in new[] { beGlobal, beUser, beProject })
+                validation.SetValidationRule(be, new NotEmptyNoIllegalPathChars { ErrorText = "Choose a folder" });
+            validation.SetValidationRule(txtFileName, new NotEmptyNoIllegalPathAndFileChars { ErrorText = "The name holds characters a file name can't hold" });
 
             btnOK = new SimpleButton();
             btnOK.Text = "OK";
@@ -48,6 +54,20 @@ namespace Favorites
             Text = "Add to Favorites";
             ClientSize = new Size(444, top + 45);
             StartPosition = FormStartPosition.CenterParent;
+        }
+
+        /// <summary>
+        /// OK checks the folders of the ticked favourites and, when the selection is saved as one
+        /// drawing, its name.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (DialogResult == DialogResult.OK)
+                e.Cancel = !((!ceGlobal.Checked || validation.Validate(beGlobal))
+                    & (!ceUser.Checked || validation.Validate(beUser))
+                    & (!ceProject.Checked || validation.Validate(beProject))
+                    & (!ceSel.Checked || validation.Validate(txtFileName)));
+            base.OnFormClosing(e);
         }
 
         void Place(Control c, int height)

@@ -115,6 +115,27 @@ namespace AldaVio.Tests.Pieces
         }
 
         [Fact]
+        public void FavoritesRefusesADrawingNameAFileCantHave()
+        {
+            bool refused = false;
+            ModalAnswer.When<global::Favorites.frmSelectSwitch>(f =>
+            {
+                f.ceSel.Checked = true;
+                f.txtFileName.Text = "wc/1";
+                f.DialogResult = DialogResult.OK;
+                ModalAnswer.When<global::Favorites.frmSelectSwitch>(g =>
+                {
+                    refused = g.Visible;
+                    g.DialogResult = DialogResult.Cancel;
+                });
+            });
+
+            new global::Favorites.frmSelectSwitch(new Workspace()).ShowDialog();
+
+            Assert.True(refused);
+        }
+
+        [Fact]
         public void LicenceKeyRuleRefusesBadKeys()
         {
             NetReg.Mackenzie rule = new NetReg.Mackenzie();
