@@ -183,7 +183,8 @@ namespace VectorDraw.Professional.vdPrimaries
 
     /// <summary>
     /// A printer: PrintOut to a file name (PrinterName with an extension) writes the layout's
-    /// outlines there as a picture (EMF when the name ends in .emf, else PNG); to any other name it
+    /// outlines there as a picture (EMF when the name ends in .emf, PDF for .pdf, else PNG), each
+    /// job to its own file (see JobFile); to any other name it
     /// sends the page to the system printer of that name.
     /// </summary>
     public class vdPrint : vdPrimary
@@ -224,19 +225,31 @@ namespace VectorDraw.Professional.vdPrimaries
             Size px = PagePixels;
             if (Path.HasExtension(PrinterName))
             {
-                string dir = Path.GetDirectoryName(PrinterName);
+                string file = JobFile(PrinterName);
+                string dir = Path.GetDirectoryName(file);
                 if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
-                if (PrinterName.EndsWith(".emf", StringComparison.OrdinalIgnoreCase)) { EmfWriter.Write(PrinterName, layout, window, px, Resolution); return true; }
-                if (PrinterName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase)) { EmfWriter.WritePdf(PrinterName, layout, window, px); return true; }
+                if (file.EndsWith(".emf", StringComparison.OrdinalIgnoreCase)) { EmfWriter.Write(file, layout, window, px, Resolution); return true; }
+                if (file.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase)) { EmfWriter.WritePdf(file, layout, window, px); return true; }
                 using (Bitmap b = new Bitmap(px.Width, px.Height))
                 {
                     using (Graphics g = Graphics.FromImage(b)) layout.RenderToGraphics(g, window, px.Width, px.Height);
-                    b.Save(PrinterName, ImageFormat.Png);
+                    b.Save(file, ImageFormat.Png);
                 }
                 return true;
             }
             using (System.Drawing.Printing.PrintDocument pd = Document(window)) pd.Print();
             return true;
+        }
+        static readonly Dictionary<string, int> jobsToFile = new Dictionary<string, int>();
+        /// <summary>Each print job to a file leaves its own file: the first job to a name writes
+        /// that name, the n-th job in this program run writes name-n.ext beside it.</summary>
+        static string JobFile(string name)
+        {
+            string full = Path.GetFullPath(name);
+            int n;
+            jobsToFile.TryGetValue(full, out n);
+            jobsToFile[full] = ++n;
+            return n == 1 ? name : Path.Combine(Path.GetDirectoryName(full), Path.GetFileNameWithoutExtension(full) + "-" + n + Path.GetExtension(full));
         }
         System.Drawing.Printing.PrintDocument Document(Box window)
         {

@@ -160,5 +160,33 @@ namespace AldaVio.Tests.Plugins
             Assert.Contains("Plotted " + Path.Combine(dir, "plan.dwg") + " (Model) x 2", main.TheCommandLine.History);
             Assert.DoesNotContain("missing.dwg", main.TheCommandLine.History);
         }
+
+        /// <summary>Opens the batch plotter on a new project with a checked item for each (drawing, copies).</summary>
+        global::BatchPlot.MainForm BatchPlotter(params int[] copies)
+        {
+            ws.NewProject(Path.Combine(dir, "project"));
+            main.Show();
+            global::BatchPlot.Plugin.BatchPlot(ws);
+            global::BatchPlot.MainForm plotter = main.MdiChildren.OfType<global::BatchPlot.MainForm>().Single();
+            for (int i = 0; i < copies.Length; i++)
+            {
+                vdDocument doc = new vdDocument();
+                doc.Model.Entities.AddItem(new vdLine(doc, new gPoint(0, 0), new gPoint(40, 20 * i)));
+                doc.SaveAs(Path.Combine(dir, "plan" + i + ".vdml"));
+                plotter.plotItems.Add(new global::BatchPlot.PlotItem { DrawingPath = Path.Combine(dir, "plan" + i + ".vdml"), Layout = "Model", Copies = copies[i], PlotThis = true });
+            }
+            return plotter;
+        }
+
+        [Fact]
+        public void BatchPlotToAFileLeavesOneFileForEachDrawingAndCopy()
+        {
+            global::BatchPlot.MainForm plotter = BatchPlotter(1, 2);
+            plotter.txtPrinter.Text = Path.Combine(dir, "out", "plot.png");
+
+            plotter.PlotChecked();
+
+            Assert.Equal(new[] { "plot-2.png", "plot-3.png", "plot.png" }, Directory.GetFiles(Path.Combine(dir, "out")).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal).ToArray());
+        }
     }
 }
