@@ -1,3 +1,4 @@
+using System;
 using VectorDraw.Professional.Components;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
@@ -25,8 +26,15 @@ namespace BatchPlot.Classes
                 printer.PrinterName = settings.PrinterName;
                 if (settings.Extents) printer.PrintExtents();
                 if (settings.ScaleToFit) printer.PrintScaleToFit();
-                for (int i = 0; i < item.Copies; i++)
-                    printer.PrintOut();
+                try
+                {
+                    for (int i = 0; i < item.Copies; i++)
+                        printer.PrintOut();
+                }
+                catch (Exception ex)
+                {
+                    return string.Format("Cannot plot {0}: {1}", item.DrawingPath, ex.Message);
+                }
                 return null;
             }
         }

@@ -188,5 +188,16 @@ namespace AldaVio.Tests.Plugins
 
             Assert.Equal(new[] { "plot-2.png", "plot-3.png", "plot.png" }, Directory.GetFiles(Path.Combine(dir, "out")).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal).ToArray());
         }
+
+        [Fact]
+        public void BatchPlotWithAPrinterThatFailsWritesWhyAndGoesOn()
+        {
+            global::BatchPlot.MainForm plotter = BatchPlotter(1, 1);
+            plotter.txtPrinter.Text = "No such printer";
+
+            plotter.PlotChecked();
+
+            Assert.Equal(2, main.TheCommandLine.History.Split('\n').Count(h => h.StartsWith("Cannot plot " + dir)));
+        }
     }
 }
