@@ -613,7 +613,7 @@ namespace SimpleCAD
                     vdPrint print = new vdPrint();
                     print.SetUnRegisterDocument(doc);
                     print.SetLayout(doc.ActiveLayOut);
-                    print.PrinterName = PathFolder + "\\vdtest.emf";
+                    print.PrinterName = Path.Combine(PathFolder, "vdtest.emf");
                     print.Resolution = doc.ActiveLayOut.Printer.Resolution;
                     print.paperSize = new System.Drawing.Rectangle(0, 0, 1169, 1654);
                     print.margins = new MARGINS(0, 0, 0, 0);

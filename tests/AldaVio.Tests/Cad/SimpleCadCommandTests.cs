@@ -113,6 +113,17 @@ namespace AldaVio.Tests.Cad
         }
 
         [Fact]
+        public void EmfWritesAMetafileBesideTheDrawingAndShowsItsDpi()
+        {
+            doc.FileName = Path.Combine(dir, "drawing.vdml");
+            bool shown = false;
+            AldaVio.Tests.Plugins.ModalAnswer.When<System.Windows.Forms.Form>(f => { shown = true; f.DialogResult = System.Windows.Forms.DialogResult.OK; });
+            Assert.True(Run("emf"));
+            Assert.True(shown);
+            Assert.True(File.Exists(Path.Combine(dir, "vdtest.emf")));
+        }
+
+        [Fact]
         public void PdfoutWritesAPdfOfTheView()
         {
             string pdf = Path.Combine(dir, "out.pdf");
