@@ -248,5 +248,22 @@ namespace AldaVio.Tests.ImportAssign
             }
             Assert.Equal(new[] { "AMP01", "AMP02", "AMP03", "AMP04" }, Systems().Select(s => s.Sysname).OrderBy(n => n).ToArray());
         }
+
+        [Fact]
+        public void TypingInFieldsSystemsLacksLeavesTheSystemNameDialogUsable()
+        {
+            using (frmAssignSysNamesEx form = new frmAssignSysNamesEx(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Find<Control>(form, "SysnameLookUpEdit").Text = "AMP01";
+                Find<Control>(form, "User1TextEdit").Text = "A-17";
+                Find<SpinEdit>(form, "spinEdit1").Value = 2;
+                Assert.True(form.ValidateChildren());
+                Click(form, "butAddMany");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal(new[] { "AMP01", "AMP02" }, Systems().Select(s => s.Sysname).OrderBy(n => n).ToArray());
+        }
     }
 }
