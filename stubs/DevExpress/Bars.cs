@@ -97,7 +97,8 @@ namespace DevExpress.XtraBars
     {
         string caption = "";
         public string Name { get; set; }
-        public string Caption { get { return caption; } set { caption = value ?? ""; } }
+        public string Caption { get { return caption; } set { caption = value ?? ""; CaptionChanged?.Invoke(this, EventArgs.Empty); } }
+        internal event EventHandler CaptionChanged;
         public int Id { get; set; }
         public Image Glyph { get; set; }
         public Image LargeGlyph { get; set; }
@@ -420,6 +421,7 @@ namespace DevExpress.XtraBars
         {
             var item = link.Item;
             var mi = new ToolStripMenuItem(item.Caption, item.Glyph) { Enabled = item.Enabled, ToolTipText = item.SuperTip?.ToString() ?? item.Hint, Tag = item };
+            item.CaptionChanged += (s, e) => mi.Text = item.Caption;
             if (item.ItemShortcut != null && item.ItemShortcut.Key != Keys.None) { try { mi.ShortcutKeys = item.ItemShortcut.Key; } catch (InvalidEnumArgumentException) { } }
             switch (item)
             {

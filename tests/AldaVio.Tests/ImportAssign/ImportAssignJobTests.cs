@@ -265,5 +265,16 @@ namespace AldaVio.Tests.ImportAssign
             }
             Assert.Equal(new[] { "AMP01", "AMP02" }, Systems().Select(s => s.Sysname).OrderBy(n => n).ToArray());
         }
+
+        [Fact]
+        public void TheSystemNameDialogsStatusBarShowsWhatIsWrongWithTheName()
+        {
+            using (frmAssignSysNamesEx form = new frmAssignSysNamesEx(ws))
+            {
+                form.Show();
+                Find<Control>(form, "SysnameLookUpEdit").Text = "bad-1";
+                Assert.Equal("bad-1 does not match the system name format", form.Controls.OfType<StatusStrip>().Single().Items[0].Text);
+            }
+        }
     }
 }
