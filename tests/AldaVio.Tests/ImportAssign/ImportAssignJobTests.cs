@@ -91,6 +91,20 @@ namespace AldaVio.Tests.ImportAssign
         }
 
         [Fact]
+        public void ImportSystemsSummaryCountsTheErrors()
+        {
+            string file = WriteFile("summary.csv", "SysName,Location,Manufacturer", "AMP01,ROOM1,NEWCO", ",ROOM1,NEWCO", "AMP02,ROOM1,NEWCO");
+            using (frmImportTool form = new frmImportTool(ws))
+            {
+                form.Show();
+                Find<CheckEdit>(form, "ceSysNames").Checked = true;
+                form.LoadImportFile(file);
+                Click(form, "butImportSysNames");
+                Assert.Equal("There were 1 errors encountered during import", Find<ListBoxControl>(form, "listOut").Items.Cast<object>().Last().ToString());
+            }
+        }
+
+        [Fact]
         public void ImportToolChecksAndImportsHybridCables()
         {
             string file = WriteFile("cables.csv",
@@ -114,7 +128,7 @@ namespace AldaVio.Tests.ImportAssign
                 Assert.Equal(new[] { "V-001", "V-002", "bad" }, cables.Select(c => c.CableNo).OrderBy(n => n, StringComparer.Ordinal).ToArray());
                 Assert.Equal(12, cables.Single(c => c.CableNo == "V-001").Length);
                 Assert.Equal(new[] { "AMP01", "SPK01", "SPK02" }, Systems().Select(s => s.Sysname).OrderBy(n => n).ToArray());
-                Assert.Contains(Find<ListBoxControl>(form, "listOut").Items.Cast<object>(), o => o.ToString().StartsWith("3 rows processed, 1 systems / "));
+                Assert.Contains(Find<ListBoxControl>(form, "listOut").Items.Cast<object>(), o => o.ToString().StartsWith("3 rows processed, 3 systems / "));
             }
         }
 

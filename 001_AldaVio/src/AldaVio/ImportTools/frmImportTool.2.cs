@@ -40,6 +40,7 @@ namespace AldaVio.ImportTools
             listOut.Refresh();
             pbOutput.Properties.Maximum = dataTableImport.Rows.Count - 1;
             int count = 0;
+            int errors = 0;
             for (int x = 0; x <= dataTableImport.Rows.Count - 1; x++)
             {
                 newProjectSystemCollection = new SystemsCollection(workSpace.CurrentProjectConnection, workSpace.Settings.ProjectSettings.LocationDelimeter);
@@ -89,18 +90,21 @@ namespace AldaVio.ImportTools
                         else
                         {
                             //this sysname already exists
+                            errors++;
                             SetOutputText(string.Format(xlate.TR("{0} Sysname already exists in the project"), r[idxSysname].ToString()));
                             continue;
                         }
                     }
                     else
                     {
+                        errors++;
                         SetOutputText(string.Format(xlate.TR("row {0} contains no Sysname (skipped)"), x.ToString()));
                         continue;
                     }
                 }
                 else
                 {
+                    errors++;
                     SetOutputText(xlate.TR("The required SysName column could not be found"));
                     continue;
                 }
@@ -193,6 +197,7 @@ namespace AldaVio.ImportTools
                                 }
                                 catch
                                 {
+                                    errors++;
                                     SetOutputText(string.Format(xlate.TR("{0} DataType is incorrect"), colnm));
                                 }
                             }
@@ -208,6 +213,7 @@ namespace AldaVio.ImportTools
                                 }
                                 catch
                                 {
+                                    errors++;
                                     SetOutputText(string.Format(xlate.TR("{0} DataType is incorrect"), colnm));
                                 }
                             }
@@ -218,13 +224,13 @@ namespace AldaVio.ImportTools
                 sys.GetCollection().Save();
                 count += 1;
             }
-            if (listOut.Items.Count == 0)
+            if (errors == 0)
             {
                 SetOutputText(xlate.TR("There were no errors encountered during import"));
             }
             else
             {
-                SetOutputText(string.Format(xlate.TR("There were {0} errors encountered during import"), count.ToString()));
+                SetOutputText(string.Format(xlate.TR("There were {0} errors encountered during import"), errors.ToString()));
             }
             pbOutput.EditValue = 0;
             pbOutput.Refresh();

@@ -539,8 +539,7 @@ namespace AldaVio.ImportTools
 
                         if (!sysCol.Query.Load())
                         {
-                            // The variable is reused for the destination system. Unlike the source
-                            // branch, this branch does not increment intSysCreatedCount.
+                            // The variable is reused for the destination system.
                             srcsys = sysCol.AddNew();
                             srcsys.Sysname = dataIRow[dstLocInd].ToString();
                             srcsys.Location = dstloc;
@@ -564,6 +563,7 @@ namespace AldaVio.ImportTools
 
                             srcsys.GetCollection().Save();
                             SetOutputText(string.Format(xlate.TR("System \"{0}\" not found in project, creating it for you"), dataIRow[dstLocInd].ToString()));
+                            intSysCreatedCount++;
                         }
                     }
                 }
