@@ -146,6 +146,45 @@ namespace AldaVio
             Drawing.Prompt(null);
         }
 
+        /// <summary>
+        /// Opens the system-name dialog in Edit mode on the system that the first picked block stands
+        /// for (its WCDB_REF_2 holds the system's key), else on a new system. A changed name is written
+        /// into that system's blocks in the project's drawings, and into the picked block.
+        /// </summary>
+        private void AssignSystemName()
+        {
+            if (!Commands.IsActiveProject(application, true)) return;
+            vdInsert block = GetGripSelection(true).OfType<vdInsert>().FirstOrDefault(b => !string.IsNullOrEmpty(XDataFunctions.GetWCDB_REF_2(b)));
+            SystemsCollection systems = new SystemsCollection(application.CurrentProjectConnection);
+            Guid key;
+            if (block != null && Guid.TryParse(XDataFunctions.GetWCDB_REF_2(block), out key))
+            {
+                systems.Query.Where(systems.Query.SysNameGUID == key);
+                systems.Query.Load();
+            }
+            Systems system = systems.FirstOrDefault();
+            string oldName = system == null ? null : system.Sysname;
+            using (frmAssignSysNamesEx dlg = new frmAssignSysNamesEx(application, system))
+                if (dlg.ShowDialog(this) != DialogResult.OK || system == null || system.Sysname == oldName) return;
+            // The project's drawings are the drawing files of its folder (as the Project Explorer lists
+            // them): each gets its Drawings row, which UpdateSystemInAllDrawings reads.
+            DrawingsCollection drawings = new DrawingsCollection(application.CurrentProjectConnection);
+            drawings.LoadAll();
+            foreach (string file in Directory.GetFiles(application.CurrentProjectLocation, "*" + MainForm.DrawingExtension).Where(f => !drawings.Any(d => d.DrawingPath == f)))
+            {
+                Drawings drawing = drawings.AddNew();
+                drawing.DrawingGUID = Guid.NewGuid();
+                drawing.DrawingName = Path.GetFileNameWithoutExtension(file);
+                drawing.DrawingPath = file;
+            }
+            drawings.Save();
+            Utilities utilities = new Utilities(application);
+            string[] open = application.MainForm.MdiChildren.OfType<Interfaces.IHasDrawingItem>().Select(f => f.Drawing.FileName).ToArray();
+            Say(utilities.UpdateSystemInAllDrawings(systems, system.Sysname, drawings.Where(d => open.Contains(d.DrawingPath)).ToList()));
+            utilities.SafeSetAttributeValue(block, "SysName", system.Sysname);
+            Drawing.Redraw(true);
+        }
+
         private string AskText(string title, string prompt, string text)
         {
             return frmInputText.Show(title, prompt, text, this, Cursor.Position);
@@ -317,7 +356,7 @@ namespace AldaVio
         }
         private void bbAssignSysName_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new frmAssignSysNamesEx(application).ShowDialog(this);
+            AssignSystemName();
         }
         private void bbAtrribDef_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -424,7 +463,7 @@ namespace AldaVio
         }
         private void bbiAssignSysName_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new frmAssignSysNamesEx(application).ShowDialog(this);
+            AssignSystemName();
         }
         private void bbiAssignTerminal_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbID_ItemClick(object sender, ItemClickEventArgs e)

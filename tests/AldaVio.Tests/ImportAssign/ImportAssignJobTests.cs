@@ -290,5 +290,41 @@ namespace AldaVio.Tests.ImportAssign
                 Assert.Equal("bad-1 does not match the system name format", form.Controls.OfType<StatusStrip>().Single().Items[0].Text);
             }
         }
+
+        [Fact]
+        public void AssignSystemNameOnAPickedBlockEditsItsSystemAndRenamesItInTheProjectsDrawings()
+        {
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);
+            Systems amp = systems.AddNew();
+            amp.SysNameGUID = Guid.NewGuid();
+            amp.Sysname = "AMP01";
+            amp.Location = "ROOM1";
+            systems.Save();
+            MainForm main = new MainForm(ws);
+            main.Show();
+            try
+            {
+                frmDraw frm = ws.NewDrawing();
+                ((DevExpress.XtraBars.BarItem)typeof(frmDraw).GetField("bbAutoBlock", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm)).PerformClick();
+                VectorDraw.Professional.vdFigures.vdInsert block = frm.Drawing.Model.Entities.OfType<VectorDraw.Professional.vdFigures.vdInsert>().Single();
+                frm.Drawing.SaveAs(Path.Combine(folder, "other.vdml"));
+                frm.Drawing.SaveAs(Path.Combine(folder, "plan.vdml"));
+                frm.GetGripSelection(false).Add(block);
+                AldaVio.Tests.Plugins.ModalAnswer.When<frmAssignSysNamesEx>(f =>
+                {
+                    Find<Control>(f, "SysnameLookUpEdit").Text = "AMP07";
+                    Click(f, "butOK");
+                });
+                ((DevExpress.XtraBars.BarItem)typeof(frmDraw).GetField("bbAssignSysName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm)).PerformClick();
+                Assert.Equal(amp.SysNameGUID, Systems().Single(s => s.Sysname == "AMP07").SysNameGUID);
+                Assert.Equal("AMP07", block.Attributes.FindName("SysName").ValueString);
+                Assert.Contains("SysName\tAMP07", File.ReadAllText(Path.Combine(folder, "other.vdml")));
+            }
+            finally
+            {
+                main.Close();
+                main.Dispose();
+            }
+        }
     }
 }
