@@ -91,6 +91,20 @@ namespace AldaVio.Tests.ImportAssign
         }
 
         [Fact]
+        public void ImportSystemsSummaryCountsTheErrors()
+        {
+            string file = WriteFile("summary.csv", "SysName,Location,Manufacturer", "AMP01,ROOM1,NEWCO", ",ROOM1,NEWCO", "AMP02,ROOM1,NEWCO");
+            using (frmImportTool form = new frmImportTool(ws))
+            {
+                form.Show();
+                Find<CheckEdit>(form, "ceSysNames").Checked = true;
+                form.LoadImportFile(file);
+                Click(form, "butImportSysNames");
+                Assert.Equal("There were 1 errors encountered during import", Find<ListBoxControl>(form, "listOut").Items.Cast<object>().Last().ToString());
+            }
+        }
+
+        [Fact]
         public void ImportToolChecksAndImportsHybridCables()
         {
             string file = WriteFile("cables.csv",
@@ -114,7 +128,7 @@ namespace AldaVio.Tests.ImportAssign
                 Assert.Equal(new[] { "V-001", "V-002", "bad" }, cables.Select(c => c.CableNo).OrderBy(n => n, StringComparer.Ordinal).ToArray());
                 Assert.Equal(12, cables.Single(c => c.CableNo == "V-001").Length);
                 Assert.Equal(new[] { "AMP01", "SPK01", "SPK02" }, Systems().Select(s => s.Sysname).OrderBy(n => n).ToArray());
-                Assert.Contains(Find<ListBoxControl>(form, "listOut").Items.Cast<object>(), o => o.ToString().StartsWith("3 rows processed, 1 systems / "));
+                Assert.Contains(Find<ListBoxControl>(form, "listOut").Items.Cast<object>(), o => o.ToString().StartsWith("3 rows processed, 3 systems / "));
             }
         }
 
@@ -247,6 +261,70 @@ namespace AldaVio.Tests.ImportAssign
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             }
             Assert.Equal(new[] { "AMP01", "AMP02", "AMP03", "AMP04" }, Systems().Select(s => s.Sysname).OrderBy(n => n).ToArray());
+        }
+
+        [Fact]
+        public void TypingInFieldsSystemsLacksLeavesTheSystemNameDialogUsable()
+        {
+            using (frmAssignSysNamesEx form = new frmAssignSysNamesEx(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Find<Control>(form, "SysnameLookUpEdit").Text = "AMP01";
+                Find<Control>(form, "User1TextEdit").Text = "A-17";
+                Find<SpinEdit>(form, "spinEdit1").Value = 2;
+                Assert.True(form.ValidateChildren());
+                Click(form, "butAddMany");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal(new[] { "AMP01", "AMP02" }, Systems().Select(s => s.Sysname).OrderBy(n => n).ToArray());
+        }
+
+        [Fact]
+        public void TheSystemNameDialogsStatusBarShowsWhatIsWrongWithTheName()
+        {
+            using (frmAssignSysNamesEx form = new frmAssignSysNamesEx(ws))
+            {
+                form.Show();
+                Find<Control>(form, "SysnameLookUpEdit").Text = "bad-1";
+                Assert.Equal("bad-1 does not match the system name format", form.Controls.OfType<StatusStrip>().Single().Items[0].Text);
+            }
+        }
+
+        [Fact]
+        public void AssignSystemNameOnAPickedBlockEditsItsSystemAndRenamesItInTheProjectsDrawings()
+        {
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);
+            Systems amp = systems.AddNew();
+            amp.SysNameGUID = Guid.NewGuid();
+            amp.Sysname = "AMP01";
+            amp.Location = "ROOM1";
+            systems.Save();
+            MainForm main = new MainForm(ws);
+            main.Show();
+            try
+            {
+                frmDraw frm = ws.NewDrawing();
+                ((DevExpress.XtraBars.BarItem)typeof(frmDraw).GetField("bbAutoBlock", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm)).PerformClick();
+                VectorDraw.Professional.vdFigures.vdInsert block = frm.Drawing.Model.Entities.OfType<VectorDraw.Professional.vdFigures.vdInsert>().Single();
+                frm.Drawing.SaveAs(Path.Combine(folder, "other.vdml"));
+                frm.Drawing.SaveAs(Path.Combine(folder, "plan.vdml"));
+                frm.GetGripSelection(false).Add(block);
+                AldaVio.Tests.Plugins.ModalAnswer.When<frmAssignSysNamesEx>(f =>
+                {
+                    Find<Control>(f, "SysnameLookUpEdit").Text = "AMP07";
+                    Click(f, "butOK");
+                });
+                ((DevExpress.XtraBars.BarItem)typeof(frmDraw).GetField("bbAssignSysName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm)).PerformClick();
+                Assert.Equal(amp.SysNameGUID, Systems().Single(s => s.Sysname == "AMP07").SysNameGUID);
+                Assert.Equal("AMP07", block.Attributes.FindName("SysName").ValueString);
+                Assert.Contains("SysName\tAMP07", File.ReadAllText(Path.Combine(folder, "other.vdml")));
+            }
+            finally
+            {
+                main.Close();
+                main.Dispose();
+            }
         }
     }
 }
