@@ -114,6 +114,13 @@ namespace DevExpress.XtraBars.Docking
             }
         }
 
+        /// <summary>A control added to the panel itself goes into its container, as its content.</summary>
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control != ControlContainer && e.Control != caption && e.Control != tabControl) ControlContainer.Controls.Add(e.Control);
+        }
+
         public new void Show() { Visibility = DockVisibility.Visible; if (ParentPanel?.tabControl != null) ParentPanel.SelectTab(this); }
         public new void Hide() { Visibility = DockVisibility.Hidden; }
 

@@ -23,9 +23,9 @@ namespace AldaVio.Tests.App
             {
                 frm.Show();
                 Assert.Same(frm, ws.MainForm);
-                Control explorer = ws.MainForm.TheDockManager.Panels["ProjectExplorer"];
+                DevExpress.XtraBars.Docking.DockPanel explorer = ws.MainForm.TheDockManager.Panels["ProjectExplorer"];
                 ws.NewProject(folder);
-                ListBox list = (ListBox)explorer.Controls.Find("lbProjectExplorer", true)[0];
+                ListBox list = (ListBox)explorer.ControlContainer.Controls.Find("lbProjectExplorer", true)[0];
                 Assert.Equal(Path.GetFileName(folder), list.Items[0]);
                 frm.Close();
             }

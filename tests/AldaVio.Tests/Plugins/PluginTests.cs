@@ -67,6 +67,7 @@ namespace AldaVio.Tests.Plugins
 
             // Favorites.Load docked its panel; its command shows it.
             DockPanel favorites = main.TheDockManager.Panels["Favorites"];
+            Assert.Single(favorites.ControlContainer.Controls.OfType<global::Favorites.ucFavorites>());
             favorites.Visibility = DockVisibility.Hidden;
             items.Single(i => i.Caption == "ShowFavorites").PerformClick();
             Assert.Equal(DockVisibility.Visible, favorites.Visibility);
