@@ -162,12 +162,14 @@ namespace VectorDraw.Professional.vdCommandLine
             else { input.AppendText(c.ToString()); }
         }
         public void AppendHistory(string text) { history.AppendText((history.TextLength > 0 ? "\r\n" : "") + text); }
-        /// <summary>Shows the document's prompts here.</summary>
+        /// <summary>Shows the document's prompts here (one handler, on this document only); null leaves none.</summary>
         public void SetDocument(vdDocument document)
         {
+            if (doc != null) doc.Prompted -= OnPrompted;
             doc = document;
-            doc.Prompted += t => { if (t == null) { prompt = ""; return; } prompt = t; history.AppendText(t.StartsWith("\r\n") ? t : "\r\n" + t); };
+            if (doc != null) doc.Prompted += OnPrompted;
         }
+        void OnPrompted(string t) { if (t == null) { prompt = ""; return; } prompt = t; history.AppendText(t.StartsWith("\r\n") ? t : "\r\n" + t); }
         /// <summary>
         /// Text while a command waits answers it; otherwise the text runs as a command: the handler
         /// of CommandExecute goes first, then the stand-in's own command of that name. A part after

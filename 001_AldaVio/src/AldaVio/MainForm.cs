@@ -113,8 +113,16 @@ namespace AldaVio
             RibbonForm child = ActiveMdiChild as RibbonForm;
             if (child != null && child.Ribbon != null)
                 TheRibbon.MergeRibbon(child.Ribbon);
-            if (application.ActiveDrawing != null)
-                TheCommandLine.SetDocument(application.ActiveDrawing);
+            TheCommandLine.SetDocument(application.ActiveDrawing);
+            if (ActiveMdiChild != null) { ActiveMdiChild.FormClosed -= MdiChild_FormClosed; ActiveMdiChild.FormClosed += MdiChild_FormClosed; }
+        }
+
+        /// <summary>
+        /// Mono raises no MdiChildActivate when a child closes; the child left active (or none) takes over here.
+        /// </summary>
+        private void MdiChild_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            MainForm_MdiChildActivate(sender, e);
         }
 
         private void FillProjectExplorer()

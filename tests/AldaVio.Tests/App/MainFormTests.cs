@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -58,6 +59,28 @@ namespace AldaVio.Tests.App
                 menu.HidePopup();
                 Assert.Same(menu, queried);
                 Assert.Throws<FileNotFoundException>(() => ws.OpenDrawing(Path.Combine(folder, "none" + MainForm.DrawingExtension)));
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void CommandLineFollowsTheDrawingLeftOpenAfterAClose()
+        {
+            Workspace ws = new Workspace();
+            using (MainForm frm = new MainForm(ws))
+            {
+                frm.Show();
+                frmDraw first = ws.NewDrawing();
+                frmDraw second = ws.NewDrawing();
+                first.Activate();
+                second.Activate();
+                second.Close();
+                frm.BeginInvoke((Action)(() => frm.TheCommandLine.ExecuteCommand("0,0")));
+                frm.BeginInvoke((Action)(() => frm.TheCommandLine.ExecuteCommand("5")));
+                frm.TheCommandLine.ExecuteCommand("circle");
+                Assert.Single(first.Drawing.Model.Entities.OfType<VectorDraw.Professional.vdFigures.vdCircle>());
+                // one prompt handler: each prompt shows once
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(frm.TheCommandLine.History, "Radius:$", System.Text.RegularExpressions.RegexOptions.Multiline));
                 frm.Close();
             }
         }
