@@ -530,7 +530,7 @@ namespace AldaVio
         private void bbPArray_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbPDFExport_ItemClick(object sender, ItemClickEventArgs e)
         {
-            using (SaveFileDialog dlg = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf" }) { if (VdrawDialogs.ShowDialog(dlg, Drawing, this) != DialogResult.OK) return; Drawing.ActiveLayOut.Printer.PrinterName = dlg.FileName; Drawing.ActiveLayOut.Printer.PrintOut(); }
+            using (SaveFileDialog dlg = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf" }) { if (VdrawDialogs.ShowDialog(dlg, Drawing, this) != DialogResult.OK) return; string printer = Drawing.ActiveLayOut.Printer.PrinterName; Drawing.ActiveLayOut.Printer.PrinterName = dlg.FileName; Drawing.ActiveLayOut.Printer.PrintOut(); Drawing.ActiveLayOut.Printer.PrinterName = printer; }
         }
         private void bbPoint_ItemClick(object sender, ItemClickEventArgs e)
         {

@@ -83,6 +83,7 @@ namespace AldaVio.Tests.Draw
             frm.Drawing.ActionUtility.Post(pdf);
             Click("bbPDFExport");
             Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+            Assert.Equal("", frm.Drawing.ActiveLayOut.Printer.PrinterName); // the printer is back for Print Preview
 
             string file = Path.Combine(dir, "plan.vdml");
             frm.Drawing.FileName = file;
