@@ -138,6 +138,7 @@ namespace VectorDraw.Professional.vdObjects
             EnsureDefaults();
             FileName = "";
             if (UndoHistory != null) UndoHistory.Clear();
+            saved = Write();
         }
         internal void RaiseAfterNew() { if (OnAfterNewDocument != null) OnAfterNewDocument(this); }
 
@@ -202,6 +203,10 @@ namespace VectorDraw.Professional.vdObjects
 
         // ---- files: the stand-in's own text format ----
         const string Magic = "VDSTANDIN 1";
+        string saved;
+
+        /// <summary>True when the drawing differs from what was last opened, saved or made new.</summary>
+        public bool IsModified { get { return Write() != saved; } }
 
         public bool SaveAs(string fileName)
         {
@@ -209,7 +214,9 @@ namespace VectorDraw.Professional.vdObjects
             {
                 string dir = System.IO.Path.GetDirectoryName(fileName);
                 if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
-                File.WriteAllText(fileName, Write());
+                string text = Write();
+                File.WriteAllText(fileName, text);
+                saved = text;
                 FileName = fileName;
                 return true;
             }
@@ -288,6 +295,7 @@ namespace VectorDraw.Professional.vdObjects
                 f.Value.AddItem(fig);
             }
             UndoHistory.Clear();
+            saved = Write();
             // the format keeps no view: each layout shows its whole drawing
             foreach (vdLayout l in LayOuts) l.ZoomExtents();
             return true;

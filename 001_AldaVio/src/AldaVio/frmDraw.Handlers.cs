@@ -79,6 +79,32 @@ namespace AldaVio
 
         #endregion
 
+        #region IIsDirtySaveAndClose Members
+
+        public bool IsDirty
+        {
+            get { return Drawing.IsModified; }
+        }
+
+        public bool SaveAndClose()
+        {
+            Close();
+            return IsDisposed;
+        }
+
+        #endregion
+
+        /// <summary>Asks to save a changed drawing and saves it; false when the user cancels.</summary>
+        private bool AskToSave()
+        {
+            if (!IsDirty) return true;
+            DialogResult answer = XtraMessageBox.Show(string.Format(xlate.TR("frmDraw|Save the changes to {0}?"), Text), Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            if (answer != DialogResult.Yes) return answer == DialogResult.No;
+            string path;
+            string file = Drawing.FileName != "" ? Drawing.FileName : Drawing.GetSaveFileNameDlg(Drawing.FileName, out path);
+            return file != null && Drawing.SaveAs(file);
+        }
+
         private void UpdateTitle()
         {
             Text = Drawing.FileName == "" ? xlate.TR("frmDraw|New drawing") : Path.GetFileName(Drawing.FileName);
@@ -352,7 +378,7 @@ namespace AldaVio
         }
         private void bbCloseAllDrawings_ItemClick(object sender, ItemClickEventArgs e)
         {
-            foreach (frmDraw frm in (MdiParent == null ? new Form[] { this } : MdiParent.MdiChildren).OfType<frmDraw>().ToList()) frm.Close();
+            foreach (frmDraw frm in (MdiParent == null ? new Form[] { this } : MdiParent.MdiChildren).OfType<frmDraw>().ToList()) if (!frm.SaveAndClose()) return;
         }
         private void bbCloseDrawing_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -738,7 +764,10 @@ namespace AldaVio
             UpdateTitle();
         }
         private void frmDraw_Deactivate(object sender, EventArgs e) { }
-        private void frmDraw_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) { }
+        private void frmDraw_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            e.Cancel = !AskToSave();
+        }
         private void frmDraw_Load(object sender, EventArgs e)
         {
             UpdateTitle();

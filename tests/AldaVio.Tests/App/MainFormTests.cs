@@ -81,7 +81,6 @@ namespace AldaVio.Tests.App
                 Assert.Single(first.Drawing.Model.Entities.OfType<VectorDraw.Professional.vdFigures.vdCircle>());
                 // one prompt handler: each prompt shows once
                 Assert.Single(System.Text.RegularExpressions.Regex.Matches(frm.TheCommandLine.History, "Radius:$", System.Text.RegularExpressions.RegexOptions.Multiline));
-                frm.Close();
             }
         }
     }

@@ -33,6 +33,7 @@ namespace AldaVio.Tests.Draw
 
         public void Dispose()
         {
+            foreach (frmDraw drawing in main.MdiChildren.OfType<frmDraw>()) drawing.Dispose(); // thrown away unsaved
             main.Close();
             main.Dispose();
             Directory.Delete(dir, true);
@@ -92,6 +93,20 @@ namespace AldaVio.Tests.Draw
             frmDraw opened = ws.OpenDrawing(file);
             Assert.Equal("plan.vdml", opened.Text);
             Assert.Equal(5, opened.Drawing.Model.Entities.OfType<vdLine>().Single().EndPoint.y, 6);
+        }
+
+        [Fact]
+        public void ClosingAChangedDrawingAsksToSaveIt()
+        {
+            Click("bbLine", "0,0", "10,0", "");
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Cancel);
+            Click("bbCloseAllDrawings");
+            Assert.False(frm.IsDisposed);
+            string file = Path.Combine(dir, "asked.vdml");
+            frm.Drawing.FileName = file;
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Yes);
+            Assert.True(frm.SaveAndClose());
+            Assert.Single(ws.OpenDrawing(file).Drawing.Model.Entities.OfType<vdLine>());
         }
 
         [Fact]

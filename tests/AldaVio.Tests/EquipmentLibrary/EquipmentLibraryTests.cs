@@ -327,7 +327,7 @@ namespace AldaVio.Tests.EquipmentLibrary
                 vdInsert insert = draw.Drawing.Model.Entities.OfType<vdInsert>().Single();
                 Assert.Equal(4, insert.Block.Entities.Count(e => e is vdLine));
             }
-            finally { main.Close(); main.Dispose(); }
+            finally { draw.Dispose(); main.Close(); main.Dispose(); } // the drawing is thrown away unsaved
         }
     }
 }

@@ -41,6 +41,11 @@ namespace AldaVio.Interfaces
     /// </summary>
     public interface IIsDirtySaveAndClose
     {
+        /// <summary>True when the window holds changes that are not saved.</summary>
+        bool IsDirty { get; }
+
+        /// <summary>Closes the window, asking first to save its changes; false when the user cancels.</summary>
+        bool SaveAndClose();
     }
 
     /// <summary>
