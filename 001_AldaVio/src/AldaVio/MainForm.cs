@@ -53,8 +53,8 @@ namespace AldaVio
             drawing.ItemLinks.Add(NewItem(xlate.TR("MainForm|Open Drawing"), bbOpenDrawing_ItemClick));
             RibbonPage home = new RibbonPage(xlate.TR("MainForm|Home"));
             RibbonPageGroup tools = new RibbonPageGroup(xlate.TR("MainForm|Tools"));
-            tools.ItemLinks.Add(NewItem(xlate.TR("MainForm|Import Tool"), delegate { new ImportTools.frmImportTool(application).Show(this); }));
-            tools.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Cable"), delegate { new frmNewCable(application).ShowDialog(this); }));
+            tools.ItemLinks.Add(NewItem(xlate.TR("MainForm|Import Tool"), delegate { if (Commands.IsActiveProject(application, true)) new ImportTools.frmImportTool(application).Show(this); }));
+            tools.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Cable"), delegate { if (Commands.IsActiveProject(application, true)) new frmNewCable(application).ShowDialog(this); }));
             tools.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Circuit"), delegate { if (Commands.IsActiveProject(application, true)) new TALDAREN.MIBETO.Core.frmNewCircuit(application).Show(this); }));
             tools.ItemLinks.Add(NewItem(xlate.TR("MainForm|New Backbone"), delegate { if (Commands.IsActiveProject(application, true)) new TALDAREN.MIBETO.Core.frmNewBackBone(application).ShowDialog(this); }));
             home.Groups.Add(project);

@@ -83,5 +83,25 @@ namespace AldaVio.Tests.App
                 Assert.Single(System.Text.RegularExpressions.Regex.Matches(frm.TheCommandLine.History, "Radius:$", System.Text.RegularExpressions.RegexOptions.Multiline));
             }
         }
+
+        [Fact]
+        public void ImportToolAndNewCableAskForAProjectFirst()
+        {
+            Workspace ws = new Workspace();
+            using (MainForm frm = new MainForm(ws))
+            {
+                frm.Show();
+                DevExpress.XtraBars.BarItem[] items = frm.TheRibbon.Pages.Cast<DevExpress.XtraBars.Ribbon.RibbonPage>().SelectMany(p => p.Groups.Cast<DevExpress.XtraBars.Ribbon.RibbonPageGroup>())
+                    .SelectMany(g => g.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>()).Select(l => l.Item).ToArray();
+                foreach (string caption in new[] { "Import Tool", "New Cable" })
+                {
+                    string answered = null;
+                    Plugins.ModalAnswer.When<Form>(f => { answered = f.GetType().Name; f.DialogResult = DialogResult.OK; });
+                    items.Single(i => i.Caption == caption).PerformClick();
+                    Assert.Equal("MessageBoxForm", answered);
+                }
+                Assert.Empty(Application.OpenForms.OfType<ImportTools.frmImportTool>());
+            }
+        }
     }
 }
