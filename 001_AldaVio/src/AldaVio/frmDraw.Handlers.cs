@@ -420,7 +420,7 @@ namespace AldaVio
         private void bbEllipse_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbEquipmentLibrary_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ShowChild(new frmEquipmentLibrary(application));
+            new frmEquipmentLibrary(application).Show(this); // owned, so that this drawing stays the active one to add to
         }
         private void bbErase_ItemClick(object sender, ItemClickEventArgs e)
         {

@@ -110,6 +110,17 @@ namespace AldaVio.Tests.Draw
         }
 
         [Fact]
+        public void EquipmentLibraryOpenedFromTheDrawingKeepsItTheDrawingToAddTo()
+        {
+            Click("bbEquipmentLibrary");
+            frmEquipmentLibrary library = Application.OpenForms.OfType<frmEquipmentLibrary>().Single();
+            library.Activate();
+            Application.DoEvents();
+            Assert.Same(frm.Drawing, ws.ActiveDrawing);
+            library.Close();
+        }
+
+        [Fact]
         public void EndSnapTakesTheClickToTheNearEnd()
         {
             Click("bbLine", "0,0", "10,0", "");
