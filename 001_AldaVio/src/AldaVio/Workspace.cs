@@ -111,6 +111,24 @@ namespace AldaVio
         }
 
         /// <summary>
+        /// Records a drawing file that lies in the current project's folder in the project's
+        /// Drawings table, once, so that the project's drawings are known.
+        /// </summary>
+        public void RecordProjectDrawing(string fileName)
+        {
+            if (CurrentProjectConnection == null || string.IsNullOrEmpty(fileName)) return;
+            if (!Path.GetFullPath(fileName).StartsWith(Path.GetFullPath(CurrentProjectLocation).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar)) return;
+            ProjectFile.DAL.DrawingsCollection drawings = new ProjectFile.DAL.DrawingsCollection(CurrentProjectConnection);
+            drawings.Query.Where(drawings.Query.DrawingPath == fileName);
+            if (drawings.Query.Load()) return;
+            ProjectFile.DAL.Drawings drawing = drawings.AddNew();
+            drawing.DrawingGUID = Guid.NewGuid();
+            drawing.DrawingName = Path.GetFileName(fileName);
+            drawing.DrawingPath = fileName;
+            drawings.Save();
+        }
+
+        /// <summary>
         /// Opens a drawing window on a new, empty document.
         /// </summary>
         public frmDraw NewDrawing()

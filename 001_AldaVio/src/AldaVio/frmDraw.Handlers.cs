@@ -28,6 +28,7 @@ namespace AldaVio
     {
         private Workspace application;
         private string lastCommand;
+        private string recordedFile = "";
 
         public frmDraw()
         {
@@ -102,12 +103,16 @@ namespace AldaVio
             if (answer != DialogResult.Yes) return answer == DialogResult.No;
             string path;
             string file = Drawing.FileName != "" ? Drawing.FileName : Drawing.GetSaveFileNameDlg(Drawing.FileName, out path);
-            return file != null && Drawing.SaveAs(file);
+            if (file == null || !Drawing.SaveAs(file)) return false;
+            UpdateTitle();
+            return true;
         }
 
         private void UpdateTitle()
         {
             Text = Drawing.FileName == "" ? xlate.TR("frmDraw|New drawing") : Path.GetFileName(Drawing.FileName);
+            // a drawing saved (or opened) under a new file name in the project folder is recorded in the project
+            if (application != null && Drawing.FileName != recordedFile) { application.RecordProjectDrawing(Drawing.FileName); recordedFile = Drawing.FileName; }
         }
 
         /// <summary>Runs the CAD stand-in's command of this name on the main window's command line.</summary>

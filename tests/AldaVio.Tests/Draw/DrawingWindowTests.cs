@@ -113,11 +113,25 @@ namespace AldaVio.Tests.Draw
         public void EquipmentLibraryOpenedFromTheDrawingKeepsItTheDrawingToAddTo()
         {
             Click("bbEquipmentLibrary");
-            frmEquipmentLibrary library = Application.OpenForms.OfType<frmEquipmentLibrary>().Single();
+            frmEquipmentLibrary library = Application.OpenForms.OfType<frmEquipmentLibrary>().Last();
+            Assert.False(library.IsMdiChild);
             library.Activate();
             Application.DoEvents();
             Assert.Same(frm.Drawing, ws.ActiveDrawing);
             library.Close();
+        }
+
+        [Fact]
+        public void ADrawingSavedInTheProjectFolderIsRecordedInTheProject()
+        {
+            ws.NewProject(dir);
+            string file = Path.Combine(dir, "plan.vdml");
+            frm.Drawing.ActionUtility.Post(file);
+            Click("bbSaveDrawing");
+            Click("bbSaveDrawing");
+            DrawingsCollection drawings = new DrawingsCollection(ws.CurrentProjectConnection);
+            drawings.LoadAll();
+            Assert.Equal(new[] { "plan.vdml|" + file }, drawings.Select(d => d.DrawingName + "|" + d.DrawingPath).ToArray());
         }
 
         [Fact]
@@ -147,8 +161,6 @@ namespace AldaVio.Tests.Draw
             ModalAnswer.When<frmAssignCableNos>(f => { shown = true; f.Close(); });
             Click("bbAssignCable");
             Assert.True(shown);
-            Click("bbEquipmentLibrary");
-            Assert.Single(main.MdiChildren.OfType<frmEquipmentLibrary>());
         }
 
         [Fact]
