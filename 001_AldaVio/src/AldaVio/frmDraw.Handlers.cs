@@ -28,6 +28,7 @@ namespace AldaVio
     {
         private Workspace application;
         private string lastCommand;
+        private string recordedFile = "";
 
         public frmDraw()
         {
@@ -79,9 +80,39 @@ namespace AldaVio
 
         #endregion
 
+        #region IIsDirtySaveAndClose Members
+
+        public bool IsDirty
+        {
+            get { return Drawing.IsModified; }
+        }
+
+        public bool SaveAndClose()
+        {
+            Close();
+            return IsDisposed;
+        }
+
+        #endregion
+
+        /// <summary>Asks to save a changed drawing and saves it; false when the user cancels.</summary>
+        private bool AskToSave()
+        {
+            if (!IsDirty) return true;
+            DialogResult answer = XtraMessageBox.Show(string.Format(xlate.TR("frmDraw|Save the changes to {0}?"), Text), Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            if (answer != DialogResult.Yes) return answer == DialogResult.No;
+            string path;
+            string file = Drawing.FileName != "" ? Drawing.FileName : Drawing.GetSaveFileNameDlg(Drawing.FileName, out path);
+            if (file == null || !Drawing.SaveAs(file)) return false;
+            UpdateTitle();
+            return true;
+        }
+
         private void UpdateTitle()
         {
             Text = Drawing.FileName == "" ? xlate.TR("frmDraw|New drawing") : Path.GetFileName(Drawing.FileName);
+            // a drawing saved (or opened) under a new file name in the project folder is recorded in the project
+            if (application != null && Drawing.FileName != recordedFile) { application.RecordProjectDrawing(Drawing.FileName); recordedFile = Drawing.FileName; }
         }
 
         /// <summary>Runs the CAD stand-in's command of this name on the main window's command line.</summary>
@@ -391,7 +422,7 @@ namespace AldaVio
         }
         private void bbCloseAllDrawings_ItemClick(object sender, ItemClickEventArgs e)
         {
-            foreach (frmDraw frm in (MdiParent == null ? new Form[] { this } : MdiParent.MdiChildren).OfType<frmDraw>().ToList()) frm.Close();
+            foreach (frmDraw frm in (MdiParent == null ? new Form[] { this } : MdiParent.MdiChildren).OfType<frmDraw>().ToList()) if (!frm.SaveAndClose()) return;
         }
         private void bbCloseDrawing_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -433,7 +464,7 @@ namespace AldaVio
         private void bbEllipse_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbEquipmentLibrary_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ShowChild(new frmEquipmentLibrary(application));
+            new frmEquipmentLibrary(application).Show(this); // owned, so that this drawing stays the active one to add to
         }
         private void bbErase_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -569,7 +600,7 @@ namespace AldaVio
         private void bbPArray_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbPDFExport_ItemClick(object sender, ItemClickEventArgs e)
         {
-            using (SaveFileDialog dlg = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf" }) { if (VdrawDialogs.ShowDialog(dlg, Drawing, this) != DialogResult.OK) return; Drawing.ActiveLayOut.Printer.PrinterName = dlg.FileName; Drawing.ActiveLayOut.Printer.PrintOut(); }
+            using (SaveFileDialog dlg = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf" }) { if (VdrawDialogs.ShowDialog(dlg, Drawing, this) != DialogResult.OK) return; string printer = Drawing.ActiveLayOut.Printer.PrinterName; Drawing.ActiveLayOut.Printer.PrinterName = dlg.FileName; Drawing.ActiveLayOut.Printer.PrintOut(); Drawing.ActiveLayOut.Printer.PrinterName = printer; }
         }
         private void bbPoint_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -777,7 +808,10 @@ namespace AldaVio
             UpdateTitle();
         }
         private void frmDraw_Deactivate(object sender, EventArgs e) { }
-        private void frmDraw_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) { }
+        private void frmDraw_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            e.Cancel = !AskToSave();
+        }
         private void frmDraw_Load(object sender, EventArgs e)
         {
             UpdateTitle();

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,9 +24,9 @@ namespace AldaVio.Tests.App
             {
                 frm.Show();
                 Assert.Same(frm, ws.MainForm);
-                Control explorer = ws.MainForm.TheDockManager.Panels["ProjectExplorer"];
+                DevExpress.XtraBars.Docking.DockPanel explorer = ws.MainForm.TheDockManager.Panels["ProjectExplorer"];
                 ws.NewProject(folder);
-                ListBox list = (ListBox)explorer.Controls.Find("lbProjectExplorer", true)[0];
+                ListBox list = (ListBox)explorer.ControlContainer.Controls.Find("lbProjectExplorer", true)[0];
                 Assert.Equal(Path.GetFileName(folder), list.Items[0]);
                 frm.Close();
             }
@@ -59,6 +60,47 @@ namespace AldaVio.Tests.App
                 Assert.Same(menu, queried);
                 Assert.Throws<FileNotFoundException>(() => ws.OpenDrawing(Path.Combine(folder, "none" + MainForm.DrawingExtension)));
                 frm.Close();
+            }
+        }
+
+        [Fact]
+        public void CommandLineFollowsTheDrawingLeftOpenAfterAClose()
+        {
+            Workspace ws = new Workspace();
+            using (MainForm frm = new MainForm(ws))
+            {
+                frm.Show();
+                frmDraw first = ws.NewDrawing();
+                frmDraw second = ws.NewDrawing();
+                first.Activate();
+                second.Activate();
+                second.Close();
+                frm.BeginInvoke((Action)(() => frm.TheCommandLine.ExecuteCommand("0,0")));
+                frm.BeginInvoke((Action)(() => frm.TheCommandLine.ExecuteCommand("5")));
+                frm.TheCommandLine.ExecuteCommand("circle");
+                Assert.Single(first.Drawing.Model.Entities.OfType<VectorDraw.Professional.vdFigures.vdCircle>());
+                // one prompt handler: each prompt shows once
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(frm.TheCommandLine.History, "Radius:$", System.Text.RegularExpressions.RegexOptions.Multiline));
+            }
+        }
+
+        [Fact]
+        public void ImportToolAndNewCableAskForAProjectFirst()
+        {
+            Workspace ws = new Workspace();
+            using (MainForm frm = new MainForm(ws))
+            {
+                frm.Show();
+                DevExpress.XtraBars.BarItem[] items = frm.TheRibbon.Pages.Cast<DevExpress.XtraBars.Ribbon.RibbonPage>().SelectMany(p => p.Groups.Cast<DevExpress.XtraBars.Ribbon.RibbonPageGroup>())
+                    .SelectMany(g => g.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>()).Select(l => l.Item).ToArray();
+                foreach (string caption in new[] { "Import Tool", "New Cable" })
+                {
+                    string answered = null;
+                    Plugins.ModalAnswer.When<Form>(f => { answered = f.GetType().Name; f.DialogResult = DialogResult.OK; });
+                    items.Single(i => i.Caption == caption).PerformClick();
+                    Assert.Equal("MessageBoxForm", answered);
+                }
+                Assert.Empty(Application.OpenForms.OfType<ImportTools.frmImportTool>());
             }
         }
     }

@@ -33,6 +33,7 @@ namespace AldaVio.Tests.Draw
 
         public void Dispose()
         {
+            foreach (frmDraw drawing in main.MdiChildren.OfType<frmDraw>()) drawing.Dispose(); // thrown away unsaved
             main.Close();
             main.Dispose();
             Directory.Delete(dir, true);
@@ -83,6 +84,7 @@ namespace AldaVio.Tests.Draw
             frm.Drawing.ActionUtility.Post(pdf);
             Click("bbPDFExport");
             Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+            Assert.Equal("", frm.Drawing.ActiveLayOut.Printer.PrinterName); // the printer is back for Print Preview
 
             string file = Path.Combine(dir, "plan.vdml");
             frm.Drawing.FileName = file;
@@ -91,6 +93,45 @@ namespace AldaVio.Tests.Draw
             frmDraw opened = ws.OpenDrawing(file);
             Assert.Equal("plan.vdml", opened.Text);
             Assert.Equal(5, opened.Drawing.Model.Entities.OfType<vdLine>().Single().EndPoint.y, 6);
+        }
+
+        [Fact]
+        public void ClosingAChangedDrawingAsksToSaveIt()
+        {
+            Click("bbLine", "0,0", "10,0", "");
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Cancel);
+            Click("bbCloseAllDrawings");
+            Assert.False(frm.IsDisposed);
+            string file = Path.Combine(dir, "asked.vdml");
+            frm.Drawing.FileName = file;
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Yes);
+            Assert.True(frm.SaveAndClose());
+            Assert.Single(ws.OpenDrawing(file).Drawing.Model.Entities.OfType<vdLine>());
+        }
+
+        [Fact]
+        public void EquipmentLibraryOpenedFromTheDrawingKeepsItTheDrawingToAddTo()
+        {
+            Click("bbEquipmentLibrary");
+            frmEquipmentLibrary library = Application.OpenForms.OfType<frmEquipmentLibrary>().Last();
+            Assert.False(library.IsMdiChild);
+            library.Activate();
+            Application.DoEvents();
+            Assert.Same(frm.Drawing, ws.ActiveDrawing);
+            library.Close();
+        }
+
+        [Fact]
+        public void ADrawingSavedInTheProjectFolderIsRecordedInTheProject()
+        {
+            ws.NewProject(dir);
+            string file = Path.Combine(dir, "plan.vdml");
+            frm.Drawing.ActionUtility.Post(file);
+            Click("bbSaveDrawing");
+            Click("bbSaveDrawing");
+            DrawingsCollection drawings = new DrawingsCollection(ws.CurrentProjectConnection);
+            drawings.LoadAll();
+            Assert.Equal(new[] { "plan.vdml|" + file }, drawings.Select(d => d.DrawingName + "|" + d.DrawingPath).ToArray());
         }
 
         [Fact]
@@ -120,8 +161,6 @@ namespace AldaVio.Tests.Draw
             ModalAnswer.When<frmAssignCableNos>(f => { shown = true; f.Close(); });
             Click("bbAssignCable");
             Assert.True(shown);
-            Click("bbEquipmentLibrary");
-            Assert.Single(main.MdiChildren.OfType<frmEquipmentLibrary>());
         }
 
         [Fact]
