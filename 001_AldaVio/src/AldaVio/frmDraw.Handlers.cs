@@ -197,18 +197,8 @@ namespace AldaVio
             string oldName = system == null ? null : system.Sysname;
             using (frmAssignSysNamesEx dlg = new frmAssignSysNamesEx(application, system))
                 if (dlg.ShowDialog(this) != DialogResult.OK || system == null || system.Sysname == oldName) return;
-            // The project's drawings are the drawing files of its folder (as the Project Explorer lists
-            // them): each gets its Drawings row, which UpdateSystemInAllDrawings reads.
             DrawingsCollection drawings = new DrawingsCollection(application.CurrentProjectConnection);
             drawings.LoadAll();
-            foreach (string file in Directory.GetFiles(application.CurrentProjectLocation, "*" + MainForm.DrawingExtension).Where(f => !drawings.Any(d => d.DrawingPath == f)))
-            {
-                Drawings drawing = drawings.AddNew();
-                drawing.DrawingGUID = Guid.NewGuid();
-                drawing.DrawingName = Path.GetFileNameWithoutExtension(file);
-                drawing.DrawingPath = file;
-            }
-            drawings.Save();
             Utilities utilities = new Utilities(application);
             string[] open = application.MainForm.MdiChildren.OfType<Interfaces.IHasDrawingItem>().Select(f => f.Drawing.FileName).ToArray();
             Say(utilities.UpdateSystemInAllDrawings(systems, system.Sysname, drawings.Where(d => open.Contains(d.DrawingPath)).ToList()));

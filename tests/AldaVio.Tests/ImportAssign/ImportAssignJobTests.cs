@@ -307,8 +307,11 @@ namespace AldaVio.Tests.ImportAssign
                 frmDraw frm = ws.NewDrawing();
                 ((DevExpress.XtraBars.BarItem)typeof(frmDraw).GetField("bbAutoBlock", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm)).PerformClick();
                 VectorDraw.Professional.vdFigures.vdInsert block = frm.Drawing.Model.Entities.OfType<VectorDraw.Professional.vdFigures.vdInsert>().Single();
-                frm.Drawing.SaveAs(Path.Combine(folder, "other.vdml"));
-                frm.Drawing.SaveAs(Path.Combine(folder, "plan.vdml"));
+                foreach (string name in new[] { "other.vdml", "plan.vdml" })
+                {
+                    frm.Drawing.ActionUtility.Post(Path.Combine(folder, name));
+                    ((DevExpress.XtraBars.BarItem)typeof(frmDraw).GetField("bbSaveDrawingAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm)).PerformClick();
+                }
                 frm.GetGripSelection(false).Add(block);
                 AldaVio.Tests.Plugins.ModalAnswer.When<frmAssignSysNamesEx>(f =>
                 {
@@ -322,6 +325,7 @@ namespace AldaVio.Tests.ImportAssign
             }
             finally
             {
+                foreach (frmDraw drawing in main.MdiChildren.OfType<frmDraw>()) drawing.Dispose(); // thrown away unsaved
                 main.Close();
                 main.Dispose();
             }
