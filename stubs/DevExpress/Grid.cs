@@ -31,6 +31,7 @@ namespace DevExpress.XtraGrid
         };
         readonly BindingSource binding = new BindingSource();
         BindingSource Source => dataSource as BindingSource ?? binding;
+        BindingSource hooked;
         BaseView mainView;
         object dataSource;
         int initializing;
@@ -70,7 +71,18 @@ namespace DevExpress.XtraGrid
             // when one BindingSource is chained to another.
             binding.DataSource = dataSource is BindingSource ? null : dataSource;
             if (Grid.DataSource != Source) Grid.DataSource = Source;
+            if (hooked != Source)
+            {
+                if (hooked != null) hooked.ListChanged -= SourceListChanged;
+                (hooked = Source).ListChanged += SourceListChanged;
+            }
             (mainView as ColumnView)?.BuildColumns();
+        }
+
+        /// <summary>A list of other items (a DataMember set late, a parent row followed) binds the columns anew.</summary>
+        void SourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) (mainView as ColumnView)?.RebindColumns();
         }
 
         /// <summary>

@@ -178,6 +178,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public event KeyEventHandler KeyDown;
 
         internal void OnColumnsChanged() { if (Grid != null && !building) BuildColumns(); }
+        internal void RebindColumns() { if (Grid != null && !building && Members(ItemProperties()) != boundMembers) BuildColumns(); }
+        static string Members(PropertyDescriptorCollection props) => props == null ? "" : string.Join(",", props.Cast<PropertyDescriptor>().Select(p => p.Name));
+        string boundMembers;
         protected override void OnAttached() { if (Grid != null) BuildColumns(); }
 
         /// <summary>Makes the DataGridView's columns from the visible columns (all the data's members when the view has none).</summary>
@@ -190,6 +193,7 @@ namespace DevExpress.XtraGrid.Views.Base
             building = true;
             g.Columns.Clear();
             var props = ItemProperties();
+            boundMembers = Members(props);
             foreach (var col in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
                 var prop = props?.Find(col.FieldName, true);

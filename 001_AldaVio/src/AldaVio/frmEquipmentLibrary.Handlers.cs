@@ -47,7 +47,9 @@ namespace AldaVio
         }
 
         Equipment Current { get { return equipmentCollectionBindingSource.Current as Equipment; } }
-        GridView PortView { get { return gridOuts.ContainsFocus ? gridView3 : gridView4; } }
+        // the port grid that last had the focus: a button clicked takes it away
+        GridView lastPortView;
+        GridView PortView { get { return gridOuts.ContainsFocus ? gridView3 : gridIns.ContainsFocus ? gridView4 : lastPortView ?? gridView4; } }
         esConnectionElement Connection { get { return ceCommServ.Checked ? CommunityConnection() : application.GlobalEquipmentConnection; } }
 
         void SetStatus(string text)
@@ -186,6 +188,8 @@ namespace AldaVio
             vGridControl1.DataSource = equipmentCollectionBindingSource;
             gridControl1.DataSource = equipmentCollectionBindingSource;
             gridView1.FocusedRowChanged += gridView1_FocusedRowChanged;
+            gridOuts.Enter += (s, a) => lastPortView = gridView3;
+            gridIns.Enter += (s, a) => lastPortView = gridView4;
             propertyGridControlDisplayProps.SelectedObject = displayProps;
             ShowCurrent();
         }
@@ -348,6 +352,8 @@ namespace AldaVio
             eq.EquipmentName = "";
             eq.EquipmentType = rgMode.SelectedIndex > 0 ? rgMode.Properties.Items[rgMode.SelectedIndex].Description : null;
             isDirty = true;
+            // the port lists follow the new row only once the equipment list is reread (Mono's BindingSource)
+            gridView1.RefreshData();
             equipmentCollectionBindingSource.Position = equipmentCollectionBindingSource.IndexOf(eq);
             gridView1.FocusedRowHandle = equipmentCollectionBindingSource.Position;
             ShowCurrent();

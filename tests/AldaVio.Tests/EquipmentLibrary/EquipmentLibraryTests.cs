@@ -146,6 +146,19 @@ namespace AldaVio.Tests.EquipmentLibrary
         }
 
         [Fact]
+        public void OutputNamesTypedForNewEquipmentOfAnEmptyListAreSaved()
+        {
+            Find("none" + tag);
+            Click("butAddEquipment_Click");
+            ((Equipment)Field<BindingSource>("equipmentCollectionBindingSource").Current).EquipmentName = "Acme" + tag + " Unit 7";
+            PortsGrid();
+            Click("sbAddPorts_Click");
+            ((DataGridView)Field<GridControl>("gridOuts").Controls[0]).Rows[0].Cells[0].Value = "OUT L";
+            Click("bbiSave_ItemClick");
+            Assert.Equal("OUT L", Saved("Acme" + tag + " Unit 7")[0].OutputsCollectionByFkEquipment.Single().Name);
+        }
+
+        [Fact]
         public void EquipmentWithoutANameIsNotSaved()
         {
             Focus("Zen" + tag + " Unit 2").EquipmentName = " ";
