@@ -184,6 +184,12 @@ namespace AldaVio
             AddCategory();
             // Mono's BindingSource drops the DataMember that the designer sets before its DataSource
             outputsCollectionByFkEquipmentBindingSource.DataMember = "OutputsCollectionByFkEquipment";
+            // The Inputs grid's DataMember and field names are hidden strings: it shows the inputs as
+            // the outputs grid shows the outputs, each column bound as its twin there.
+            GridColumn[] ins = { colName1, colGrouping, colType1, colConn1, colDisplayOrder1, colPinType1, colOrder1, colIsSelected1 };
+            GridColumn[] outs = { colName, colGrouping1, colType, colConn, colDisplayOrder, colPinType, colOrder, colIsSelected };
+            for (int i = 0; i < ins.Length; i++) ins[i].FieldName = outs[i].FieldName;
+            inputsCollectionByFKEquipBindingSource.DataMember = nameof(Equipment.InputsCollectionByFKEquip);
             dataAccessBindingSource.DataSource = application.DataAccess;
             vGridControl1.DataSource = equipmentCollectionBindingSource;
             gridControl1.DataSource = equipmentCollectionBindingSource;

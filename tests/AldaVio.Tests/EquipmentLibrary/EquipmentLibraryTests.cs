@@ -131,6 +131,19 @@ namespace AldaVio.Tests.EquipmentLibrary
         }
 
         [Fact]
+        public void InputsGridShowsAndNamesTheFocusedEquipmentsInputs()
+        {
+            Focus("Acme" + tag + " Unit 2");
+            GridView ins = Field<GridView>("gridView4");
+            Assert.Equal(new[] { "In 1", "In 2" }, Shown(ins, "Name"));
+            Focus("Zen" + tag + " Unit 1");
+            Assert.Equal(new[] { "In 1" }, Shown(ins, "Name"));
+            ((DataGridView)Field<GridControl>("gridIns").Controls[0]).Rows[0].Cells[0].Value = "MIC 1";
+            Click("bbiSave_ItemClick");
+            Assert.Equal("MIC 1", Saved("Zen" + tag + " Unit 1")[0].InputsCollectionByFKEquip.Single().Name);
+        }
+
+        [Fact]
         public void PortsAreAddedDeletedAndSaved()
         {
             Focus("Zen" + tag + " Unit 3");
