@@ -83,6 +83,23 @@ namespace EntitySpaces.Core
         public readonly List<esEntity> Saved = new List<esEntity>();
         public readonly HashSet<object> Visited = new HashSet<object>();
         public bool ContinueOnError;
+        [ThreadStatic] static esSaveContext current;
+
+        /// <summary>
+        /// Runs a save in one transaction; a save started inside another (a child collection's own
+        /// Save called by its parent) joins the outer one.
+        /// </summary>
+        public static void Run(bool continueOnError, Action<esSaveContext> save)
+        {
+            if (current != null) { save(current); return; }
+            using (esSaveContext ctx = new esSaveContext { ContinueOnError = continueOnError })
+            {
+                current = ctx;
+                try { save(ctx); }
+                finally { current = null; }
+                ctx.Commit();
+            }
+        }
 
         /// <summary>Runs one statement in the save's transaction; returns the last inserted row id.</summary>
         public long Execute(esConnection conn, string sql, esParameters parms)
@@ -398,14 +415,10 @@ namespace EntitySpaces.Core
         {
             if (sqlAccessType != esSqlAccessType.DynamicSQL)
                 throw new NotSupportedException("Stored procedures are not served; use DynamicSQL");
-            using (esSaveContext ctx = new esSaveContext())
-            {
-                SaveTo(ctx);
-                ctx.Commit();
-            }
+            esSaveContext.Run(false, SaveTo);
         }
 
-        /// <summary>Saves parents first, then this row, then its child collections.</summary>
+        /// <summary>Saves parents first, then this row, then its child collections through their own Save.</summary>
         internal void SaveTo(esSaveContext ctx)
         {
             if (!ctx.Visited.Add(this)) return;
@@ -428,7 +441,7 @@ namespace EntitySpaces.Core
             ApplyPostSaveKeys();
             if (postSave != null)
                 foreach (esEntityCollectionBase child in postSave.Values.ToList())
-                    child.SaveTo(ctx);
+                    child.Save();
         }
 
         private void WriteRow(esSaveContext ctx)
@@ -727,12 +740,7 @@ namespace EntitySpaces.Core
         /// <summary>Writes deletes, inserts and updates in one transaction; with continueUpdateOnError a failing row is skipped.</summary>
         public void Save(bool continueUpdateOnError)
         {
-            using (esSaveContext ctx = new esSaveContext())
-            {
-                ctx.ContinueOnError = continueUpdateOnError;
-                SaveTo(ctx);
-                ctx.Commit();
-            }
+            esSaveContext.Run(continueUpdateOnError, SaveTo);
         }
 
         internal override void SaveTo(esSaveContext ctx)

@@ -290,6 +290,20 @@ namespace AldaVio.Tests.EquipmentLibrary
         }
 
         [Fact]
+        public void APortDeletedAfterUploadIsNotBroughtBackByDownload()
+        {
+            Click("sbUpload_Click");
+            Focus("Zen" + tag + " Unit 2");
+            PortsGrid();
+            Outs.ClearSelection();
+            Outs.SelectRow(0);
+            Click("bbDeleteRow_ItemClick");
+            Click("bbiSave_ItemClick");
+            Click("sbDownload_Click");
+            Assert.Equal(new[] { "Out 2" }, Saved("Zen" + tag + " Unit 2")[0].OutputsCollectionByFkEquipment.Select(o => o.Name).ToArray());
+        }
+
+        [Fact]
         public void SaveAsCopiesTheEquipmentWithItsPorts()
         {
             Focus("Acme" + tag + " Unit 2");
