@@ -351,6 +351,11 @@ namespace AldaVio
         {
             Manufacturers m = FocusedManufacturer();
             if (m == null) { XtraMessageBox.Show(xlate.TR("frmEquipmentLibrary|Add a manufacturer first.")); return; }
+            // the user names the manufacturer; the focused equipment's is offered
+            string name = (Ask(xlate.TR("frmEquipmentLibrary|Manufacturer of the new equipment"), m.ManufacturerID) ?? "").Trim();
+            if (name.Length == 0) return;
+            m = collManu.FirstOrDefault(x => string.Equals(x.ManufacturerID, name, StringComparison.OrdinalIgnoreCase) || string.Equals(x.ManufacturerName, name, StringComparison.OrdinalIgnoreCase));
+            if (m == null) { SetStatus(string.Format(xlate.TR("frmEquipmentLibrary|There is no manufacturer {0}"), name)); return; }
             Equipment eq = collEquip.AddNew();
             eq.EquipmentGUID = Guid.NewGuid();
             eq.FKManufacturer = m.ManuGUID;

@@ -162,6 +162,7 @@ namespace AldaVio.Tests.EquipmentLibrary
         public void OutputNamesTypedForNewEquipmentOfAnEmptyListAreSaved()
         {
             Find("none" + tag);
+            Answer("Acme" + tag);
             Click("butAddEquipment_Click");
             ((Equipment)Field<BindingSource>("equipmentCollectionBindingSource").Current).EquipmentName = "Acme" + tag + " Unit 7";
             PortsGrid();
@@ -191,11 +192,12 @@ namespace AldaVio.Tests.EquipmentLibrary
             manus.LoadAll();
             Assert.Contains(manus, m => m.ManufacturerID == "Neo" + tag);
             Focus("Zen" + tag + " Unit 1");
+            Answer("Neo" + tag);
             Click("butAddEquipment_Click");
             Equipment added = (Equipment)Field<BindingSource>("equipmentCollectionBindingSource").Current;
             added.EquipmentName = "Zen" + tag + " Unit 4";
             Click("bbiSave_ItemClick");
-            Assert.Equal(manus.Single(m => m.ManufacturerID == "Zen" + tag).ManuGUID, Saved("Zen" + tag + " Unit 4")[0].FKManufacturer);
+            Assert.Equal(manus.Single(m => m.ManufacturerID == "Neo" + tag).ManuGUID, Saved("Zen" + tag + " Unit 4")[0].FKManufacturer);
         }
 
         [Fact]
@@ -245,6 +247,7 @@ namespace AldaVio.Tests.EquipmentLibrary
             Find(tag);
             Assert.Equal(6, Browse.RowCount);
             Focus("Zen" + tag + " Unit 1");
+            Answer("Zen" + tag);
             Click("butAddEquipment_Click");
             ((Equipment)Field<BindingSource>("equipmentCollectionBindingSource").Current).EquipmentName = "Zen" + tag + " Unit 9";
             Click("bbiSave_ItemClick");
