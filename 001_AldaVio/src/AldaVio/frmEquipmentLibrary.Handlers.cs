@@ -63,10 +63,12 @@ namespace AldaVio
         /// The stand-in for the community server: the second local database file that the setting
         /// names, created empty on first use.
         /// </summary>
-        esConnectionElement CommunityConnection()
+        esConnectionElement CommunityConnection() { return LibraryFile(application.Settings.CommunityDatabase); }
+
+        /// <summary>A database file of the library's schema, created empty on first use.</summary>
+        esConnectionElement LibraryFile(string file)
         {
-            string file = application.Settings.CommunityDatabase;
-            esConnectionElement conn = new esConnectionElement { Name = "Community:" + Path.GetFullPath(file), ConnectionString = "Data Source=" + file };
+            esConnectionElement conn = new esConnectionElement { Name = "Library:" + Path.GetFullPath(file), ConnectionString = "Data Source=" + file };
             bool exists = File.Exists(file);
             esConfigSettings.ConnectionInfo.Connections.Add(conn);
             if (!exists) GlobalDatabase.CreateDatabase(conn);
@@ -508,7 +510,11 @@ namespace AldaVio
         {
             wcSynchronizer sync = new wcSynchronizer();
             List<SyncStats> stats;
-            using (new HourGlass()) stats = sync.SynchronizeAll(application.GlobalEquipmentConnection, CommunityConnection(), null, null, direction, ConflictDirective.None, wcSynchronizer.GlobalTablesToSynchronize.All);
+            // the conflicts of each side are kept in a database beside its library
+            string community = Path.GetFullPath(application.Settings.CommunityDatabase);
+            esConnectionElement localConflicts = LibraryFile(Path.Combine(Workspace.CommonDataFolder, "GlobalEquipmentConflicts.db"));
+            esConnectionElement remoteConflicts = LibraryFile(Path.Combine(Path.GetDirectoryName(community), Path.GetFileNameWithoutExtension(community) + "Conflicts.db"));
+            using (new HourGlass()) stats = sync.SynchronizeAll(application.GlobalEquipmentConnection, CommunityConnection(), localConflicts, remoteConflicts, direction, ConflictDirective.RecordConflict, wcSynchronizer.GlobalTablesToSynchronize.All);
             SetStatus(sync.IsOK ? xlate.TR("frmEquipmentLibrary|Synchronized") : string.Join("; ", stats.Where(s => s.CollectionName.Contains("FAILED")).Select(s => s.CollectionName)));
             LoadEquipment();
         }

@@ -77,6 +77,7 @@ namespace AldaVio.Tests.EquipmentLibrary
             esConfigSettings.ConnectionInfo.Connections.Add(global);
             File.Delete(library);
             File.Delete(community);
+            File.Delete(Path.ChangeExtension(community, null) + "Conflicts.db");
         }
 
         T Field<T>(string name) { return (T)typeof(frmEquipmentLibrary).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form); }
@@ -254,6 +255,28 @@ namespace AldaVio.Tests.EquipmentLibrary
             Assert.Empty(Saved("Zen" + tag + " Unit 9"));
             Click("sbDownload_Click");
             Assert.Single(Saved("Zen" + tag + " Unit 9"));
+        }
+
+        [Fact]
+        public void DownloadKeepsALocalEditOfEquipmentDeletedInTheCommunityAsAConflict()
+        {
+            Click("sbUpload_Click");
+            Field<CheckEdit>("ceCommServ").Checked = true;
+            Find(tag);
+            Focus("Acme" + tag + " Unit 1");
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Yes);
+            Click("butDelete_Click");
+            Field<CheckEdit>("ceCommServ").Checked = false;
+            Find(tag);
+            Focus("Acme" + tag + " Unit 1").EquipmentDescription = "edited " + tag;
+            Click("bbiSave_ItemClick");
+            Click("sbDownload_Click");
+            esConnectionElement conflicts = new esConnectionElement { Name = "Conflicts" + tag, ConnectionString = "Data Source=" + Path.Combine(Workspace.CommonDataFolder, "GlobalEquipmentConflicts.db") };
+            esConfigSettings.ConnectionInfo.Connections.Add(conflicts);
+            EquipmentCollection kept = new EquipmentCollection(conflicts);
+            kept.LoadAll();
+            Assert.Contains(kept, e => e.EquipmentDescription == "edited " + tag);
+            Assert.Empty(Saved("Acme" + tag + " Unit 1"));
         }
 
         [Fact]
