@@ -175,8 +175,15 @@ namespace AldaVio
         }
 
         // The designer wires this name; Form1_FormClosing is the same handler under its old name.
+        // Unsaved edits are saved, dropped or kept open as the user answers.
         private void frmEquipmentLibrary_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
+            if (isDirty)
+            {
+                DialogResult answer = XtraMessageBox.Show(xlate.TR("frmEquipmentLibrary|Save the changes to the library?"), Text, MessageBoxButtons.YesNoCancel);
+                if (answer == DialogResult.Yes) bbiSave_ItemClick(sender, null);
+                if (answer == DialogResult.Cancel || answer == DialogResult.Yes && isDirty) { e.Cancel = true; return; }
+            }
             Form1_FormClosing(sender, e);
         }
 
@@ -196,6 +203,7 @@ namespace AldaVio
             vGridControl1.DataSource = equipmentCollectionBindingSource;
             gridControl1.DataSource = equipmentCollectionBindingSource;
             gridView1.FocusedRowChanged += gridView1_FocusedRowChanged;
+            foreach (GridView typed in new[] { gridView1, gridView3, gridView4 }) typed.CellValueChanged += (s, a) => isDirty = true;
             gridOuts.Enter += (s, a) => lastPortView = gridView3;
             gridIns.Enter += (s, a) => lastPortView = gridView4;
             propertyGridControlDisplayProps.SelectedObject = displayProps;

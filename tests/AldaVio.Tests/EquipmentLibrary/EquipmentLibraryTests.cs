@@ -72,6 +72,7 @@ namespace AldaVio.Tests.EquipmentLibrary
 
         public void Dispose()
         {
+            typeof(frmEquipmentLibrary).GetField("isDirty", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, false);
             form.Close();
             form.Dispose();
             esConfigSettings.ConnectionInfo.Connections.Add(global);
@@ -171,6 +172,21 @@ namespace AldaVio.Tests.EquipmentLibrary
             ((DataGridView)Field<GridControl>("gridOuts").Controls[0]).Rows[0].Cells[0].Value = "OUT L";
             Click("bbiSave_ItemClick");
             Assert.Equal("OUT L", Saved("Acme" + tag + " Unit 7")[0].OutputsCollectionByFkEquipment.Single().Name);
+        }
+
+        [Fact]
+        public void ClosingWithUnsavedEditsAsksAndSavesThem()
+        {
+            Focus("Zen" + tag + " Unit 1");
+            PortsGrid();
+            ((DataGridView)Field<GridControl>("gridOuts").Controls[0]).Rows[0].Cells[0].Value = "OUT X";
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Cancel);
+            form.Close();
+            Application.DoEvents();
+            Assert.True(form.Visible);
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Yes);
+            form.Close();
+            Assert.Equal("OUT X", Saved("Zen" + tag + " Unit 1")[0].OutputsCollectionByFkEquipment.Single().Name);
         }
 
         [Fact]
