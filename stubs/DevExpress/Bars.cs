@@ -97,7 +97,8 @@ namespace DevExpress.XtraBars
     {
         string caption = "";
         public string Name { get; set; }
-        public string Caption { get { return caption; } set { caption = value ?? ""; } }
+        public string Caption { get { return caption; } set { caption = value ?? ""; CaptionChanged?.Invoke(this, EventArgs.Empty); } }
+        internal event EventHandler CaptionChanged;
         public int Id { get; set; }
         public Image Glyph { get; set; }
         public Image LargeGlyph { get; set; }
@@ -421,6 +422,8 @@ namespace DevExpress.XtraBars
             var item = link.Item;
             var mi = new ToolStripMenuItem(item.Caption, item.Glyph) { Enabled = item.Enabled, ToolTipText = item.SuperTip?.ToString() ?? item.Hint, Tag = item };
             if (item.ItemShortcut != null && item.ItemShortcut.Key != Keys.None) { try { mi.ShortcutKeys = item.ItemShortcut.Key; } catch (InvalidEnumArgumentException) { } }
+            // a status text shows each caption it is given
+            if (item is BarStaticItem) item.CaptionChanged += (s, e) => mi.Text = item.Caption;
             switch (item)
             {
                 case BarLinkContainerItem container:

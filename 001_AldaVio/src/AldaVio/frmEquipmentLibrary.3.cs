@@ -420,6 +420,7 @@ namespace AldaVio
             this.timerStartComm.Interval = 2000;
             this.timerStartComm.Tick += new System.EventHandler(this.timerStartComm_Tick);
 
+            this.tmrSBReseter.Interval = 5000;
             this.tmrSBReseter.Tick += new System.EventHandler(this.tmrSBReseter_Tick);
 
             this.emptySpaceItem6.AllowHotTrack = false;

@@ -190,6 +190,15 @@ namespace AldaVio.Tests.EquipmentLibrary
         }
 
         [Fact]
+        public void StatusMessagesStayLongEnoughToRead()
+        {
+            Click("bbiSave_ItemClick");
+            DateTime until = DateTime.Now.AddSeconds(1);
+            while (DateTime.Now < until) Application.DoEvents();
+            Assert.NotEmpty(Field<DevExpress.XtraBars.BarStaticItem>("sblblStatus").Caption);
+        }
+
+        [Fact]
         public void EquipmentWithoutANameIsNotSaved()
         {
             Focus("Zen" + tag + " Unit 2").EquipmentName = " ";
