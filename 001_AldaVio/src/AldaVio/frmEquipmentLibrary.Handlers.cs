@@ -47,7 +47,9 @@ namespace AldaVio
         }
 
         Equipment Current { get { return equipmentCollectionBindingSource.Current as Equipment; } }
-        GridView PortView { get { return gridOuts.ContainsFocus ? gridView3 : gridView4; } }
+        // the port grid that last had the focus: a button clicked takes it away
+        GridView lastPortView;
+        GridView PortView { get { return gridOuts.ContainsFocus ? gridView3 : gridIns.ContainsFocus ? gridView4 : lastPortView ?? gridView4; } }
         esConnectionElement Connection { get { return ceCommServ.Checked ? CommunityConnection() : application.GlobalEquipmentConnection; } }
 
         void SetStatus(string text)
@@ -61,10 +63,12 @@ namespace AldaVio
         /// The stand-in for the community server: the second local database file that the setting
         /// names, created empty on first use.
         /// </summary>
-        esConnectionElement CommunityConnection()
+        esConnectionElement CommunityConnection() { return LibraryFile(application.Settings.CommunityDatabase); }
+
+        /// <summary>A database file of the library's schema, created empty on first use.</summary>
+        esConnectionElement LibraryFile(string file)
         {
-            string file = application.Settings.CommunityDatabase;
-            esConnectionElement conn = new esConnectionElement { Name = "Community:" + Path.GetFullPath(file), ConnectionString = "Data Source=" + file };
+            esConnectionElement conn = new esConnectionElement { Name = "Library:" + Path.GetFullPath(file), ConnectionString = "Data Source=" + file };
             bool exists = File.Exists(file);
             esConfigSettings.ConnectionInfo.Connections.Add(conn);
             if (!exists) GlobalDatabase.CreateDatabase(conn);
@@ -171,8 +175,15 @@ namespace AldaVio
         }
 
         // The designer wires this name; Form1_FormClosing is the same handler under its old name.
+        // Unsaved edits are saved, dropped or kept open as the user answers.
         private void frmEquipmentLibrary_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
+            if (isDirty)
+            {
+                DialogResult answer = XtraMessageBox.Show(xlate.TR("frmEquipmentLibrary|Save the changes to the library?"), Text, MessageBoxButtons.YesNoCancel);
+                if (answer == DialogResult.Yes) bbiSave_ItemClick(sender, null);
+                if (answer == DialogResult.Cancel || answer == DialogResult.Yes && isDirty) { e.Cancel = true; return; }
+            }
             Form1_FormClosing(sender, e);
         }
 
@@ -182,10 +193,19 @@ namespace AldaVio
             AddCategory();
             // Mono's BindingSource drops the DataMember that the designer sets before its DataSource
             outputsCollectionByFkEquipmentBindingSource.DataMember = "OutputsCollectionByFkEquipment";
+            // The Inputs grid's DataMember and field names are hidden strings: it shows the inputs as
+            // the outputs grid shows the outputs, each column bound as its twin there.
+            GridColumn[] ins = { colName1, colGrouping, colType1, colConn1, colDisplayOrder1, colPinType1, colOrder1, colIsSelected1 };
+            GridColumn[] outs = { colName, colGrouping1, colType, colConn, colDisplayOrder, colPinType, colOrder, colIsSelected };
+            for (int i = 0; i < ins.Length; i++) ins[i].FieldName = outs[i].FieldName;
+            inputsCollectionByFKEquipBindingSource.DataMember = nameof(Equipment.InputsCollectionByFKEquip);
             dataAccessBindingSource.DataSource = application.DataAccess;
             vGridControl1.DataSource = equipmentCollectionBindingSource;
             gridControl1.DataSource = equipmentCollectionBindingSource;
             gridView1.FocusedRowChanged += gridView1_FocusedRowChanged;
+            foreach (GridView typed in new[] { gridView1, gridView3, gridView4 }) typed.CellValueChanged += (s, a) => isDirty = true;
+            gridOuts.Enter += (s, a) => lastPortView = gridView3;
+            gridIns.Enter += (s, a) => lastPortView = gridView4;
             propertyGridControlDisplayProps.SelectedObject = displayProps;
             ShowCurrent();
         }
@@ -341,6 +361,11 @@ namespace AldaVio
         {
             Manufacturers m = FocusedManufacturer();
             if (m == null) { XtraMessageBox.Show(xlate.TR("frmEquipmentLibrary|Add a manufacturer first.")); return; }
+            // the user names the manufacturer; the focused equipment's is offered
+            string name = (Ask(xlate.TR("frmEquipmentLibrary|Manufacturer of the new equipment"), m.ManufacturerID) ?? "").Trim();
+            if (name.Length == 0) return;
+            m = collManu.FirstOrDefault(x => string.Equals(x.ManufacturerID, name, StringComparison.OrdinalIgnoreCase) || string.Equals(x.ManufacturerName, name, StringComparison.OrdinalIgnoreCase));
+            if (m == null) { SetStatus(string.Format(xlate.TR("frmEquipmentLibrary|There is no manufacturer {0}"), name)); return; }
             Equipment eq = collEquip.AddNew();
             eq.EquipmentGUID = Guid.NewGuid();
             eq.FKManufacturer = m.ManuGUID;
@@ -348,6 +373,8 @@ namespace AldaVio
             eq.EquipmentName = "";
             eq.EquipmentType = rgMode.SelectedIndex > 0 ? rgMode.Properties.Items[rgMode.SelectedIndex].Description : null;
             isDirty = true;
+            // the port lists follow the new row only once the equipment list is reread (Mono's BindingSource)
+            gridView1.RefreshData();
             equipmentCollectionBindingSource.Position = equipmentCollectionBindingSource.IndexOf(eq);
             gridView1.FocusedRowHandle = equipmentCollectionBindingSource.Position;
             ShowCurrent();
@@ -491,7 +518,11 @@ namespace AldaVio
         {
             wcSynchronizer sync = new wcSynchronizer();
             List<SyncStats> stats;
-            using (new HourGlass()) stats = sync.SynchronizeAll(application.GlobalEquipmentConnection, CommunityConnection(), null, null, direction, ConflictDirective.None, wcSynchronizer.GlobalTablesToSynchronize.All);
+            // the conflicts of each side are kept in a database beside its library
+            string community = Path.GetFullPath(application.Settings.CommunityDatabase);
+            esConnectionElement localConflicts = LibraryFile(Path.Combine(Workspace.CommonDataFolder, "GlobalEquipmentConflicts.db"));
+            esConnectionElement remoteConflicts = LibraryFile(Path.Combine(Path.GetDirectoryName(community), Path.GetFileNameWithoutExtension(community) + "Conflicts.db"));
+            using (new HourGlass()) stats = sync.SynchronizeAll(application.GlobalEquipmentConnection, CommunityConnection(), localConflicts, remoteConflicts, direction, ConflictDirective.RecordConflict, wcSynchronizer.GlobalTablesToSynchronize.All);
             SetStatus(sync.IsOK ? xlate.TR("frmEquipmentLibrary|Synchronized") : string.Join("; ", stats.Where(s => s.CollectionName.Contains("FAILED")).Select(s => s.CollectionName)));
             LoadEquipment();
         }

@@ -72,11 +72,13 @@ namespace AldaVio.Tests.EquipmentLibrary
 
         public void Dispose()
         {
+            typeof(frmEquipmentLibrary).GetField("isDirty", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, false);
             form.Close();
             form.Dispose();
             esConfigSettings.ConnectionInfo.Connections.Add(global);
             File.Delete(library);
             File.Delete(community);
+            File.Delete(Path.ChangeExtension(community, null) + "Conflicts.db");
         }
 
         T Field<T>(string name) { return (T)typeof(frmEquipmentLibrary).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form); }
@@ -131,6 +133,19 @@ namespace AldaVio.Tests.EquipmentLibrary
         }
 
         [Fact]
+        public void InputsGridShowsAndNamesTheFocusedEquipmentsInputs()
+        {
+            Focus("Acme" + tag + " Unit 2");
+            GridView ins = Field<GridView>("gridView4");
+            Assert.Equal(new[] { "In 1", "In 2" }, Shown(ins, "Name"));
+            Focus("Zen" + tag + " Unit 1");
+            Assert.Equal(new[] { "In 1" }, Shown(ins, "Name"));
+            ((DataGridView)Field<GridControl>("gridIns").Controls[0]).Rows[0].Cells[0].Value = "MIC 1";
+            Click("bbiSave_ItemClick");
+            Assert.Equal("MIC 1", Saved("Zen" + tag + " Unit 1")[0].InputsCollectionByFKEquip.Single().Name);
+        }
+
+        [Fact]
         public void PortsAreAddedDeletedAndSaved()
         {
             Focus("Zen" + tag + " Unit 3");
@@ -143,6 +158,44 @@ namespace AldaVio.Tests.EquipmentLibrary
             Equipment saved = Saved("Zen" + tag + " Unit 3")[0];
             Assert.Empty(saved.InputsCollectionByFKEquip);
             Assert.Equal(4, saved.OutputsCollectionByFkEquipment.Count);
+        }
+
+        [Fact]
+        public void OutputNamesTypedForNewEquipmentOfAnEmptyListAreSaved()
+        {
+            Find("none" + tag);
+            Answer("Acme" + tag);
+            Click("butAddEquipment_Click");
+            ((Equipment)Field<BindingSource>("equipmentCollectionBindingSource").Current).EquipmentName = "Acme" + tag + " Unit 7";
+            PortsGrid();
+            Click("sbAddPorts_Click");
+            ((DataGridView)Field<GridControl>("gridOuts").Controls[0]).Rows[0].Cells[0].Value = "OUT L";
+            Click("bbiSave_ItemClick");
+            Assert.Equal("OUT L", Saved("Acme" + tag + " Unit 7")[0].OutputsCollectionByFkEquipment.Single().Name);
+        }
+
+        [Fact]
+        public void ClosingWithUnsavedEditsAsksAndSavesThem()
+        {
+            Focus("Zen" + tag + " Unit 1");
+            PortsGrid();
+            ((DataGridView)Field<GridControl>("gridOuts").Controls[0]).Rows[0].Cells[0].Value = "OUT X";
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Cancel);
+            form.Close();
+            Application.DoEvents();
+            Assert.True(form.Visible);
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Yes);
+            form.Close();
+            Assert.Equal("OUT X", Saved("Zen" + tag + " Unit 1")[0].OutputsCollectionByFkEquipment.Single().Name);
+        }
+
+        [Fact]
+        public void StatusMessagesStayLongEnoughToRead()
+        {
+            Click("bbiSave_ItemClick");
+            DateTime until = DateTime.Now.AddSeconds(1);
+            while (DateTime.Now < until) Application.DoEvents();
+            Assert.NotEmpty(Field<DevExpress.XtraBars.BarStaticItem>("sblblStatus").Caption);
         }
 
         [Fact]
@@ -165,11 +218,12 @@ namespace AldaVio.Tests.EquipmentLibrary
             manus.LoadAll();
             Assert.Contains(manus, m => m.ManufacturerID == "Neo" + tag);
             Focus("Zen" + tag + " Unit 1");
+            Answer("Neo" + tag);
             Click("butAddEquipment_Click");
             Equipment added = (Equipment)Field<BindingSource>("equipmentCollectionBindingSource").Current;
             added.EquipmentName = "Zen" + tag + " Unit 4";
             Click("bbiSave_ItemClick");
-            Assert.Equal(manus.Single(m => m.ManufacturerID == "Zen" + tag).ManuGUID, Saved("Zen" + tag + " Unit 4")[0].FKManufacturer);
+            Assert.Equal(manus.Single(m => m.ManufacturerID == "Neo" + tag).ManuGUID, Saved("Zen" + tag + " Unit 4")[0].FKManufacturer);
         }
 
         [Fact]
@@ -219,12 +273,35 @@ namespace AldaVio.Tests.EquipmentLibrary
             Find(tag);
             Assert.Equal(6, Browse.RowCount);
             Focus("Zen" + tag + " Unit 1");
+            Answer("Zen" + tag);
             Click("butAddEquipment_Click");
             ((Equipment)Field<BindingSource>("equipmentCollectionBindingSource").Current).EquipmentName = "Zen" + tag + " Unit 9";
             Click("bbiSave_ItemClick");
             Assert.Empty(Saved("Zen" + tag + " Unit 9"));
             Click("sbDownload_Click");
             Assert.Single(Saved("Zen" + tag + " Unit 9"));
+        }
+
+        [Fact]
+        public void DownloadKeepsALocalEditOfEquipmentDeletedInTheCommunityAsAConflict()
+        {
+            Click("sbUpload_Click");
+            Field<CheckEdit>("ceCommServ").Checked = true;
+            Find(tag);
+            Focus("Acme" + tag + " Unit 1");
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Yes);
+            Click("butDelete_Click");
+            Field<CheckEdit>("ceCommServ").Checked = false;
+            Find(tag);
+            Focus("Acme" + tag + " Unit 1").EquipmentDescription = "edited " + tag;
+            Click("bbiSave_ItemClick");
+            Click("sbDownload_Click");
+            esConnectionElement conflicts = new esConnectionElement { Name = "Conflicts" + tag, ConnectionString = "Data Source=" + Path.Combine(Workspace.CommonDataFolder, "GlobalEquipmentConflicts.db") };
+            esConfigSettings.ConnectionInfo.Connections.Add(conflicts);
+            EquipmentCollection kept = new EquipmentCollection(conflicts);
+            kept.LoadAll();
+            Assert.Contains(kept, e => e.EquipmentDescription == "edited " + tag);
+            Assert.Empty(Saved("Acme" + tag + " Unit 1"));
         }
 
         [Fact]
@@ -261,6 +338,20 @@ namespace AldaVio.Tests.EquipmentLibrary
             Click("bbDeleteRow_ItemClick");
             Click("bbiSave_ItemClick");
             Assert.Equal(new[] { "Out 2" }, Saved("Zen" + tag + " Unit 3")[0].OutputsCollectionByFkEquipment.Select(o => o.Name).ToArray());
+        }
+
+        [Fact]
+        public void APortDeletedAfterUploadIsNotBroughtBackByDownload()
+        {
+            Click("sbUpload_Click");
+            Focus("Zen" + tag + " Unit 2");
+            PortsGrid();
+            Outs.ClearSelection();
+            Outs.SelectRow(0);
+            Click("bbDeleteRow_ItemClick");
+            Click("bbiSave_ItemClick");
+            Click("sbDownload_Click");
+            Assert.Equal(new[] { "Out 2" }, Saved("Zen" + tag + " Unit 2")[0].OutputsCollectionByFkEquipment.Select(o => o.Name).ToArray());
         }
 
         [Fact]
