@@ -423,8 +423,6 @@ namespace DevExpress.XtraBars
             var mi = new ToolStripMenuItem(item.Caption, item.Glyph) { Enabled = item.Enabled, ToolTipText = item.SuperTip?.ToString() ?? item.Hint, Tag = item };
             item.CaptionChanged += (s, e) => mi.Text = item.Caption;
             if (item.ItemShortcut != null && item.ItemShortcut.Key != Keys.None) { try { mi.ShortcutKeys = item.ItemShortcut.Key; } catch (InvalidEnumArgumentException) { } }
-            // a status text shows each caption it is given
-            if (item is BarStaticItem) item.CaptionChanged += (s, e) => mi.Text = item.Caption;
             switch (item)
             {
                 case BarLinkContainerItem container:
