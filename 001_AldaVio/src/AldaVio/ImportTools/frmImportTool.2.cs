@@ -150,6 +150,7 @@ namespace AldaVio.ImportTools
                             eq.EquipmentDescription = xlate.TR("Added by TASTools import utility");
                             eq.EquipmentType = xlate.TR("Device"); //default all imports to device type
                             eq.FKManufacturer = newManufacturerCollection[0].ManuGUID;
+                            eq.ManufacturerID = newManufacturerCollection[0].ManufacturerID;
                             eq.GetCollection().Save();
                             sys.EquipmentName = eq.EquipmentName;
                             SetOutputText(string.Format(xlate.TR("Added Equipment {0}"), eq.EquipmentName));
