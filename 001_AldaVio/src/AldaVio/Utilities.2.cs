@@ -33,6 +33,8 @@ namespace AldaVio
             // are added here while pins are read from the project cables.
             SignalTypesCollection stDBcol = new GlobalDataAccess.SignalTypesCollection(application.GlobalEquipmentConnection);
             stDBcol.LoadAll();
+            // The types this build adds count as listed, so later pins of such a type stay selected too.
+            HashSet<string> addedTypes = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
             Box bb = new Box();
             vdInsert BlockInstance;
@@ -250,8 +252,8 @@ namespace AldaVio
                                 i.IsSelected = true;
                                 // A non-empty type missing from the equipment database is inserted
                                 // and saved as Black, and that pin stays selected even if the type
-                                // is outside the limit list. Only types already known are checked
-                                // against the limit list.
+                                // is outside the limit list. Only types known before this build are
+                                // checked against the limit list.
                                 if (!string.IsNullOrEmpty(i.Type) && stDBcol.FindBySignalTypeString(i.Type) == null)
                                 {
                                     //insert it
@@ -260,11 +262,12 @@ namespace AldaVio
                                     st.SignalType = i.Type;
                                     st.Color = AldaVio.Translation.xlate.TR("Black");
                                     st.GetCollection().Save();
+                                    addedTypes.Add(st.Type);
                                 }
                                 else
                                 {
                                     //remove it
-                                    if (LimitToTheseSignalTypes.FindBySignalTypeString(i.Type) == null)
+                                    if (LimitToTheseSignalTypes.FindBySignalTypeString(i.Type) == null && !addedTypes.Contains(i.Type))
                                     {
                                         i.IsSelected = false;
                                     }
@@ -311,11 +314,12 @@ namespace AldaVio
                                     st.SignalType = Op.Type;
                                     st.Color = AldaVio.Translation.xlate.TR("Black");
                                     st.GetCollection().Save();
+                                    addedTypes.Add(st.Type);
                                 }
                                 else
                                 {
                                     //remove it
-                                    if (LimitToTheseSignalTypes.FindBySignalTypeString(Op.Type) == null)
+                                    if (LimitToTheseSignalTypes.FindBySignalTypeString(Op.Type) == null && !addedTypes.Contains(Op.Type))
                                     {
                                         Op.IsSelected = false;
                                     }

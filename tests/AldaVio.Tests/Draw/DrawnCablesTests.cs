@@ -42,6 +42,37 @@ namespace AldaVio.Tests.Draw
 
         vdInsert[] Blocks() { return frm.Drawing.Model.Entities.OfType<vdInsert>().Where(b => !b.Deleted).ToArray(); }
 
+        // Signal types of this test alone: the library is shared by the tests of a run.
+        readonly string video = "VID" + Guid.NewGuid().ToString("N"), audio = "AUD" + Guid.NewGuid().ToString("N");
+
+        // CAM01, SWT01 and MON01 in ROOM1, joined by three cables without numbers.
+        void AddSystemsAndCables()
+        {
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection, ws.Settings.ProjectSettings.LocationDelimeter);
+            foreach (string name in new[] { "CAM01", "SWT01", "MON01" })
+            {
+                Systems sys = systems.AddNew();
+                sys.SysNameGUID = Guid.NewGuid();
+                sys.Sysname = name;
+                sys.Location = "ROOM1";
+            }
+            systems.Save();
+            CablesCollection cables = new CablesCollection(ws.CurrentProjectConnection);
+            foreach (string[] c in new[] { new[] { "CAM01", "OUT1", "SWT01", "IN1", video }, new[] { "SWT01", "OUT1", "MON01", "IN1", video }, new[] { "SWT01", "OUT2", "MON01", "IN2", audio } })
+            {
+                Cables cable = cables.AddNew();
+                cable.CableGUID = Guid.NewGuid();
+                cable.SRCSys = c[0]; cable.SRCPin = c[1]; cable.SRCLoc = "ROOM1";
+                cable.DestSys = c[2]; cable.DestPin = c[3]; cable.DestLoc = "ROOM1";
+                cable.SignalType = c[4];
+            }
+            cables.Save();
+        }
+
+        vdInsert Block(string sysName) { return Blocks().Single(b => b.Attributes.FindName("SysName").ValueString == sysName); }
+
+        static string[] Ports(vdInsert block) { return block.Block.Entities.Select(f => f.XProperties.FindName(CreateBlock.PortTag)).Where(p => p != null).Select(p => (string)p.PropValue).ToArray(); }
+
         [Fact]
         public void ImportedSystemsAreBuiltIntoTheDrawing()
         {
@@ -56,6 +87,16 @@ namespace AldaVio.Tests.Draw
             }
             Click("bbiPoplateEquipment");
             Assert.Equal("CAM01", Blocks().Single().Attributes.FindName("SysName").ValueString);
+        }
+
+        [Fact]
+        public void AutoBlockMakesAPortOfEveryCablePinOnAFreshLibrary()
+        {
+            AddSystemsAndCables();
+            Click("bbAutoBlock");
+            Assert.Equal(new[] { "OUT1" }, Ports(Block("CAM01")));
+            Assert.Equal(new[] { "IN1", "OUT1", "OUT2" }, Ports(Block("SWT01")));
+            Assert.Equal(new[] { "IN1", "IN2" }, Ports(Block("MON01")));
         }
     }
 }
