@@ -269,10 +269,15 @@ namespace AldaVio
             // 
             // ucDrawCables
             // 
-            this.Controls.Add(this.loPointToTerm);
-            this.Controls.Add(this.loTermToPoint);
+            // The cable schedule settings with Preview and Draw on the left, the panel settings beside
+            // them; the terminal views, whose work the tree doesn't hold, stay hidden.
+            this.loMain.Dock = System.Windows.Forms.DockStyle.Left;
+            this.loPointToTerm.Visible = false;
+            this.loTermToPoint.Visible = false;
             this.Controls.Add(this.layoutControl3);
             this.Controls.Add(this.loMain);
+            this.Controls.Add(this.loPointToTerm);
+            this.Controls.Add(this.loTermToPoint);
             this.Name = "ucDrawCables";
             this.Size = new System.Drawing.Size(622, 822);
             this.ResumeLayout(false);
