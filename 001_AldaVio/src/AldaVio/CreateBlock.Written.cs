@@ -44,8 +44,8 @@ namespace AldaVio
             vdBlock block = VD.Blocks.Add(name);
             vdRect body = new vdRect { Width = bodyWidth, Height = iSizeY };
             block.Entities.AddItem(body);
-            AddPorts(block, ins, -pinWidth, 0, pinSpacing, padding);
-            AddPorts(block, outs, bodyWidth, bodyWidth + pinWidth, pinSpacing, padding);
+            AddPorts(block, ins, InputsCol.Where(i => i.IsSelected).Select(i => i.Type).ToList(), -pinWidth, 0, pinSpacing, padding);
+            AddPorts(block, outs, OutputsCol.Where(o => o.IsSelected).Select(o => o.Type).ToList(), bodyWidth, bodyWidth + pinWidth, pinSpacing, padding);
 
             string[] tags = { "SysName", "Manufacturer", "EquipmentName", "Alias", "Location", "Description", "User1", "User2", "User3", "User4", "IPAddress", "SubNetMask" };
             int[] slots = { liSysname, liManufacturer, liEquipmentName, liAlias, liLocation, liDescription, liUser1, liUser2, liUser3, liUser4, liIP, liSubnet };
@@ -70,14 +70,15 @@ namespace AldaVio
             return insert;
         }
 
-        // One port a pin: a line from x1 to x2 tagged with the pin's name, and its name beside it.
-        private void AddPorts(vdBlock block, List<string> pins, double x1, double x2, double pinSpacing, double padding)
+        // One port a pin: a line from x1 to x2 tagged with the pin's name and signal type, and its name beside it.
+        private void AddPorts(vdBlock block, List<string> pins, List<string> types, double x1, double x2, double pinSpacing, double padding)
         {
             for (int i = 0; i < pins.Count; i++)
             {
                 double y = iSizeY - padding - (i + 0.5) * pinSpacing;
                 vdLine port = new vdLine { StartPoint = new gPoint(x1, y), EndPoint = new gPoint(x2, y) };
                 port.XProperties.Add(PortTag).PropValue = pins[i];
+                port.XProperties.Add(PortTypeTag).PropValue = types[i];
                 block.Entities.AddItem(port);
                 block.Entities.AddItem(new vdText { TextString = pins[i] ?? "", InsertionPoint = new gPoint(x1 < 0 ? 0.05 : bodyWidth - 0.05, y - pinSpacing / 4), Height = pinSpacing / 2, HorJustify = x1 < 0 ? VectorDraw.Professional.Constants.VdConstHorJust.VdTextHorLeft : VectorDraw.Professional.Constants.VdConstHorJust.VdTextHorRight });
             }
@@ -87,5 +88,10 @@ namespace AldaVio
         /// The extended property that names the pin of a port line in an equipment block.
         /// </summary>
         public const string PortTag = "WCPORT";
+
+        /// <summary>
+        /// The extended property that holds the signal type of a port line's pin.
+        /// </summary>
+        public const string PortTypeTag = "WCPORTTYPE";
     }
 }

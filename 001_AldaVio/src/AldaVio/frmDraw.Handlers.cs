@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -48,10 +49,109 @@ namespace AldaVio
             base.Dispose(disposing);
         }
 
-        // The two-argument overload that AssignCableNumber(vdSelection) hands the selection to; numbering
-        // the cables comes with the cable-number job.
+        /// <summary>
+        /// Numbers each drawn cable of the selection through the cable-number dialog, on the given
+        /// Cables row or else on the drawn cable's own (see CableRow); a drawn cable that has a number
+        /// opens the dialog in Edit mode. The number and the row's key are kept on the drawn cable.
+        /// </summary>
         public virtual void AssignCableNumber(VectorDraw.Professional.vdCollections.vdSelection sel, AldaVio.ProjectFile.DAL.Cables cableToWorkWith)
         {
+            if (sel == null || !Commands.IsActiveProject(application, true)) return;
+            foreach (vdPolyline drawn in DrawnCables(sel))
+            {
+                Cables cable = cableToWorkWith ?? CableRow(drawn);
+                if (cable == null)
+                {
+                    Say(xlate.TR("frmDraw|AssignCableNumber|The cable's ends are not on the ports of equipment blocks."));
+                    continue;
+                }
+                string number = XDataFunctions.Get(drawn, XDataFunctions.CableNumber);
+                using (frmAssignCableNos dlg = new frmAssignCableNos(application, cable, string.IsNullOrEmpty(number) || number == "0" ? frmAssignCableNos.FormModes.New : frmAssignCableNos.FormModes.Edit))
+                    if (dlg.ShowDialog(this) != DialogResult.OK) break;
+                SetCableData(drawn, cable.CableNo, cable.CableType, null, cable.CableGUID.ToString());
+            }
+            Drawing.Redraw(true);
+        }
+
+        /// <summary>The cables that Draw Cable drew among the figures (their entity type starts with "cable").</summary>
+        private static List<vdPolyline> DrawnCables(IEnumerable figures)
+        {
+            return figures.OfType<vdPolyline>().Where(f => !f.Deleted && (XDataFunctions.GetWCEntity_Type(f) ?? "").ToLower().StartsWith("cable")).ToList();
+        }
+
+        /// <summary>The equipment block with a port whose outer end is at the point, and that port, or null.</summary>
+        private vdInsert PortAt(gPoint p, out vdLine port)
+        {
+            foreach (vdInsert block in Drawing.Model.Entities.OfType<vdInsert>().Where(b => !b.Deleted))
+                foreach (vdLine line in block.Block.Entities.OfType<vdLine>().Where(l => l.XProperties.FindName(CreateBlock.PortTag) != null))
+                    if (block.InsertMatrix.Transform(line.StartPoint.x < 0 ? line.StartPoint : line.EndPoint).Distance3D(p) < 1e-6)
+                    {
+                        port = line;
+                        return block;
+                    }
+            port = null;
+            return null;
+        }
+
+        private static string Value(vdPrimary f, string tag)
+        {
+            vdXProperty p = f.XProperties.FindName(tag);
+            return p == null ? null : (string)p.PropValue;
+        }
+
+        private static string Attribute(vdInsert block, string tag)
+        {
+            vdAttrib att = block.Attributes.FindName(tag);
+            return att == null ? null : att.ValueString;
+        }
+
+        /// <summary>
+        /// The Cables row of a drawn cable: the one whose key it keeps, else the project's cable between
+        /// the same pins of the systems whose blocks are at its ends (source at its first point), else a
+        /// new row of those ends with the source port's signal type. Null when an end is on no port.
+        /// </summary>
+        private Cables CableRow(vdPolyline drawn)
+        {
+            CablesCollection cables = new CablesCollection(application.CurrentProjectConnection);
+            Guid key;
+            if (Guid.TryParse(XDataFunctions.GetWCDB_REF_1(drawn), out key))
+            {
+                cables.Query.Where(cables.Query.CableGUID == key);
+                if (cables.Query.Load()) return cables[0];
+            }
+            vdLine srcPort, destPort;
+            vdInsert src = PortAt(drawn.VertexList.First(), out srcPort), dest = PortAt(drawn.VertexList.Last(), out destPort);
+            if (src == null || dest == null) return null;
+            cables = new CablesCollection(application.CurrentProjectConnection);
+            cables.Query.Where(cables.Query.SRCSys == Attribute(src, "SysName") & cables.Query.SRCPin == Value(srcPort, CreateBlock.PortTag)
+                & cables.Query.DestSys == Attribute(dest, "SysName") & cables.Query.DestPin == Value(destPort, CreateBlock.PortTag));
+            if (cables.Query.Load()) return cables[0];
+            Cables cable = new CablesCollection(application.CurrentProjectConnection).AddNew();
+            cable.CableGUID = Guid.NewGuid();
+            cable.SRCSys = Attribute(src, "SysName");
+            cable.SRCLoc = Attribute(src, "Location");
+            cable.SRCPin = Value(srcPort, CreateBlock.PortTag);
+            cable.DestSys = Attribute(dest, "SysName");
+            cable.DestLoc = Attribute(dest, "Location");
+            cable.DestPin = Value(destPort, CreateBlock.PortTag);
+            cable.SignalType = Value(srcPort, CreateBlock.PortTypeTag) ?? Value(destPort, CreateBlock.PortTypeTag);
+            return cable;
+        }
+
+        /// <summary>
+        /// Keeps the number (shown on its tooltip and labels), cable type and pairs (each left as it is
+        /// when null) and the key of its Cables row on the drawn cable.
+        /// </summary>
+        private void SetCableData(vdPolyline drawn, string number, string cableType, string pairs, string key)
+        {
+            XDataFunctions.Set(drawn, XDataFunctions.CableNumber, number);
+            if (cableType != null) XDataFunctions.Set(drawn, XDataFunctions.CableType, cableType);
+            if (pairs != null) XDataFunctions.Set(drawn, XDataFunctions.NoOfPairs, pairs);
+            XDataFunctions.SetWCDB_REF_1(drawn, key);
+            drawn.ToolTip = number;
+            string assoc = XDataFunctions.GetWCASSOC(drawn);
+            foreach (vdText label in Drawing.Model.Entities.OfType<vdText>().Where(t => assoc != null && XDataFunctions.GetWCASSOC(t) == assoc))
+                label.TextString = number;
         }
 
         /// <summary>The document of the drawing this window shows.</summary>
@@ -315,7 +415,7 @@ namespace AldaVio
         }
         private void bbAssignCable_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new frmAssignCableNos(application).ShowDialog(this);
+            AssignCableNumber(Selected());
         }
         private void bbAssignSysName_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -422,7 +522,7 @@ namespace AldaVio
         private void bbiAddVert_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiAssignCable_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new frmAssignCableNos(application).ShowDialog(this);
+            AssignCableNumber(Selected());
         }
         private void bbiAssignSysName_ItemClick(object sender, ItemClickEventArgs e)
         {

@@ -29,8 +29,9 @@ namespace AldaVio
         /// Draws one cable from each output port of the first block picked in the drawing to the
         /// input port of the same order of the second block: out along OutputPanel.H_Extension, across,
         /// and into the input, labelled with DrawText and, when AuxTextVisible, with AuxTextFormat
-        /// (%INPUT_NAME% is the input's name) at the input. Preview draws copies of the two blocks
-        /// and the cables in the preview view instead. Returns the cables drawn.
+        /// (%INPUT_NAME% is the input's name) at the input. Each cable is tagged as one, without a
+        /// number, its label as its tag. Preview draws copies of the two blocks and the cables in the
+        /// preview view instead. Returns the cables drawn.
         /// </summary>
         public List<vdPolyline> DrawCables(bool preview)
         {
@@ -49,14 +50,26 @@ namespace AldaVio
             {
                 gPoint a = outs[i].Value, b = ins[i].Value;
                 vdPolyline cable = new vdPolyline(target, new gPoints { a, new gPoint(a.x + ext, a.y), new gPoint(b.x - ext, b.y), b });
+                Tag(cable, "Cable");
+                XDataFunctions.Set(cable, XDataFunctions.CableNumber, "0");
+                XDataFunctions.Set(cable, XDataFunctions.CableType, "");
+                XDataFunctions.Set(cable, XDataFunctions.NoOfPairs, "1");
                 target.Model.Entities.AddItem(cable);
                 cables.Add(cable);
-                if (!string.IsNullOrEmpty(Info.DrawText)) target.Model.Entities.AddItem(new vdText(target, Info.DrawText, new gPoint((a.x + b.x) / 2, (a.y + b.y) / 2), height));
+                if (!string.IsNullOrEmpty(Info.DrawText)) target.Model.Entities.AddItem(Tag(new vdText(target, Info.DrawText, new gPoint((a.x + b.x) / 2, (a.y + b.y) / 2), height), "CableTag", XDataFunctions.GetWCASSOC(cable)));
                 if (Info.AuxTextVisible && !string.IsNullOrEmpty(Info.AuxTextFormat)) target.Model.Entities.AddItem(new vdText(target, Info.AuxTextFormat.Replace("%INPUT_NAME%", ins[i].Key), new gPoint(b.x - ext, b.y + height / 2), height));
             }
             if (preview) target.CommandAction.Zoom("E", null, null);
             target.Redraw(true);
             return cables;
+        }
+
+        // Tags a drawn cable (a new association) or its label (the cable's association) for the drawing's cable tools.
+        private static vdFigure Tag(vdFigure f, string entityType, string assoc = null)
+        {
+            XDataFunctions.SetWCEntity_Type(f, entityType);
+            XDataFunctions.SetWCASSOC(f, assoc ?? Guid.NewGuid().ToString());
+            return f;
         }
 
         // The ports of an equipment block (CreateBlock's port lines) by name, with the world point of

@@ -118,7 +118,7 @@ namespace AldaVio.Tests.Draw
             ws.NewProject(Path.Combine(dir, "project"));
             bool shown = false;
             ModalAnswer.When<frmAssignCableNos>(f => { shown = true; f.Close(); });
-            Click("bbAssignCable");
+            Click("bbAddMultiCoreCable");
             Assert.True(shown);
             Click("bbEquipmentLibrary");
             Assert.Single(main.MdiChildren.OfType<frmEquipmentLibrary>());

@@ -73,6 +73,53 @@ namespace AldaVio.Tests.Draw
 
         static string[] Ports(vdInsert block) { return block.Block.Entities.Select(f => f.XProperties.FindName(CreateBlock.PortTag)).Where(p => p != null).Select(p => (string)p.PropValue).ToArray(); }
 
+        // Picks the two blocks and draws the cables between them with Draw Cable's settings as given.
+        vdPolyline[] DrawCables(string from, string to, Action<DrawCableInfo> settings = null)
+        {
+            int before = frm.Drawing.Model.Entities.Count;
+            frm.GetGripSelection(false).AddRange(new vdFigure[] { Block(from), Block(to) });
+            ModalAnswer.When<Form>(f =>
+            {
+                ucDrawCables uc = f.Controls.OfType<ucDrawCables>().Single();
+                if (settings != null) settings(uc.Info);
+                uc.Controls.Find("simpleButton1", true).OfType<Button>().Single().PerformClick();
+                f.Close();
+            });
+            Click("bbDrawCable");
+            frm.GetGripSelection(false).RemoveAll();
+            return frm.Drawing.Model.Entities.Skip(before).OfType<vdPolyline>().ToArray();
+        }
+
+        // Runs the item on the figures as the picked ones, answering the cable-number dialog.
+        void ClickOn(string item, vdFigure[] picked, Action<frmAssignCableNos> answer = null)
+        {
+            frm.GetGripSelection(false).AddRange(picked);
+            if (answer != null) ModalAnswer.When(answer);
+            Click(item);
+            frm.GetGripSelection(false).RemoveAll();
+        }
+
+        CablesCollection Rows()
+        {
+            CablesCollection rows = new CablesCollection(ws.CurrentProjectConnection);
+            rows.LoadAll();
+            return rows;
+        }
+
+        // Auto Block's blocks, with the project's cables then removed and the library's video prefix V.
+        void BuildBlocksWithoutCables()
+        {
+            AddSystemsAndCables();
+            Click("bbAutoBlock");
+            CablesCollection rows = Rows();
+            rows.MarkAllAsDeleted();
+            rows.Save();
+            GlobalDataAccess.SignalTypesCollection types = new GlobalDataAccess.SignalTypesCollection(ws.GlobalEquipmentConnection);
+            types.LoadAll();
+            types.FindBySignalTypeString(video).CableNoPrefix = "V";
+            types.Save();
+        }
+
         [Fact]
         public void ImportedSystemsAreBuiltIntoTheDrawing()
         {
@@ -97,6 +144,22 @@ namespace AldaVio.Tests.Draw
             Assert.Equal(new[] { "OUT1" }, Ports(Block("CAM01")));
             Assert.Equal(new[] { "IN1", "OUT1", "OUT2" }, Ports(Block("SWT01")));
             Assert.Equal(new[] { "IN1", "IN2" }, Ports(Block("MON01")));
+        }
+
+        [Fact]
+        public void AssignCableNumberGivesADrawnCableItsNumberAndCablesRow()
+        {
+            BuildBlocksWithoutCables();
+            vdPolyline drawn = DrawCables("CAM01", "SWT01").Single();
+            ClickOn("bbiAssignCable", new vdFigure[] { drawn }, f => Field<Button>(f, "butOK").PerformClick());
+            Cables row = Rows().Single();
+            Assert.Equal(new[] { "CAM01", "ROOM1", "OUT1", "SWT01", "ROOM1", "IN1", video, "V-001" }, new[] { row.SRCSys, row.SRCLoc, row.SRCPin, row.DestSys, row.DestLoc, row.DestPin, row.SignalType, row.CableNo });
+            Assert.Equal("V-001", XDataFunctions.Get(drawn, XDataFunctions.CableNumber));
+            Assert.Equal(row.CableGUID.ToString(), XDataFunctions.GetWCDB_REF_1(drawn));
+
+            frmAssignCableNos.FormModes mode = frmAssignCableNos.FormModes.New;
+            ClickOn("bbAssignCable", new vdFigure[] { drawn }, f => { mode = Field<frmAssignCableNos.FormModes>(f, "formMode"); f.Close(); });
+            Assert.Equal(frmAssignCableNos.FormModes.Edit, mode);
         }
     }
 }
