@@ -43,7 +43,8 @@ namespace DevExpress.XtraLayout
     public class BaseLayoutItem : Component, ISupportInitialize
     {
         public string Name { get; set; }
-        public string Text { get; set; } = "";
+        public string Text { get { return text; } set { text = value; Owner?.PerformLayout(); } }
+        string text = "";
         public string CustomizationFormText { get; set; }
         public Point Location { get; set; }
         public Size Size { get; set; }

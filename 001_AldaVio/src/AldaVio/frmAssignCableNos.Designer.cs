@@ -1,7 +1,8 @@
 namespace AldaVio
 {
     // The cable-number dialog's designer part: the controls and binding sources that
-    // frmAssignCableNos.cs and .2.cs use, laid out in one layout control, with their handlers wired.
+    // frmAssignCableNos.cs and .2.cs use, laid out in one layout control, the editors bound to the
+    // cable, with their handlers wired.
     public partial class frmAssignCableNos
     {
         private System.ComponentModel.IContainer components = null;
@@ -10,6 +11,9 @@ namespace AldaVio
         private DevExpress.XtraEditors.LookUpEdit CableNoLookUpEdit;
         private DevExpress.XtraEditors.LookUpEdit CableTypeManuLookUpEdit;
         private DevExpress.XtraEditors.LookUpEdit NamedPathLookUpEdit;
+        private DevExpress.XtraEditors.LookUpEdit SignalTypeLookUpEdit;
+        private DevExpress.XtraEditors.LookUpEdit CableTypeLookUpEdit;
+        private DevExpress.XtraEditors.LookUpEdit CktNoLookUpEdit;
         private DevExpress.XtraEditors.SimpleButton butAddMultiCore;
         private DevExpress.XtraEditors.SimpleButton butOK;
         private DevExpress.XtraEditors.SimpleButton butCancel;
@@ -19,6 +23,9 @@ namespace AldaVio
         private DevExpress.XtraLayout.LayoutControlItem ItemForCableNo;
         private DevExpress.XtraLayout.LayoutControlItem ItemForCableTypeManu;
         private DevExpress.XtraLayout.LayoutControlItem ItemForNamedPath;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForSignalType;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForCableType;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForCktNo;
         private DevExpress.XtraLayout.LayoutControlItem ItemForAddMultiCore;
         private DevExpress.XtraLayout.LayoutControlItem ItemForConnection;
         private DevExpress.XtraLayout.SimpleLabelItem simpleLabelItem1;
@@ -38,6 +45,9 @@ namespace AldaVio
             this.CableNoLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
             this.CableTypeManuLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
             this.NamedPathLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
+            this.SignalTypeLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
+            this.CableTypeLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
+            this.CktNoLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
             this.butAddMultiCore = new DevExpress.XtraEditors.SimpleButton();
             this.butOK = new DevExpress.XtraEditors.SimpleButton();
             this.butCancel = new DevExpress.XtraEditors.SimpleButton();
@@ -47,6 +57,9 @@ namespace AldaVio
             this.ItemForCableNo = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForCableTypeManu = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForNamedPath = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ItemForSignalType = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ItemForCableType = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ItemForCktNo = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForAddMultiCore = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForConnection = new DevExpress.XtraLayout.LayoutControlItem();
             this.simpleLabelItem1 = new DevExpress.XtraLayout.SimpleLabelItem();
@@ -62,7 +75,10 @@ namespace AldaVio
             // layoutControl1
             // 
             this.layoutControl1.Controls.Add(this.CableNoLookUpEdit);
+            this.layoutControl1.Controls.Add(this.SignalTypeLookUpEdit);
             this.layoutControl1.Controls.Add(this.CableTypeManuLookUpEdit);
+            this.layoutControl1.Controls.Add(this.CableTypeLookUpEdit);
+            this.layoutControl1.Controls.Add(this.CktNoLookUpEdit);
             this.layoutControl1.Controls.Add(this.NamedPathLookUpEdit);
             this.layoutControl1.Controls.Add(this.butAddMultiCore);
             this.layoutControl1.Controls.Add(this.pbConnection);
@@ -74,6 +90,7 @@ namespace AldaVio
             // 
             // CableNoLookUpEdit
             // 
+            this.CableNoLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cablesBindingSource, "CableNo", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.CableNoLookUpEdit.Name = "CableNoLookUpEdit";
             this.CableNoLookUpEdit.Properties.DisplayMember = "CableNo";
             this.CableNoLookUpEdit.Properties.ValueMember = "CableNo";
@@ -81,10 +98,37 @@ namespace AldaVio
             // 
             // CableTypeManuLookUpEdit
             // 
+            this.CableTypeManuLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cablesBindingSource, "CableTypeManu", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.CableTypeManuLookUpEdit.Name = "CableTypeManuLookUpEdit";
             this.CableTypeManuLookUpEdit.Properties.DataSource = this.manufacturersCollectionBindingSource;
             this.CableTypeManuLookUpEdit.Properties.DisplayMember = "ManufacturerName";
             this.CableTypeManuLookUpEdit.Properties.ValueMember = "ManufacturerName";
+            this.CableTypeManuLookUpEdit.EditValueChanged += new System.EventHandler(this.CableTypeManuLookUpEdit_EditValueChanged);
+            // 
+            // SignalTypeLookUpEdit
+            // 
+            this.SignalTypeLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cablesBindingSource, "SignalType", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.SignalTypeLookUpEdit.Name = "SignalTypeLookUpEdit";
+            this.SignalTypeLookUpEdit.Properties.DataSource = this.signalTypesCollectionBindingSource;
+            this.SignalTypeLookUpEdit.Properties.DisplayMember = "Type";
+            this.SignalTypeLookUpEdit.Properties.ValueMember = "Type";
+            this.SignalTypeLookUpEdit.EditValueChanged += new System.EventHandler(this.SignalTypeLookUpEdit_EditValueChanged);
+            // 
+            // CableTypeLookUpEdit
+            // 
+            this.CableTypeLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cablesBindingSource, "CableType", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.CableTypeLookUpEdit.Name = "CableTypeLookUpEdit";
+            this.CableTypeLookUpEdit.Properties.DataSource = this.cableTypesCollectionBindingSource;
+            this.CableTypeLookUpEdit.Properties.DisplayMember = "CableType";
+            this.CableTypeLookUpEdit.Properties.ValueMember = "CableType";
+            // 
+            // CktNoLookUpEdit
+            // 
+            this.CktNoLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cablesBindingSource, "CktNo", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.CktNoLookUpEdit.Name = "CktNoLookUpEdit";
+            this.CktNoLookUpEdit.Properties.DataSource = this.circuitsCollectionBindingSource;
+            this.CktNoLookUpEdit.Properties.DisplayMember = "CircuitName";
+            this.CktNoLookUpEdit.Properties.ValueMember = "CircuitName";
             // 
             // NamedPathLookUpEdit
             // 
@@ -116,7 +160,10 @@ namespace AldaVio
             this.layoutControlGroup1.GroupBordersVisible = false;
             this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.ItemForCableNo,
+            this.ItemForSignalType,
             this.ItemForCableTypeManu,
+            this.ItemForCableType,
+            this.ItemForCktNo,
             this.ItemForNamedPath,
             this.ItemForAddMultiCore,
             this.ItemForConnection,
@@ -131,6 +178,15 @@ namespace AldaVio
             this.ItemForCableTypeManu.Control = this.CableTypeManuLookUpEdit;
             this.ItemForCableTypeManu.Name = "ItemForCableTypeManu";
             this.ItemForCableTypeManu.Text = "Cable Manufacturer:";
+            this.ItemForSignalType.Control = this.SignalTypeLookUpEdit;
+            this.ItemForSignalType.Name = "ItemForSignalType";
+            this.ItemForSignalType.Text = "Signal Type:";
+            this.ItemForCableType.Control = this.CableTypeLookUpEdit;
+            this.ItemForCableType.Name = "ItemForCableType";
+            this.ItemForCableType.Text = "Cable Type:";
+            this.ItemForCktNo.Control = this.CktNoLookUpEdit;
+            this.ItemForCktNo.Name = "ItemForCktNo";
+            this.ItemForCktNo.Text = "Circuit:";
             this.ItemForNamedPath.Control = this.NamedPathLookUpEdit;
             this.ItemForNamedPath.Name = "ItemForNamedPath";
             this.ItemForNamedPath.Text = "Named Path:";
@@ -151,7 +207,7 @@ namespace AldaVio
             // 
             // frmAssignCableNos
             // 
-            this.ClientSize = new System.Drawing.Size(420, 260);
+            this.ClientSize = new System.Drawing.Size(420, 330);
             this.Controls.Add(this.layoutControl1);
             this.Name = "frmAssignCableNos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;

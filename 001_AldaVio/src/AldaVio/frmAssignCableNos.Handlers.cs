@@ -8,8 +8,8 @@ using AldaVio.ProjectFile.DAL;
 namespace AldaVio
 {
     // The written part of the cable-number dialog: its constructors and the state and helpers that
-    // frmAssignCableNos.cs and .2.cs read, and its OK button, which gives the cable the chosen
-    // number and saves it.
+    // frmAssignCableNos.cs and .2.cs read, the editors' handlers, and its OK button, which gives the
+    // cable the chosen number and saves it.
     public partial class frmAssignCableNos
     {
         private Workspace application;
@@ -28,6 +28,7 @@ namespace AldaVio
         private int listOfErrorCablesSelectedIndex;
         private string defaultCableManu;
         private string defaultCableType;
+        private string openedNumber;
 
         /// <summary>Numbers a new cable of the current project.</summary>
         public frmAssignCableNos(Workspace ws) : this(ws, null, FormModes.New)
@@ -57,17 +58,22 @@ namespace AldaVio
                 cableToWorkWith.CableNo = mode == FormModes.New && cabFormatCol.Count > 0
                     ? helper.BuildCableNoString(cableToWorkWith, cabFormatCol[0], null, leadingZeros, startingNumber, stCol.FirstOrDefault())
                     : string.Empty;
+            openedNumber = cableToWorkWith.CableNo;
             InitializeComponent();
+            // An empty editor (DBNull under Mono) stores null in the cable.
+            foreach (System.Windows.Forms.Control editor in layoutControl1.Controls)
+                foreach (System.Windows.Forms.Binding binding in editor.DataBindings)
+                    binding.Parse += (s, e) => { if (e.Value == DBNull.Value) e.Value = null; };
             cablesBindingSource.DataSource = cableToWorkWith;
         }
 
         /// <summary>The cable being numbered.</summary>
         public Cables CableToWorkWith { get { return cableToWorkWith; } }
 
-        /// <summary>OK takes a free number, or the cable's own number.</summary>
+        /// <summary>OK takes a free number, or the number the cable had when the dialog opened.</summary>
         private void EnableControls(string cableNo)
         {
-            bool usable = !string.IsNullOrEmpty(cableNo) && (currentStatus == AvailableStatus.New || cableNo == cableToWorkWith.CableNo);
+            bool usable = !string.IsNullOrEmpty(cableNo) && (currentStatus == AvailableStatus.New || cableNo == openedNumber);
             butOK.Enabled = usable;
             simpleLabelItem1.Text = usable ? cableNo : string.Format(Translation.xlate.TR("{0} is in use"), cableNo);
         }
@@ -88,11 +94,35 @@ namespace AldaVio
             cableToWorkWith.NamedPath = NamedPathLookUpEdit.Text;
         }
 
+        // The proposed number follows the prefix of the chosen signal type.
+        private void SignalTypeLookUpEdit_EditValueChanged(object sender, EventArgs e)
+        {
+            if (NewNumber == null || cabFormatCol.Count == 0) return;
+            SignalTypesCollection types = signalTypesCollectionBindingSource.DataSource as SignalTypesCollection;
+            bool chosen = CableNoLookUpEdit.Text == NewNumber;
+            avails.RemoveAll(a => a.CableNo == NewNumber && a.Status == AvailableStatus.New);
+            NewNumber = helper.BuildCableNoString(cableToWorkWith, cabFormatCol[0], null, leadingZeros, startingNumber, types == null ? null : types.FindBySignalTypeString(SignalTypeLookUpEdit.EditValue as string));
+            avails.Add(new CableNoInfo(NewNumber, null, null, null, null, AvailableStatus.New));
+            cableNoInfoBindingSource.ResetBindings(false);
+            if (chosen) CableNoLookUpEdit.EditValue = NewNumber;
+        }
+
+        private void CableTypeManuLookUpEdit_EditValueChanged(object sender, EventArgs e)
+        {
+            RebindCts();
+        }
+
         private void butOK_Click(object sender, EventArgs e)
         {
+            // Like the lookup's list, OK takes only a number the list offers.
             string cableNo = CableNoLookUpEdit.Text;
             CableNoInfo info = avails.FirstOrDefault(a => a.CableNo == cableNo);
-            currentStatus = info == null ? AvailableStatus.New : info.Status;
+            if (info == null)
+            {
+                simpleLabelItem1.Text = string.Format(Translation.xlate.TR("{0} is not one of the numbers offered"), cableNo);
+                return;
+            }
+            currentStatus = info.Status;
             EnableControls(cableNo);
             if (!butOK.Enabled) return;
             cableToWorkWith.CableNo = cableNo;
