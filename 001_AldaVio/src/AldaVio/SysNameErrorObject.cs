@@ -5,5 +5,8 @@ namespace AldaVio
     /// </summary>
     public class SysNameErrorObject
     {
+        public string Name { get; set; }
+        public string Location { get; set; }
+        public string Error { get; set; }
     }
 }

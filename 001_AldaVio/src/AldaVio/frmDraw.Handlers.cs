@@ -382,6 +382,120 @@ namespace AldaVio
             utilities.BuildProjectSystemsInDrawing(ProjectSystems(), Drawing, 6, 5, portsFromCables, null, null, application.DataAccess.GlobalSignalTypesCollection, true);
         }
 
+        /// <summary>Sets the selected drawn cables' numbers to "0" and drops the link to their Cables rows.</summary>
+        private void DeAssignCableNumbers()
+        {
+            vdSelection sel = Selected();
+            if (sel == null) return;
+            foreach (vdPolyline drawn in DrawnCables(sel)) SetCableData(drawn, "0", null, null, "");
+            Drawing.Redraw(true);
+        }
+
+        /// <summary>
+        /// Resets the drawing's cables (all of them, or those whose Cables row the project lacks) to
+        /// number "0", a blank cable type and one pair, without a row; says how many.
+        /// </summary>
+        private void ResetCables(bool onlyNotInProject)
+        {
+            if (onlyNotInProject && !Commands.IsActiveProject(application, true)) return;
+            CablesCollection rows = new CablesCollection(application.CurrentProjectConnection);
+            if (onlyNotInProject) rows.LoadAll();
+            int reset = 0;
+            foreach (vdPolyline drawn in DrawnCables(Drawing.Model.Entities))
+            {
+                if (onlyNotInProject && rows.Any(r => r.CableGUID.ToString() == XDataFunctions.GetWCDB_REF_1(drawn))) continue;
+                SetCableData(drawn, "0", "", "1", "");
+                reset++;
+            }
+            Drawing.Redraw(true);
+            Say(string.Format(xlate.TR("frmDraw|{0} cables reset."), reset));
+        }
+
+        /// <summary>The blocks that carry a system name (not empty, nor the tag itself, which a block without one shows).</summary>
+        private List<vdInsert> SystemBlocks()
+        {
+            return Drawing.Model.Entities.OfType<vdInsert>().Where(b => !b.Deleted && !string.IsNullOrEmpty(Attribute(b, "SysName")) && Attribute(b, "SysName") != "SysName").ToList();
+        }
+
+        /// <summary>
+        /// Adds the system of each block (SysName, Location, Manufacturer, EquipmentName) that the
+        /// project lacks to the project's systems, and links the block to it.
+        /// </summary>
+        private void SlurpSysNames()
+        {
+            if (!Commands.IsActiveProject(application, true)) return;
+            SystemsCollection systems = ProjectSystems();
+            int added = 0;
+            foreach (vdInsert block in SystemBlocks())
+            {
+                string name = Attribute(block, "SysName"), location = Attribute(block, "Location") ?? "";
+                if (systems.Any(s => s.Sysname == name && (s.Location ?? "") == location)) continue;
+                Systems sys = systems.AddNew();
+                sys.SysNameGUID = Guid.NewGuid();
+                sys.Sysname = name;
+                sys.Location = location;
+                sys.Manufacturer = Attribute(block, "Manufacturer");
+                sys.EquipmentName = Attribute(block, "EquipmentName");
+                XDataFunctions.SetWCDB_REF_2(block, sys.SysNameGUID.ToString());
+                added++;
+            }
+            systems.Save();
+            Say(string.Format(xlate.TR("frmDraw|{0} systems added to the project."), added));
+        }
+
+        /// <summary>
+        /// Lists the blocks' system names that don't match the project's system-name format, and
+        /// picks their blocks.
+        /// </summary>
+        private void SyntaxCheck()
+        {
+            if (!Commands.IsActiveProject(application, true)) return;
+            SysNameFormatMasterCollection formats = new SysNameFormatMasterCollection(application.CurrentProjectConnection);
+            formats.Query.Where(formats.Query.SelectedFormat == true);
+            if (!formats.Query.Load()) return;
+            SysNameFormatDetailCollection details = formats[0].SysNameFormatDetailCollectionByFKSysNameFormatDetail;
+            details.Filter = details.AsQueryable().OrderBy(t => t.Order);
+            string mask = new SysNameHelper(application).EnsureRegex(formats[0], details);
+            SysNameErrorObjects errors = new SysNameErrorObjects();
+            vdSelection grips = GetGripSelection(false);
+            grips.RemoveAll();
+            foreach (vdInsert block in SystemBlocks().Where(b => !System.Text.RegularExpressions.Regex.IsMatch(Attribute(b, "SysName"), "^" + mask + "$")))
+            {
+                errors.Add(new SysNameErrorObject { Name = Attribute(block, "SysName"), Location = Attribute(block, "Location"), Error = string.Format(xlate.TR("frmDraw|Does not match the system-name format {0}"), mask) });
+                grips.Add(block);
+            }
+            Drawing.Redraw(true);
+            if (errors.Count == 0) Say(xlate.TR("frmDraw|No system names with errors."));
+            else ShowTable(bbiDrawingSysNameErrorCheck.Caption, errors);
+        }
+
+        /// <summary>SimpleCAD's off command: offsets the picked curve by the distance given, to the side of the last point.</summary>
+        private void Offset()
+        {
+            gPoint at;
+            vdFigure picked;
+            Drawing.Prompt(xlate.TR("frmDraw|Select curve to offset"));
+            Drawing.ActionUtility.getUserEntity(out picked, out at);
+            Drawing.Prompt(null);
+            vdCurve curve = picked as vdCurve;
+            if (curve == null) return;
+            Drawing.Prompt(xlate.TR("frmDraw|Select Distance:"));
+            object distance = Drawing.ActionUtility.getUserDist(at);
+            Drawing.Prompt(null);
+            if (!(distance is double)) return;
+            double offset = (double)distance * curve.TestOffsetSide(Drawing.LastPoint);
+            Drawing.UndoHistory.StoreUndoGroup(true, "OFFSET");
+            foreach (gPoints points in (VectorDraw.Generics.vdArray<gPoints>)VectorDraw.Geometry.Offset.OffsetLines.test("all_offset_lines", new object[] { curve.GetSamplePoints(0, 0.0), offset }))
+            {
+                if (points.Count < 2) continue;
+                vdPolyline poly = new vdPolyline(Drawing, new Vertexes(points));
+                poly.Transformby(curve.ECSMatrix);
+                Drawing.Model.Entities.AddItem(poly);
+            }
+            Drawing.UndoHistory.StoreUndoGroup(false, "OFFSET");
+            Drawing.Redraw(true);
+        }
+
         private void barButtonItem15_ItemClick(object sender, ItemClickEventArgs e)
         {
             Run("saveas");
@@ -434,7 +548,10 @@ namespace AldaVio
         {
             foreach (vdFigure f in GetGripSelection(true)) { Drawing.ActiveLayOut.Entities.Remove(f); Drawing.ActiveLayOut.Entities.Add(f); } Drawing.Redraw(true);
         }
-        private void bbCheckDrawingCablesAgainstDatabase_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbCheckDrawingCablesAgainstDatabase_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ResetCables(true);
+        }
         private void bbCheckDrawingSystemsAgainstDatabase_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbCircle_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -466,7 +583,10 @@ namespace AldaVio
         }
         private void bbCorner_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbCreateRack_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbDeAssignCableNumber_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbDeAssignCableNumber_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            DeAssignCableNumbers();
+        }
         private void bbDeAssignSysName_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbDimAllign_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -533,7 +653,10 @@ namespace AldaVio
         {
             gPoint p = AskPoint(xlate.TR("frmDraw|Point:")); if (p != null) Say("X = " + Drawing.lunits.FormatLength(p.x) + "  Y = " + Drawing.lunits.FormatLength(p.y));
         }
-        private void bbiDeAssignCableNumber_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbiDeAssignCableNumber_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            DeAssignCableNumbers();
+        }
         private void bbiDeAssignSysName_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiDetachDest_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiDetachSource_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -546,7 +669,10 @@ namespace AldaVio
         private void bbiDrawDetachedCableArc_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiDrawDetachedCAbleOrtho_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiDrawingErrorCheck_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbiDrawingSysNameErrorCheck_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbiDrawingSysNameErrorCheck_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            SyntaxCheck();
+        }
         private void bbiDrawPreWireCables_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiEbipIgnore_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiEditBlockInPlace_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -586,7 +712,10 @@ namespace AldaVio
         private void bbiResetSelectedSystems_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiReverse_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiSlurpCables_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbiSlurpSysNames_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbiSlurpSysNames_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            SlurpSysNames();
+        }
         private void bbiTidyCable_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiUnFilletCable_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiUnSelect_ItemClick(object sender, ItemClickEventArgs e)
@@ -620,7 +749,10 @@ namespace AldaVio
             application.NewDrawing();
         }
         private void bbNewVP_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbOffset_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbOffset_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Offset();
+        }
         private void bbOpenDrawing_ItemClick(object sender, ItemClickEventArgs e)
         {
             string file = Drawing.GetOpenFileNameDlg(0, "", 0) as string; if (file == null) return; try { application.OpenDrawing(file); } catch (Exception ex) { XtraMessageBox.Show(ex.Message); }
@@ -674,7 +806,10 @@ namespace AldaVio
         {
             if (lastCommand != null) Run(lastCommand);
         }
-        private void bbResetCables_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbResetCables_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ResetCables(false);
+        }
         private void bbResetSysNames_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbRevisionCloud_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbRotate_ItemClick(object sender, ItemClickEventArgs e)

@@ -161,5 +161,66 @@ namespace AldaVio.Tests.Draw
             ClickOn("bbAssignCable", new vdFigure[] { drawn }, f => { mode = Field<frmAssignCableNos.FormModes>(f, "formMode"); f.Close(); });
             Assert.Equal(frmAssignCableNos.FormModes.Edit, mode);
         }
+
+        [Fact]
+        public void CableToolsDeAssignCheckAndResetTheDrawnCables()
+        {
+            BuildBlocksWithoutCables();
+            vdPolyline[] drawn = DrawCables("SWT01", "MON01");
+            foreach (vdPolyline cable in drawn) ClickOn("bbiAssignCable", new vdFigure[] { cable }, f => Field<Button>(f, "butOK").PerformClick());
+            ClickOn("bbiDeAssignCableNumber", new vdFigure[] { drawn[1] });
+            Assert.Equal(new[] { "0", "" }, new[] { XDataFunctions.Get(drawn[1], XDataFunctions.CableNumber), XDataFunctions.GetWCDB_REF_1(drawn[1]) });
+            Assert.Equal("V-001", XDataFunctions.Get(drawn[0], XDataFunctions.CableNumber));
+
+            XDataFunctions.Set(drawn[0], XDataFunctions.CableType, "CAT6");
+            XDataFunctions.Set(drawn[0], XDataFunctions.NoOfPairs, "4");
+            CablesCollection rows = Rows();
+            rows.Single(r => r.CableNo == "V-001").MarkAsDeleted();
+            rows.Save();
+            ClickOn("bbiAssignCable", new vdFigure[] { drawn[1] }, f => Field<Button>(f, "butOK").PerformClick());
+            Click("bbCheckDrawingCablesAgainstDatabase");
+            Assert.Equal(new[] { "0", "", "1", "" }, new[] { XDataFunctions.CableNumber, XDataFunctions.CableType, XDataFunctions.NoOfPairs, "WCDB_REF_1" }.Select(p => XDataFunctions.Get(drawn[0], p)).ToArray());
+            Assert.NotEqual("0", XDataFunctions.Get(drawn[1], XDataFunctions.CableNumber));
+
+            Click("bbResetCables");
+            Assert.All(drawn, c => Assert.Equal("0", XDataFunctions.Get(c, XDataFunctions.CableNumber)));
+        }
+
+        [Fact]
+        public void SlurpSysNamesAddsTheBlocksSystemsAndSyntaxCheckListsTheBadNames()
+        {
+            AddSystemsAndCables();
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection, ws.Settings.ProjectSettings.LocationDelimeter);
+            Systems bad = systems.AddNew();
+            bad.SysNameGUID = Guid.NewGuid();
+            bad.Sysname = "bad-1";
+            systems.Save();
+            Click("bbAutoBlock");
+            systems.LoadAll();
+            systems.Single(s => s.Sysname == "MON01").MarkAsDeleted();
+            systems.Save();
+
+            Click("bbiSlurpSysNames");
+            systems.LoadAll();
+            Systems mon = systems.Single(s => s.Sysname == "MON01");
+            Assert.Equal("ROOM1", mon.Location);
+            Assert.Equal(mon.SysNameGUID.ToString(), XDataFunctions.GetWCDB_REF_2(Block("MON01")));
+            Assert.Equal(4, systems.Count);
+
+            string[] listed = null;
+            ModalAnswer.When<Form>(f => { listed = f.Controls.OfType<ListBox>().Single().Items.Cast<SysNameErrorObject>().Select(o => o.Name).ToArray(); f.Close(); });
+            Click("bbiDrawingSysNameErrorCheck");
+            Assert.Equal(new[] { "bad-1" }, listed);
+        }
+
+        [Fact]
+        public void OffsetCopiesTheCurveAtTheDistanceToThePickedSide()
+        {
+            frm.Drawing.Model.Entities.AddItem(new vdLine(frm.Drawing, new VectorDraw.Geometry.gPoint(0, 0), new VectorDraw.Geometry.gPoint(10, 0)));
+            frm.Drawing.ActionUtility.Post("5,0");
+            frm.Drawing.ActionUtility.Post("5,2");
+            Click("bbOffset");
+            Assert.All(frm.Drawing.Model.Entities.OfType<vdPolyline>().Single().VertexList, v => Assert.Equal(2, v.y, 6));
+        }
     }
 }
