@@ -16,6 +16,7 @@ namespace AldaVio
         public ucDrawCables()
         {
             InitializeComponent();
+            cboAuxTextLocation.Properties.Items.AddRange(new object[] { "Start", "Middle", "End" });
             bindingSource1.DataSource = Info = new DrawCableInfo();
         }
 
@@ -27,17 +28,28 @@ namespace AldaVio
 
         /// <summary>
         /// Draws one cable from each output port of the first block picked in the drawing to the
-        /// input port of the same order of the second block: out along OutputPanel.H_Extension, across,
-        /// and into the input, labelled with DrawText and, when AuxTextVisible, with AuxTextFormat
-        /// (%INPUT_NAME% is the input's name) at the input. Each cable is tagged as one, without a
-        /// number, its label as its tag. Preview draws copies of the two blocks and the cables in the
-        /// preview view instead. Returns the cables drawn.
+        /// input port of the same order of the second block. Cable i runs out of the output to a bend
+        /// OutputPanel.H_Extension + X_FeedOffset + i * SrcOutput.VSpacing (the source panel's spacing
+        /// between cables) to the right and OutputPanel.Y_FeedOffset up, across to a bend
+        /// H_Extension + i * BusinessDestinationSpacing (the destination panel's) left of the input
+        /// and InputPanel.Y_FeedOffset up, and into the input. It is labelled with DrawText in the
+        /// middle, moved by AlignRightXoffset and AlignRightYoffset percent of the text height
+        /// (negative: left, up), and, when AuxTextVisible, with AuxTextFormat (%INPUT_NAME% is the
+        /// input's name) at the bend AuxTextPosition names (Start, Middle, End; End when empty), its
+        /// height AuxTextHeightMulMode times the cable text's. Flip Text Direction turns the texts
+        /// over. Each cable is tagged as one, without a number, its label as its tag. Preview draws
+        /// copies of the two blocks and the cables in the preview view instead. With fewer than two
+        /// blocks picked it says so and draws nothing. Returns the cables drawn.
         /// </summary>
         public List<vdPolyline> DrawCables(bool preview)
         {
             List<vdPolyline> cables = new List<vdPolyline>();
             vdInsert[] blocks = Drawing.GetGripSelection().OfType<vdInsert>().Where(i => !i.Deleted).ToArray();
-            if (blocks.Length < 2) return cables;
+            if (blocks.Length < 2)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(Translation.xlate.TR("ucDrawCables|Pick the two equipment blocks to join in the drawing first."));
+                return cables;
+            }
             vdDocument target = preview ? VD0.ActiveDocument : Drawing;
             if (preview)
             {
@@ -46,18 +58,23 @@ namespace AldaVio
             }
             List<KeyValuePair<string, gPoint>> outs = Ports(blocks[0], false), ins = Ports(blocks[1], true);
             double ext = Info.OutputPanel.H_Extension, height = Math.Max(Info.MinimalCableTextHeight, 0.1);
+            double auxHeight = Info.AuxTextHeightMulMode > 0 ? height * Info.AuxTextHeightMulMode : height, rotation = ceFlipIt.Checked ? Math.PI : 0;
             for (int i = 0; i < Math.Min(outs.Count, ins.Count); i++)
             {
                 gPoint a = outs[i].Value, b = ins[i].Value;
-                vdPolyline cable = new vdPolyline(target, new gPoints { a, new gPoint(a.x + ext, a.y), new gPoint(b.x - ext, b.y), b });
+                gPoint start = new gPoint(a.x + ext + Info.OutputPanel.X_FeedOffset + i * Info.SrcOutput.VSpacing, a.y + Info.OutputPanel.Y_FeedOffset);
+                gPoint end = new gPoint(b.x - ext - i * Info.BusinessDestinationSpacing, b.y + Info.InputPanel.Y_FeedOffset);
+                gPoint middle = new gPoint((start.x + end.x) / 2, (start.y + end.y) / 2);
+                vdPolyline cable = new vdPolyline(target, new gPoints { a, start, end, b });
                 Tag(cable, "Cable");
                 XDataFunctions.Set(cable, XDataFunctions.CableNumber, "0");
                 XDataFunctions.Set(cable, XDataFunctions.CableType, "");
                 XDataFunctions.Set(cable, XDataFunctions.NoOfPairs, "1");
                 target.Model.Entities.AddItem(cable);
                 cables.Add(cable);
-                if (!string.IsNullOrEmpty(Info.DrawText)) target.Model.Entities.AddItem(Tag(new vdText(target, Info.DrawText, new gPoint((a.x + b.x) / 2, (a.y + b.y) / 2), height), "CableTag", XDataFunctions.GetWCASSOC(cable)));
-                if (Info.AuxTextVisible && !string.IsNullOrEmpty(Info.AuxTextFormat)) target.Model.Entities.AddItem(new vdText(target, Info.AuxTextFormat.Replace("%INPUT_NAME%", ins[i].Key), new gPoint(b.x - ext, b.y + height / 2), height));
+                if (!string.IsNullOrEmpty(Info.DrawText)) target.Model.Entities.AddItem(Tag(new vdText(target, Info.DrawText, new gPoint(middle.x + Info.AlignRightXoffset / 100 * height, middle.y - Info.AlignRightYoffset / 100 * height), height) { Rotation = rotation }, "CableTag", XDataFunctions.GetWCASSOC(cable)));
+                gPoint aux = Info.AuxTextPosition == "Start" ? start : Info.AuxTextPosition == "Middle" ? middle : end;
+                if (Info.AuxTextVisible && !string.IsNullOrEmpty(Info.AuxTextFormat)) target.Model.Entities.AddItem(new vdText(target, Info.AuxTextFormat.Replace("%INPUT_NAME%", ins[i].Key), new gPoint(aux.x, aux.y + auxHeight / 2), auxHeight) { Rotation = rotation });
             }
             if (preview) target.CommandAction.Zoom("E", null, null);
             target.Redraw(true);

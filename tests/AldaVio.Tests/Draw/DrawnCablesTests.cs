@@ -71,13 +71,15 @@ namespace AldaVio.Tests.Draw
 
         vdInsert Block(string sysName) { return Blocks().Single(b => b.Attributes.FindName("SysName").ValueString == sysName); }
 
+        static double[] R(params double[] values) { return values.Select(v => Math.Round(v, 6)).ToArray(); }
+
         static string[] Ports(vdInsert block) { return block.Block.Entities.Select(f => f.XProperties.FindName(CreateBlock.PortTag)).Where(p => p != null).Select(p => (string)p.PropValue).ToArray(); }
 
-        // Picks the two blocks and draws the cables between them with Draw Cable's settings as given.
-        vdPolyline[] DrawCables(string from, string to, Action<DrawCableInfo> settings = null)
+        // Picks the blocks and draws the cables between them with Draw Cable's settings as given.
+        vdPolyline[] DrawCables(Action<DrawCableInfo> settings, params string[] picked)
         {
             int before = frm.Drawing.Model.Entities.Count;
-            frm.GetGripSelection(false).AddRange(new vdFigure[] { Block(from), Block(to) });
+            frm.GetGripSelection(false).AddRange(picked.Select(Block));
             ModalAnswer.When<Form>(f =>
             {
                 ucDrawCables uc = f.Controls.OfType<ucDrawCables>().Single();
@@ -150,7 +152,7 @@ namespace AldaVio.Tests.Draw
         public void AssignCableNumberGivesADrawnCableItsNumberAndCablesRow()
         {
             BuildBlocksWithoutCables();
-            vdPolyline drawn = DrawCables("CAM01", "SWT01").Single();
+            vdPolyline drawn = DrawCables(null, "CAM01", "SWT01").Single();
             ClickOn("bbiAssignCable", new vdFigure[] { drawn }, f => Field<Button>(f, "butOK").PerformClick());
             Cables row = Rows().Single();
             Assert.Equal(new[] { "CAM01", "ROOM1", "OUT1", "SWT01", "ROOM1", "IN1", video, "V-001" }, new[] { row.SRCSys, row.SRCLoc, row.SRCPin, row.DestSys, row.DestLoc, row.DestPin, row.SignalType, row.CableNo });
@@ -166,7 +168,7 @@ namespace AldaVio.Tests.Draw
         public void CableToolsDeAssignCheckAndResetTheDrawnCables()
         {
             BuildBlocksWithoutCables();
-            vdPolyline[] drawn = DrawCables("SWT01", "MON01");
+            vdPolyline[] drawn = DrawCables(null, "SWT01", "MON01");
             foreach (vdPolyline cable in drawn) ClickOn("bbiAssignCable", new vdFigure[] { cable }, f => Field<Button>(f, "butOK").PerformClick());
             ClickOn("bbiDeAssignCableNumber", new vdFigure[] { drawn[1] });
             Assert.Equal(new[] { "0", "" }, new[] { XDataFunctions.Get(drawn[1], XDataFunctions.CableNumber), XDataFunctions.GetWCDB_REF_1(drawn[1]) });
@@ -221,6 +223,48 @@ namespace AldaVio.Tests.Draw
             frm.Drawing.ActionUtility.Post("5,2");
             Click("bbOffset");
             Assert.All(frm.Drawing.Model.Entities.OfType<vdPolyline>().Single().VertexList, v => Assert.Equal(2, v.y, 6));
+        }
+
+        [Fact]
+        public void DrawCableFollowsItsSpacingOffsetsAndTextSettingsAndSaysWhenABlockIsMissing()
+        {
+            AddSystemsAndCables();
+            Click("bbAutoBlock");
+            vdPolyline cable = DrawCables(info =>
+            {
+                info.OutputPanel.H_Extension = 1;
+                info.OutputPanel.X_FeedOffset = 0.5;
+                info.SrcOutput.VSpacing = 0.25;
+                info.BusinessDestinationSpacing = 0.1;
+                info.OutputPanel.Y_FeedOffset = 0.2;
+                info.InputPanel.Y_FeedOffset = -0.2;
+                info.DrawText = "C";
+                info.MinimalCableTextHeight = 0.2;
+                info.AlignRightXoffset = 50;
+                info.AlignRightYoffset = -100;
+                info.AuxTextVisible = true;
+                info.AuxTextFormat = "%INPUT_NAME%";
+                info.AuxTextPosition = "Start";
+                info.AuxTextHeightMulMode = 2;
+            }, "SWT01", "MON01")[1];
+            VectorDraw.Geometry.gPoint a = cable.VertexList[0], start = cable.VertexList[1], end = cable.VertexList[2], b = cable.VertexList[3];
+            Assert.Equal(R(a.x + 1.75, a.y + 0.2, b.x - 1.1, b.y - 0.2), R(start.x, start.y, end.x, end.y));
+            vdText label = frm.Drawing.Model.Entities.OfType<vdText>().Last(t => t.TextString == "C"), aux = frm.Drawing.Model.Entities.OfType<vdText>().Single(t => t.TextString == "IN2");
+            Assert.Equal(R((start.x + end.x) / 2 + 0.1, (start.y + end.y) / 2 + 0.2), R(label.InsertionPoint.x, label.InsertionPoint.y));
+            Assert.Equal(R(start.x, start.y + 0.2, 0.4), R(aux.InsertionPoint.x, aux.InsertionPoint.y, aux.Height));
+
+            int said = 0;
+            EventHandler answer = delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) { said++; box.Close(); } };
+            Application.Idle += answer;
+            try
+            {
+                Assert.Empty(DrawCables(null, "CAM01"));
+            }
+            finally
+            {
+                Application.Idle -= answer;
+            }
+            Assert.Equal(1, said);
         }
     }
 }
