@@ -398,12 +398,12 @@ namespace AldaVio
         private void ResetCables(bool onlyNotInProject)
         {
             if (onlyNotInProject && !Commands.IsActiveProject(application, true)) return;
-            CablesCollection rows = new CablesCollection(application.CurrentProjectConnection);
-            if (onlyNotInProject) rows.LoadAll();
+            CablesCollection rows = onlyNotInProject ? new CablesCollection(application.CurrentProjectConnection) : null;
+            if (rows != null) rows.LoadAll();
             int reset = 0;
             foreach (vdPolyline drawn in DrawnCables(Drawing.Model.Entities))
             {
-                if (onlyNotInProject && rows.Any(r => r.CableGUID.ToString() == XDataFunctions.GetWCDB_REF_1(drawn))) continue;
+                if (rows != null && rows.Any(r => r.CableGUID.ToString() == XDataFunctions.GetWCDB_REF_1(drawn))) continue;
                 SetCableData(drawn, "0", "", "1", "");
                 reset++;
             }
