@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -49,10 +50,109 @@ namespace AldaVio
             base.Dispose(disposing);
         }
 
-        // The two-argument overload that AssignCableNumber(vdSelection) hands the selection to; numbering
-        // the cables comes with the cable-number job.
+        /// <summary>
+        /// Numbers each drawn cable of the selection through the cable-number dialog, on the given
+        /// Cables row or else on the drawn cable's own (see CableRow); a drawn cable that has a number
+        /// opens the dialog in Edit mode. The number and the row's key are kept on the drawn cable.
+        /// </summary>
         public virtual void AssignCableNumber(VectorDraw.Professional.vdCollections.vdSelection sel, AldaVio.ProjectFile.DAL.Cables cableToWorkWith)
         {
+            if (sel == null || !Commands.IsActiveProject(application, true)) return;
+            foreach (vdPolyline drawn in DrawnCables(sel))
+            {
+                Cables cable = cableToWorkWith ?? CableRow(drawn);
+                if (cable == null)
+                {
+                    Say(xlate.TR("frmDraw|AssignCableNumber|The cable's ends are not on the ports of equipment blocks."));
+                    continue;
+                }
+                string number = XDataFunctions.Get(drawn, XDataFunctions.CableNumber);
+                using (frmAssignCableNos dlg = new frmAssignCableNos(application, cable, string.IsNullOrEmpty(number) || number == "0" ? frmAssignCableNos.FormModes.New : frmAssignCableNos.FormModes.Edit))
+                    if (dlg.ShowDialog(this) != DialogResult.OK) break;
+                SetCableData(drawn, cable.CableNo, cable.CableType, null, cable.CableGUID.ToString());
+            }
+            Drawing.Redraw(true);
+        }
+
+        /// <summary>The cables that Draw Cable drew among the figures (their entity type starts with "cable").</summary>
+        private static List<vdPolyline> DrawnCables(IEnumerable figures)
+        {
+            return figures.OfType<vdPolyline>().Where(f => !f.Deleted && (XDataFunctions.GetWCEntity_Type(f) ?? "").ToLower().StartsWith("cable")).ToList();
+        }
+
+        /// <summary>The equipment block with a port whose outer end is at the point, and that port, or null.</summary>
+        private vdInsert PortAt(gPoint p, out vdLine port)
+        {
+            foreach (vdInsert block in Drawing.Model.Entities.OfType<vdInsert>().Where(b => !b.Deleted))
+                foreach (vdLine line in block.Block.Entities.OfType<vdLine>().Where(l => l.XProperties.FindName(CreateBlock.PortTag) != null))
+                    if (block.InsertMatrix.Transform(line.StartPoint.x < 0 ? line.StartPoint : line.EndPoint).Distance3D(p) < 1e-6)
+                    {
+                        port = line;
+                        return block;
+                    }
+            port = null;
+            return null;
+        }
+
+        private static string Value(vdPrimary f, string tag)
+        {
+            vdXProperty p = f.XProperties.FindName(tag);
+            return p == null ? null : (string)p.PropValue;
+        }
+
+        private static string Attribute(vdInsert block, string tag)
+        {
+            vdAttrib att = block.Attributes.FindName(tag);
+            return att == null ? null : att.ValueString;
+        }
+
+        /// <summary>
+        /// The Cables row of a drawn cable: the one whose key it keeps, else the project's cable between
+        /// the same pins of the systems whose blocks are at its ends (source at its first point), else a
+        /// new row of those ends with the source port's signal type. Null when an end is on no port.
+        /// </summary>
+        private Cables CableRow(vdPolyline drawn)
+        {
+            CablesCollection cables = new CablesCollection(application.CurrentProjectConnection);
+            Guid key;
+            if (Guid.TryParse(XDataFunctions.GetWCDB_REF_1(drawn), out key))
+            {
+                cables.Query.Where(cables.Query.CableGUID == key);
+                if (cables.Query.Load()) return cables[0];
+            }
+            vdLine srcPort, destPort;
+            vdInsert src = PortAt(drawn.VertexList.First(), out srcPort), dest = PortAt(drawn.VertexList.Last(), out destPort);
+            if (src == null || dest == null) return null;
+            cables = new CablesCollection(application.CurrentProjectConnection);
+            cables.Query.Where(cables.Query.SRCSys == Attribute(src, "SysName") & cables.Query.SRCPin == Value(srcPort, CreateBlock.PortTag)
+                & cables.Query.DestSys == Attribute(dest, "SysName") & cables.Query.DestPin == Value(destPort, CreateBlock.PortTag));
+            if (cables.Query.Load()) return cables[0];
+            Cables cable = new CablesCollection(application.CurrentProjectConnection).AddNew();
+            cable.CableGUID = Guid.NewGuid();
+            cable.SRCSys = Attribute(src, "SysName");
+            cable.SRCLoc = Attribute(src, "Location");
+            cable.SRCPin = Value(srcPort, CreateBlock.PortTag);
+            cable.DestSys = Attribute(dest, "SysName");
+            cable.DestLoc = Attribute(dest, "Location");
+            cable.DestPin = Value(destPort, CreateBlock.PortTag);
+            cable.SignalType = Value(srcPort, CreateBlock.PortTypeTag) ?? Value(destPort, CreateBlock.PortTypeTag);
+            return cable;
+        }
+
+        /// <summary>
+        /// Keeps the number (shown on its tooltip and labels), cable type and pairs (each left as it is
+        /// when null) and the key of its Cables row on the drawn cable.
+        /// </summary>
+        private void SetCableData(vdPolyline drawn, string number, string cableType, string pairs, string key)
+        {
+            XDataFunctions.Set(drawn, XDataFunctions.CableNumber, number);
+            if (cableType != null) XDataFunctions.Set(drawn, XDataFunctions.CableType, cableType);
+            if (pairs != null) XDataFunctions.Set(drawn, XDataFunctions.NoOfPairs, pairs);
+            XDataFunctions.SetWCDB_REF_1(drawn, key);
+            drawn.ToolTip = number;
+            string assoc = XDataFunctions.GetWCASSOC(drawn);
+            foreach (vdText label in Drawing.Model.Entities.OfType<vdText>().Where(t => assoc != null && XDataFunctions.GetWCASSOC(t) == assoc))
+                label.TextString = number;
         }
 
         /// <summary>The document of the drawing this window shows.</summary>
@@ -337,7 +437,123 @@ namespace AldaVio
             if (!Commands.IsActiveProject(application, true)) return;
             Utilities utilities = new Utilities(application);
             utilities.afi += (s, e) => application.Commands.SetProgress(e.Maximum == 0 ? 100 : e.Position * 100 / e.Maximum);
+            // The build limits the ports to the library's signal types as they are now.
+            application.DataAccess.EmitNeedsRefresh();
             utilities.BuildProjectSystemsInDrawing(ProjectSystems(), Drawing, 6, 5, portsFromCables, null, null, application.DataAccess.GlobalSignalTypesCollection, true);
+        }
+
+        /// <summary>Sets the selected drawn cables' numbers to "0" and drops the link to their Cables rows.</summary>
+        private void DeAssignCableNumbers()
+        {
+            vdSelection sel = Selected();
+            if (sel == null) return;
+            foreach (vdPolyline drawn in DrawnCables(sel)) SetCableData(drawn, "0", null, null, "");
+            Drawing.Redraw(true);
+        }
+
+        /// <summary>
+        /// Resets the drawing's cables (all of them, or those whose Cables row the project lacks) to
+        /// number "0", a blank cable type and one pair, without a row; says how many.
+        /// </summary>
+        private void ResetCables(bool onlyNotInProject)
+        {
+            if (onlyNotInProject && !Commands.IsActiveProject(application, true)) return;
+            CablesCollection rows = onlyNotInProject ? new CablesCollection(application.CurrentProjectConnection) : null;
+            if (rows != null) rows.LoadAll();
+            int reset = 0;
+            foreach (vdPolyline drawn in DrawnCables(Drawing.Model.Entities))
+            {
+                if (rows != null && rows.Any(r => r.CableGUID.ToString() == XDataFunctions.GetWCDB_REF_1(drawn))) continue;
+                SetCableData(drawn, "0", "", "1", "");
+                reset++;
+            }
+            Drawing.Redraw(true);
+            Say(string.Format(xlate.TR("frmDraw|{0} cables reset."), reset));
+        }
+
+        /// <summary>The blocks that carry a system name (not empty, nor the tag itself, which a block without one shows).</summary>
+        private List<vdInsert> SystemBlocks()
+        {
+            return Drawing.Model.Entities.OfType<vdInsert>().Where(b => !b.Deleted && !string.IsNullOrEmpty(Attribute(b, "SysName")) && Attribute(b, "SysName") != "SysName").ToList();
+        }
+
+        /// <summary>
+        /// Adds the system of each block (SysName, Location, Manufacturer, EquipmentName) that the
+        /// project lacks to the project's systems, and links the block to it.
+        /// </summary>
+        private void SlurpSysNames()
+        {
+            if (!Commands.IsActiveProject(application, true)) return;
+            SystemsCollection systems = ProjectSystems();
+            int added = 0;
+            foreach (vdInsert block in SystemBlocks())
+            {
+                string name = Attribute(block, "SysName"), location = Attribute(block, "Location") ?? "";
+                if (systems.Any(s => s.Sysname == name && (s.Location ?? "") == location)) continue;
+                Systems sys = systems.AddNew();
+                sys.SysNameGUID = Guid.NewGuid();
+                sys.Sysname = name;
+                sys.Location = location;
+                sys.Manufacturer = Attribute(block, "Manufacturer");
+                sys.EquipmentName = Attribute(block, "EquipmentName");
+                XDataFunctions.SetWCDB_REF_2(block, sys.SysNameGUID.ToString());
+                added++;
+            }
+            systems.Save();
+            Say(string.Format(xlate.TR("frmDraw|{0} systems added to the project."), added));
+        }
+
+        /// <summary>
+        /// Lists the blocks' system names that don't match the project's system-name format, and
+        /// picks their blocks.
+        /// </summary>
+        private void SyntaxCheck()
+        {
+            if (!Commands.IsActiveProject(application, true)) return;
+            SysNameFormatMasterCollection formats = new SysNameFormatMasterCollection(application.CurrentProjectConnection);
+            formats.Query.Where(formats.Query.SelectedFormat == true);
+            if (!formats.Query.Load()) return;
+            SysNameFormatDetailCollection details = formats[0].SysNameFormatDetailCollectionByFKSysNameFormatDetail;
+            details.Filter = details.AsQueryable().OrderBy(t => t.Order);
+            string mask = new SysNameHelper(application).EnsureRegex(formats[0], details);
+            SysNameErrorObjects errors = new SysNameErrorObjects();
+            vdSelection grips = GetGripSelection(false);
+            grips.RemoveAll();
+            foreach (vdInsert block in SystemBlocks().Where(b => !System.Text.RegularExpressions.Regex.IsMatch(Attribute(b, "SysName"), "^" + mask + "$")))
+            {
+                errors.Add(new SysNameErrorObject { Name = Attribute(block, "SysName"), Location = Attribute(block, "Location"), Error = string.Format(xlate.TR("frmDraw|Does not match the system-name format {0}"), mask) });
+                grips.Add(block);
+            }
+            Drawing.Redraw(true);
+            if (errors.Count == 0) Say(xlate.TR("frmDraw|No system names with errors."));
+            else ShowTable(bbiDrawingSysNameErrorCheck.Caption, errors);
+        }
+
+        /// <summary>SimpleCAD's off command: offsets the picked curve by the distance given, to the side of the last point.</summary>
+        private void Offset()
+        {
+            gPoint at;
+            vdFigure picked;
+            Drawing.Prompt(xlate.TR("frmDraw|Select curve to offset"));
+            Drawing.ActionUtility.getUserEntity(out picked, out at);
+            Drawing.Prompt(null);
+            vdCurve curve = picked as vdCurve;
+            if (curve == null) return;
+            Drawing.Prompt(xlate.TR("frmDraw|Select Distance:"));
+            object distance = Drawing.ActionUtility.getUserDist(at);
+            Drawing.Prompt(null);
+            if (!(distance is double)) return;
+            double offset = (double)distance * curve.TestOffsetSide(Drawing.LastPoint);
+            Drawing.UndoHistory.StoreUndoGroup(true, "OFFSET");
+            foreach (gPoints points in (VectorDraw.Generics.vdArray<gPoints>)VectorDraw.Geometry.Offset.OffsetLines.test("all_offset_lines", new object[] { curve.GetSamplePoints(0, 0.0), offset }))
+            {
+                if (points.Count < 2) continue;
+                vdPolyline poly = new vdPolyline(Drawing, new Vertexes(points));
+                poly.Transformby(curve.ECSMatrix);
+                Drawing.Model.Entities.AddItem(poly);
+            }
+            Drawing.UndoHistory.StoreUndoGroup(false, "OFFSET");
+            Drawing.Redraw(true);
         }
 
         private void barButtonItem15_ItemClick(object sender, ItemClickEventArgs e)
@@ -373,7 +589,7 @@ namespace AldaVio
         }
         private void bbAssignCable_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new frmAssignCableNos(application).ShowDialog(this);
+            AssignCableNumber(Selected());
         }
         private void bbAssignSysName_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -392,7 +608,10 @@ namespace AldaVio
         {
             foreach (vdFigure f in GetGripSelection(true)) { Drawing.ActiveLayOut.Entities.Remove(f); Drawing.ActiveLayOut.Entities.Add(f); } Drawing.Redraw(true);
         }
-        private void bbCheckDrawingCablesAgainstDatabase_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbCheckDrawingCablesAgainstDatabase_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ResetCables(true);
+        }
         private void bbCheckDrawingSystemsAgainstDatabase_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbCircle_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -424,7 +643,10 @@ namespace AldaVio
         }
         private void bbCorner_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbCreateRack_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbDeAssignCableNumber_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbDeAssignCableNumber_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            DeAssignCableNumbers();
+        }
         private void bbDeAssignSysName_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbDimAllign_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -480,7 +702,7 @@ namespace AldaVio
         private void bbiAddVert_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiAssignCable_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new frmAssignCableNos(application).ShowDialog(this);
+            AssignCableNumber(Selected());
         }
         private void bbiAssignSysName_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -491,7 +713,10 @@ namespace AldaVio
         {
             gPoint p = AskPoint(xlate.TR("frmDraw|Point:")); if (p != null) Say("X = " + Drawing.lunits.FormatLength(p.x) + "  Y = " + Drawing.lunits.FormatLength(p.y));
         }
-        private void bbiDeAssignCableNumber_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbiDeAssignCableNumber_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            DeAssignCableNumbers();
+        }
         private void bbiDeAssignSysName_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiDetachDest_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiDetachSource_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -504,7 +729,10 @@ namespace AldaVio
         private void bbiDrawDetachedCableArc_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiDrawDetachedCAbleOrtho_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiDrawingErrorCheck_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbiDrawingSysNameErrorCheck_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbiDrawingSysNameErrorCheck_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            SyntaxCheck();
+        }
         private void bbiDrawPreWireCables_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiEbipIgnore_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiEditBlockInPlace_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -544,7 +772,10 @@ namespace AldaVio
         private void bbiResetSelectedSystems_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiReverse_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiSlurpCables_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbiSlurpSysNames_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbiSlurpSysNames_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            SlurpSysNames();
+        }
         private void bbiTidyCable_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiUnFilletCable_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbiUnSelect_ItemClick(object sender, ItemClickEventArgs e)
@@ -578,7 +809,10 @@ namespace AldaVio
             application.NewDrawing();
         }
         private void bbNewVP_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void bbOffset_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbOffset_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Offset();
+        }
         private void bbOpenDrawing_ItemClick(object sender, ItemClickEventArgs e)
         {
             string file = Drawing.GetOpenFileNameDlg(0, "", 0) as string; if (file == null) return; try { application.OpenDrawing(file); } catch (Exception ex) { XtraMessageBox.Show(ex.Message); }
@@ -632,7 +866,10 @@ namespace AldaVio
         {
             if (lastCommand != null) Run(lastCommand);
         }
-        private void bbResetCables_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void bbResetCables_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ResetCables(false);
+        }
         private void bbResetSysNames_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbRevisionCloud_ItemClick(object sender, ItemClickEventArgs e) { }
         private void bbRotate_ItemClick(object sender, ItemClickEventArgs e)

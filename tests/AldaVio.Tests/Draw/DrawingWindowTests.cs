@@ -159,7 +159,7 @@ namespace AldaVio.Tests.Draw
             ws.NewProject(Path.Combine(dir, "project"));
             bool shown = false;
             ModalAnswer.When<frmAssignCableNos>(f => { shown = true; f.Close(); });
-            Click("bbAssignCable");
+            Click("bbAddMultiCoreCable");
             Assert.True(shown);
         }
 
