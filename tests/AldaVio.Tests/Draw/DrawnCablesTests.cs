@@ -31,6 +31,7 @@ namespace AldaVio.Tests.Draw
 
         public void Dispose()
         {
+            foreach (frmDraw drawing in main.MdiChildren.OfType<frmDraw>()) drawing.Dispose(); // thrown away unsaved
             main.Close();
             main.Dispose();
             Directory.Delete(dir, true);
