@@ -1037,6 +1037,7 @@ namespace AldaVio
         private void frmDraw_Deactivate(object sender, EventArgs e) { }
         private void frmDraw_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
+            UpdateTitle(); // a save typed on the command line is recorded too
             e.Cancel = !AskToSave();
         }
         private void frmDraw_Load(object sender, EventArgs e)
