@@ -196,5 +196,22 @@ namespace AldaVio.Tests.Circuits
             Assert.Equal(new int?[] { 1, 2 }, circuit.Select(c => c.CktOrdinal));
             Assert.Single(circuit.Select(c => c.CktID).Distinct());
         }
+
+        [Fact]
+        public void PagingBackWithTheFromGridOnALaterRowKeepsTheFormOpen()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
+                Click(form, "butAddJumper");
+                // The From grid holds PP1's four outputs; its fourth row is the current one.
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvFrom").FocusedRowHandle = 3;
+                Click(form, "sbLast");
+                Assert.Equal("OUT-1", Get<BindingSource>(form, "outputsCollectionBindingSource").Cast<Outputs>().Single().Name);
+            }
+        }
     }
 }

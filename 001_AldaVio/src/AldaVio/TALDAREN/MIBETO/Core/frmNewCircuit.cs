@@ -205,6 +205,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 							outs.Filter = null;
 							outs.Filter = outs.AsQueryable<AldaVio.GlobalDataAccess.Outputs>().OrderBy(p => p.Name);
 							
+							this.outputsCollectionBindingSource.DataSource = null;
 							this.outputsCollectionBindingSource.DataSource = outs;
 							
 							this.ExtendGVFromData(selected_system2);
@@ -216,6 +217,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 						{
 							outs = FixOutputConnectors(outs, selected_system2);
 							
+							this.outputsCollectionBindingSource.DataSource = null;
 							this.outputsCollectionBindingSource.DataSource = outs;
 							
 							this.ExtendGVFromData(selected_system2);
@@ -378,6 +380,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 										
 										ins = FixInputConnectors(ins, non_existing_system);
 										
+										this.inputsCollectionBindingSource.DataSource = null;
 										this.inputsCollectionBindingSource.DataSource = ins;
 										
 										this.ExtendGVToData(non_existing_system);
@@ -615,6 +618,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 							outs = FixOutputConnectors(outs, non_existing_system);
 						}
 						
+						this.outputsCollectionBindingSource.DataSource = null;
 						this.outputsCollectionBindingSource.DataSource = outs;
 						
 						this.ExtendGVFromData(non_existing_system);
@@ -706,6 +710,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 								inputs = FixInputConnectors(inputs, non_existing_system);
 							}
 							
+							this.inputsCollectionBindingSource.DataSource = null;
 							this.inputsCollectionBindingSource.DataSource = inputs;
 							
 							this.ExtendGVToData(non_existing_system);
