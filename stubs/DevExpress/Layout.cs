@@ -193,12 +193,22 @@ namespace DevExpress.XtraLayout
             {
                 foreach (var c in captions.Values) c.Visible = false;
                 foreach (var item in HiddenItems.OfType<LayoutControlItem>()) if (item.Control != null) item.Control.Visible = false;
-                var pos = AutoScrollPosition;
-                int y = Place(root, 4 + pos.Y, 4 + pos.X, Math.Max(50, ClientSize.Width - 8), root.GroupBordersVisible);
-                AutoScrollMinSize = new Size(0, y - pos.Y + 4);
+                // The base layout set the scroll bars before the items were placed: they are set
+                // again for the new height, and the items placed again when the bar took width.
+                for (int width = -1; width != Inner; )
+                {
+                    width = Inner;
+                    var pos = AutoScrollPosition;
+                    int y = Place(root, 4 + pos.Y, 4 + pos.X, Math.Max(50, width - 8), root.GroupBordersVisible);
+                    AutoScrollMinSize = new Size(0, y - pos.Y + 4);
+                    base.OnLayout(e);
+                }
             }
             finally { laying = false; }
         }
+
+        // The client width that the vertical scroll bar leaves (Mono counts the bar in ClientSize).
+        int Inner { get { return ClientSize.Width - (VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0); } }
 
         Control Caption(object key, string text, bool bold)
         {

@@ -213,5 +213,20 @@ namespace AldaVio.Tests.Circuits
                 Assert.Equal("OUT-1", Get<BindingSource>(form, "outputsCollectionBindingSource").Cast<Outputs>().Single().Name);
             }
         }
+
+        [Fact]
+        public void NewCircuitScrollsToItsLowerPartAfterATabChange()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                DevExpress.XtraLayout.TabbedControlGroup tabs = Get<DevExpress.XtraLayout.TabbedControlGroup>(form, "theTabbedGroup");
+                tabs.SelectedTabPageIndex = 1;
+                tabs.SelectedTabPageIndex = 0;
+                DevExpress.XtraLayout.LayoutControl layout = Get<DevExpress.XtraLayout.LayoutControl>(form, "layoutControl1");
+                Assert.True(layout.VerticalScroll.Maximum >= Get<SimpleButton>(form, "butCommit").Bottom - layout.AutoScrollPosition.Y);
+            }
+        }
     }
 }
