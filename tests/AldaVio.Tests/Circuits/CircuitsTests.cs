@@ -228,5 +228,23 @@ namespace AldaVio.Tests.Circuits
                 Assert.True(layout.VerticalScroll.Maximum >= Get<SimpleButton>(form, "butCommit").Bottom - layout.AutoScrollPosition.Y);
             }
         }
+
+        [Fact]
+        public void RemoveLastStartsTheNextHopWhereTheRemainingLastHopEnds()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
+                Click(form, "butAddJumper");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP2");
+                Click(form, "butAddJumper");
+                Click(form, "butRemove");
+                Assert.Equal("PP1", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
+                Assert.Equal("SRC>PP1", Get<BindingSource>(form, "PreviewCablesColBSManual").Cast<Cables>().Select(c => c.SRCSys + ">" + c.DestSys).Single());
+            }
+        }
     }
 }

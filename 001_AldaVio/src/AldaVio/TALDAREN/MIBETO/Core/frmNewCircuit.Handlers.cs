@@ -135,12 +135,16 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             System.Windows.Forms.Application.DoEvents();
             gvProposedManual.ClearSelection();
             gvProposedManual.SelectRange(first, proposed.Count - 1);
-            // The next hop starts at the system the last one reached.
-            AldaVio.ProjectFile.DAL.Cables last = hops[hops.Count - 1];
-            AldaVio.ProjectFile.DAL.Systems reached = projectSystems.FindSysNameLocationPair(last.DestSys, last.DestLoc);
-            lueSystemsAtDest.EditValue = reached == null ? null : reached.SysNameGUID;
+            ReachedBy(hops[hops.Count - 1]);
             NavCurrent = navMax + 1;
             DoNavigation();
+        }
+
+        /// <summary>The next hop starts at the system the last one reached (none without a last hop).</summary>
+        private void ReachedBy(AldaVio.ProjectFile.DAL.Cables last)
+        {
+            AldaVio.ProjectFile.DAL.Systems reached = last == null ? null : projectSystems.FindSysNameLocationPair(last.DestSys, last.DestLoc);
+            lueSystemsAtDest.EditValue = reached == null ? null : reached.SysNameGUID;
         }
 
         /// <summary>
@@ -365,6 +369,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             for (int i = 0; i < PageRows && proposed.Count > 0; i++) proposed.RemoveAt(proposed.Count - 1);
             gvProposedManual.ClearSelection();
             if (proposed.Count > 0) gvProposedManual.SelectRange(System.Math.Max(0, proposed.Count - PageRows), proposed.Count - 1);
+            ReachedBy(proposed.LastOrDefault());
             NavCurrent = navMax + 1;
             DoNavigation();
         }
