@@ -246,5 +246,22 @@ namespace AldaVio.Tests.Circuits
                 Assert.Equal("SRC>PP1", Get<BindingSource>(form, "PreviewCablesColBSManual").Cast<Cables>().Select(c => c.SRCSys + ">" + c.DestSys).Single());
             }
         }
+
+        [Fact]
+        public void ANewCircuitAfterCreateStartsFromTheChosenSource()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
+                Click(form, "butAddJumper");
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvProposedManual").SelectAll();
+                Click(form, "butCommit");
+                Assert.Equal("SRC", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
+                Assert.Equal(4, Get<BindingSource>(form, "outputsCollectionBindingSource").Count);
+            }
+        }
     }
 }

@@ -306,6 +306,8 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             proposed.Clear();
             NavCurrent = 1;
             DoNavigation();
+            // A new circuit starts from the chosen source.
+            lueMasterSrcSys_EditValueChanged(sender, e);
         }
 
         private void butCommit_Click(object sender, EventArgs e)
@@ -336,9 +338,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             circuit.CircuitGUID = cktID;
             circuit.CircuitName = System.Convert.ToString(beCircuitName.EditValue);
             circuits.Save();
-            proposed.Clear();
-            NavCurrent = 1;
-            DoNavigation();
+            butClearCables_Click(sender, e);
         }
 
         private void butFindCircuit_Click(object sender, EventArgs e) { }
