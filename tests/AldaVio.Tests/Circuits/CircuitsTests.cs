@@ -237,13 +237,13 @@ namespace AldaVio.Tests.Circuits
                 form.Show();
                 Application.DoEvents();
                 Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
-                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
-                Click(form, "butAddJumper");
                 Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP2");
                 Click(form, "butAddJumper");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "SRC");
+                Click(form, "butAddJumper");
                 Click(form, "butRemove");
-                Assert.Equal("PP1", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
-                Assert.Equal("SRC>PP1", Get<BindingSource>(form, "PreviewCablesColBSManual").Cast<Cables>().Select(c => c.SRCSys + ">" + c.DestSys).Single());
+                Assert.Equal("PP2", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
+                Assert.Equal("SRC>PP2", Get<BindingSource>(form, "PreviewCablesColBSManual").Cast<Cables>().Select(c => c.SRCSys + ">" + c.DestSys).Single());
             }
         }
 
@@ -261,6 +261,38 @@ namespace AldaVio.Tests.Circuits
                 Click(form, "butCommit");
                 Assert.Equal("SRC", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
                 Assert.Equal(4, Get<BindingSource>(form, "outputsCollectionBindingSource").Count);
+            }
+        }
+
+        [Fact]
+        public void IncludeTheBBSegmentAndIncludeLastAddTheCableThatGoesOn()
+        {
+            CablesCollection more = new CablesCollection(ws.CurrentProjectConnection);
+            Cables back = more.AddNew();
+            back.CableGUID = Guid.NewGuid();
+            back.CableNo = "C-1";
+            back.SRCSys = "PP2";
+            back.SRCLoc = "ROOM2";
+            back.SRCPin = "OUT-1";
+            back.DestSys = "PP1";
+            back.DestLoc = "ROOM1";
+            back.DestPin = "IN-4";
+            more.Save();
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                BindingSource proposed = Get<BindingSource>(form, "PreviewCablesColBSManual");
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
+                Click(form, "butAddJumper");
+                Click(form, "butIncludeBBSegment");
+                Assert.Equal(new[] { "SRC>PP1", "BB-1" }, proposed.Cast<Cables>().Select(c => c.CableNo ?? c.SRCSys + ">" + c.DestSys));
+                Click(form, "butClearCables");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP2");
+                Click(form, "butAddJumper");
+                Click(form, "butPrev");
+                Assert.Equal(new[] { "SRC>PP2", "C-1" }, proposed.Cast<Cables>().Select(c => c.CableNo ?? c.SRCSys + ">" + c.DestSys));
             }
         }
     }

@@ -88,10 +88,44 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 
         private void ExtendGVFromData(AldaVio.ProjectFile.DAL.Systems system)
         {
+            ExtendGV(gvFrom, system);
         }
 
         private void ExtendGVToData(AldaVio.ProjectFile.DAL.Systems system)
         {
+            ExtendGV(gvTo, system);
+        }
+
+        // The OrdinalNo of each port shown in the From/To grids.
+        private readonly Dictionary<object, string> ordinalNos = new Dictionary<object, string>();
+
+        /// <summary>
+        /// Extends a port grid with the column OrdinalNo that the navigation reads: for each port of
+        /// the system, the pin on which a project cable leaves the system for the port's number (as
+        /// auto routing matches pins), else the system's output of that number, else its own name.
+        /// </summary>
+        private void ExtendGV(DevExpress.XtraGrid.Views.Grid.GridView view, AldaVio.ProjectFile.DAL.Systems system)
+        {
+            if (view.Columns.ColumnByFieldName("OrdinalNo") == null)
+            {
+                view.Columns.AddVisible("OrdinalNo", "Ordinal No");
+                view.CustomColumnDisplayText += (s, e) => { string pin; if (e.Column.FieldName == "OrdinalNo" && ordinalNos.TryGetValue(view.GetRow(e.RowHandle) ?? view, out pin)) e.DisplayText = pin; };
+            }
+            if (system == null) return;
+            AldaVio.MIBETO.TALDAREN.CircuitFinderEx numbers = new AldaVio.MIBETO.TALDAREN.CircuitFinderEx(workSpace);
+            List<string> pins = CablesAt(system, false).Select(c => c.SRCPin).Concat(GetOutputsCollectionFromSysName(system).Select(o => o.Name)).Where(p => !string.IsNullOrEmpty(p)).ToList();
+            for (int i = 0; i < view.RowCount; i++)
+            {
+                string name = view.GetRowCellValue(i, "Name") as string ?? "";
+                int n = numbers.FindNumberInString(name);
+                ordinalNos[view.GetRow(i)] = pins.FirstOrDefault(p => n > 0 && numbers.FindNumberInString(p) == n) ?? name;
+            }
+        }
+
+        /// <summary>The system's qualified location; its Location where that is empty.</summary>
+        private static string QualifiedLocationOf(AldaVio.ProjectFile.DAL.Systems system)
+        {
+            return string.IsNullOrEmpty(system.QualifiedLocation) ? system.Location : system.QualifiedLocation;
         }
 
         private int PageRows { get { return System.Convert.ToInt32(spinCount.EditValue); } }
@@ -109,12 +143,14 @@ namespace AldaVio.TALDAREN.MIBETO.Core
                 AldaVio.GlobalDataAccess.OutputsCollection outs = system == null ? null : FixOutputConnectors(GetOutputsCollectionFromSysName(system), system);
                 if (outs != null) outs.Filter = outs.AsQueryable().OrderBy(p => p.Name);
                 outputsCollectionBindingSource.DataSource = outs;
+                ExtendGVFromData(system);
             }
             else
             {
                 AldaVio.GlobalDataAccess.InputsCollection ins = system == null ? null : FixInputConnectors(GetInputsCollectionFromSysName(system), system);
                 if (ins != null) ins.Filter = ins.AsQueryable().OrderBy(p => p.Name);
                 inputsCollectionBindingSource.DataSource = ins;
+                ExtendGVToData(system);
             }
         }
 

@@ -141,11 +141,11 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 					
 					
 					// Collects the OrdinalNo of each selected row in gvTo; these names filter the
-					// new source's outputs and pick the continuing cable. Any non-empty OrdinalNo
-					// sets try_swap, so cables are then matched on their destination side.
+					// new source's outputs and pick the continuing cable. A row without an
+					// OrdinalNo sets try_swap, so cables are then matched on their destination side.
 					for (int i = 0; i <= dest_rows.Length - 1; i++)
 					{
-						if ((dest_rows.Length > 0) && !string.IsNullOrEmpty(this.gvTo.GetRowCellDisplayText(dest_rows[i], "OrdinalNo")))
+						if ((dest_rows.Length > 0) && string.IsNullOrEmpty(this.gvTo.GetRowCellDisplayText(dest_rows[i], "OrdinalNo")))
 						{
 							if (try_swap == false)
 							{
@@ -238,10 +238,11 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 						if (try_swap == false)
 						{
 							// The location compared depends on the project's UseV7Locations
-							// setting: QualifiedLocation when it is off, Location when it is on.
+							// setting: QualifiedLocation (Location where it is empty) when it is off,
+							// Location when it is on.
 							if (workSpace.Settings.ProjectSettings.UseV7Locations == false)
 							{
-								cables.Query.Where(new object[]{cables.Query.SRCSys == equipment_src.Sysname && cables.Query.SRCLoc == equipment_src.QualifiedLocation});
+								cables.Query.Where(new object[]{cables.Query.SRCSys == equipment_src.Sysname && cables.Query.SRCLoc == QualifiedLocationOf(equipment_src)});
 							}
 							else
 							{
@@ -252,7 +253,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 						{
 							if (workSpace.Settings.ProjectSettings.UseV7Locations == false)
 							{
-								cables.Query.Where(new object[]{cables.Query.DestSys == equipment_src.Sysname && cables.Query.DestLoc == equipment_src.QualifiedLocation});
+								cables.Query.Where(new object[]{cables.Query.DestSys == equipment_src.Sysname && cables.Query.DestLoc == QualifiedLocationOf(equipment_src)});
 							}
 							else
 							{
