@@ -165,6 +165,21 @@ namespace AldaVio.Tests.Circuits
         }
 
         [Fact]
+        public void AutoRoutingLeavesCablesAlreadyInACircuit()
+        {
+            CablesCollection bb = Cables();
+            bb.Single(c => c.CableNo == "BB-3").CktID = Guid.NewGuid();
+            bb.Save();
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);
+            systems.LoadAll();
+            Systems src = systems.FindSysNameLocationPair("SRC", "ROOM1"), pp1 = systems.FindSysNameLocationPair("PP1", "ROOM1"), pp2 = systems.FindSysNameLocationPair("PP2", "ROOM2");
+            CircuitFinderEx finder = new CircuitFinderEx(ws);
+            finder.SignalType = "FIBER";
+            Assert.Empty(finder.FindCircuit(src, "OUT-3", pp1, pp2, null, pp2));
+            Assert.Equal("BB-4", finder.FindCircuit(src, "OUT-4", pp1, pp2, null, pp2).Single().CableNo);
+        }
+
+        [Fact]
         public void NewCircuitIsBuiltHopByHopAndSaved()
         {
             using (frmNewCircuit form = new frmNewCircuit(ws))

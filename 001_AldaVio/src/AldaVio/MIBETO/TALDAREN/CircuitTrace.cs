@@ -118,7 +118,8 @@ namespace AldaVio.MIBETO.TALDAREN
             foreach (Cables cable in next)
             {
                 string far = cable.DestSys + "|" + cable.DestLoc;
-                if (visited.Contains(far) || routeCount >= MaxResults) continue;
+                // A cable already in a circuit (CktID set) or marked unavailable isn't taken.
+                if (visited.Contains(far) || routeCount >= MaxResults || cable.CktID.HasValue || cable.Available == false) continue;
                 route.Add(cable);
                 if (cable.DestSys == ending.Sysname && cable.DestLoc == ending.Location)
                 {
