@@ -127,6 +127,25 @@ namespace AldaVio.Tests.Circuits
         }
 
         [Fact]
+        public void NewBackboneTakesTheSignalTypeOfItsCableTypeAndIsRouted()
+        {
+            SignalTypesCollection signals = new SignalTypesCollection(ws.GlobalEquipmentConnection);
+            SignalTypes signal = signals.AddNew();
+            signal.SigGUID = Guid.NewGuid();
+            signal.Type = "FIBER";
+            signal.CableType = manufacturer;
+            signals.Save();
+            NewBackBone("PP2", "PP1", "BR");
+            Assert.All(Cables().Where(c => c.CableNoPrefix == "BR"), c => Assert.Equal("FIBER", c.SignalType));
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);
+            systems.LoadAll();
+            CircuitFinderEx finder = new CircuitFinderEx(ws);
+            finder.SignalType = "FIBER";
+            Systems pp1 = systems.FindSysNameLocationPair("PP1", "ROOM1"), pp2 = systems.FindSysNameLocationPair("PP2", "ROOM2");
+            Assert.Equal("BR-2", finder.FindCircuit(pp2, "OUT-2", pp2, pp1, null, pp1).Single().CableNo);
+        }
+
+        [Fact]
         public void BackboneGridListsTheBranchAtBothEndsAndImports()
         {
             string csv = Path.Combine(folder, "bb.csv");

@@ -2,7 +2,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 {
     // The "New Backbone" form's designer part: the two location combos, the cable type and the From
     // and To systems over the three binding sources that LoadCombos and BindSysCols fill, the cable
-    // number prefix and OK/Cancel, laid out in one layout control.
+    // number prefix, the signal type and OK/Cancel, laid out in one layout control.
     public partial class frmNewBackBone
     {
         private System.ComponentModel.IContainer components = null;
@@ -19,12 +19,14 @@ namespace AldaVio.TALDAREN.MIBETO.Core
         private DevExpress.XtraEditors.LookUpEdit lueFromSys;
         private DevExpress.XtraEditors.LookUpEdit lueToSys;
         private DevExpress.XtraEditors.TextEdit txtCableNoPrefix;
+        private DevExpress.XtraEditors.ComboBoxEdit cboSignalType;
         private DevExpress.XtraEditors.SimpleButton butOK;
         private DevExpress.XtraEditors.SimpleButton butCancel;
         private DevExpress.XtraLayout.LayoutControlItem ItemForCableType;
         private DevExpress.XtraLayout.LayoutControlItem ItemForFromSys;
         private DevExpress.XtraLayout.LayoutControlItem ItemForToSys;
         private DevExpress.XtraLayout.LayoutControlItem ItemForCableNoPrefix;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForSignalType;
         private DevExpress.XtraLayout.LayoutControlItem ItemForOK;
         private DevExpress.XtraLayout.LayoutControlItem ItemForCancel;
 
@@ -44,12 +46,14 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             this.lueFromSys = new DevExpress.XtraEditors.LookUpEdit();
             this.lueToSys = new DevExpress.XtraEditors.LookUpEdit();
             this.txtCableNoPrefix = new DevExpress.XtraEditors.TextEdit();
+            this.cboSignalType = new DevExpress.XtraEditors.ComboBoxEdit();
             this.butOK = new DevExpress.XtraEditors.SimpleButton();
             this.butCancel = new DevExpress.XtraEditors.SimpleButton();
             this.ItemForCableType = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForFromSys = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForToSys = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForCableNoPrefix = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ItemForSignalType = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForOK = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForCancel = new DevExpress.XtraLayout.LayoutControlItem();
             this.SuspendLayout();
@@ -62,6 +66,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             this.layoutControl1.Controls.Add(this.lueFromSys);
             this.layoutControl1.Controls.Add(this.lueToSys);
             this.layoutControl1.Controls.Add(this.txtCableNoPrefix);
+            this.layoutControl1.Controls.Add(this.cboSignalType);
             this.layoutControl1.Controls.Add(this.butOK);
             this.layoutControl1.Controls.Add(this.butCancel);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -79,6 +84,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             this.lueCableType.Properties.DataSource = this.cableTypesCollectionBindingSource;
             this.lueCableType.Properties.DisplayMember = "CableType";
             this.lueCableType.Properties.ValueMember = "CableTypeGUID";
+            this.lueCableType.EditValueChanged += new System.EventHandler(this.lueCableType_EditValueChanged);
             this.lueFromSys.Name = "lueFromSys";
             this.lueFromSys.Properties.DataSource = this.systemsCollectionBindingSourceFrom;
             this.lueFromSys.Properties.DisplayMember = "CombinedSysNoWithLocation";
@@ -88,6 +94,9 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             this.lueToSys.Properties.DisplayMember = "CombinedSysNoWithLocation";
             this.lueToSys.Properties.ValueMember = "SysNameGUID";
             this.txtCableNoPrefix.Name = "txtCableNoPrefix";
+            this.cboSignalType.Name = "cboSignalType";
+            this.cboSignalType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.butOK.Name = "butOK";
             this.butOK.Text = "OK";
             this.butOK.Click += new System.EventHandler(this.butOK_Click);
@@ -105,6 +114,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             this.ItemForToSys,
             this.ItemForCableType,
             this.ItemForCableNoPrefix,
+            this.ItemForSignalType,
             this.ItemForOK,
             this.ItemForCancel});
             this.layoutControlGroup1.Name = "Root";
@@ -127,6 +137,9 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             this.ItemForCableNoPrefix.Control = this.txtCableNoPrefix;
             this.ItemForCableNoPrefix.Name = "ItemForCableNoPrefix";
             this.ItemForCableNoPrefix.Text = "Cable No. Prefix:";
+            this.ItemForSignalType.Control = this.cboSignalType;
+            this.ItemForSignalType.Name = "ItemForSignalType";
+            this.ItemForSignalType.Text = "Signal Type:";
             this.ItemForOK.Control = this.butOK;
             this.ItemForOK.Name = "ItemForOK";
             this.ItemForOK.TextVisible = false;

@@ -1,7 +1,9 @@
+using System.Linq;
+
 namespace AldaVio.TALDAREN.MIBETO.Core
 {
-    // The written part of the "New Backbone" form: its constructor, Dispose and the interface member
-    // it declares.
+    // The written part of the "New Backbone" form: its constructor, Dispose, the interface member it
+    // declares, the signal types and OK.
     public partial class frmNewBackBone
     {
         private Workspace workSpace;
@@ -24,6 +26,21 @@ namespace AldaVio.TALDAREN.MIBETO.Core
         private void frmNewBackBone_Load(object sender, System.EventArgs e)
         {
             LoadCombos();
+            signalTypes = new AldaVio.GlobalDataAccess.SignalTypesCollection(workSpace.GlobalEquipmentConnection);
+            signalTypes.LoadAll();
+            cboSignalType.Properties.Items.Clear();
+            foreach (string type in signalTypes.Select(t => t.Type).Where(t => !string.IsNullOrEmpty(t)).Distinct().OrderBy(t => t))
+                cboSignalType.Properties.Items.Add(type);
+        }
+
+        private AldaVio.GlobalDataAccess.SignalTypesCollection signalTypes;
+
+        /// <summary>The signal type whose cable is the chosen cable type (as the cable number form reads it) is proposed.</summary>
+        private void lueCableType_EditValueChanged(object sender, System.EventArgs e)
+        {
+            AldaVio.GlobalDataAccess.CableTypes type = lueCableType.GetSelectedDataRow() as AldaVio.GlobalDataAccess.CableTypes;
+            AldaVio.GlobalDataAccess.SignalTypes signal = type == null || signalTypes == null ? null : signalTypes.FirstOrDefault(t => t.CableType == type.CableType && (string.IsNullOrEmpty(t.CableManu) || t.CableManu == type.ManufacturerID));
+            if (signal != null) cboSignalType.Text = signal.Type;
         }
 
         private void cboLoc_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -66,6 +83,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
                 c.DestSys = to.Sysname;
                 c.DestLoc = to.Location;
                 c.DestPin = i.ToString();
+                c.SignalType = string.IsNullOrEmpty(cboSignalType.Text) ? null : cboSignalType.Text;
             }
             cables.Save();
             DialogResult = System.Windows.Forms.DialogResult.OK;
