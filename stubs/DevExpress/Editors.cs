@@ -756,15 +756,22 @@ namespace DevExpress.XtraEditors
     /// <summary>The control that a PopupContainerEdit drops down.</summary>
     public class PopupContainerControl : Panel, ISupportInitialize
     {
+        // Shown only in its editor's pop-up, as at run time.
+        public PopupContainerControl() { Visible = false; }
         public void BeginInit() { }
         public void EndInit() { }
         public PopupContainerEdit OwnerEdit { get; internal set; }
     }
 
-    /// <summary>An editor that drops down Properties.PopupControl in a ToolStripDropDown.</summary>
+    /// <summary>
+    /// An editor that drops down Properties.PopupControl in a borderless window of its own under it
+    /// (Mono's ToolStripDropDown leaves a hosted list blank); Escape or ClosePopup (as the popup's
+    /// content calls on a pick) closes it, and the control goes back where it was.
+    /// </summary>
     public class PopupContainerEdit : PopupBaseEdit
     {
-        ToolStripDropDown dropDown;
+        Form dropDown;
+        bool cancelled;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
         public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)base.Properties;
         public override bool IsPopupOpen => dropDown != null && dropDown.Visible;
@@ -774,18 +781,33 @@ namespace DevExpress.XtraEditors
             var popup = Properties.PopupControl;
             if (popup == null || IsPopupOpen || !Properties.RaiseQueryPopUp(this)) return;
             popup.OwnerEdit = this;
-            dropDown = new ToolStripDropDown { AutoClose = Properties.CloseOnOuterMouseClick, Padding = Padding.Empty };
-            dropDown.Closing += (s, e) => { if (!Properties.RaiseQueryCloseUp(this)) e.Cancel = true; };
-            dropDown.Items.Add(new ToolStripControlHost(popup) { AutoSize = false, Size = popup.Size, Margin = Padding.Empty, Padding = Padding.Empty });
-            dropDown.Closed += (s, e) =>
+            Control home = popup.Parent;
+            Point at = popup.Location;
+            cancelled = false;
+            dropDown = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, KeyPreview = true, ClientSize = popup.Size, Location = PointToScreen(new Point(0, Height)) };
+            dropDown.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) { cancelled = true; ClosePopup(); } };
+            dropDown.FormClosing += (s, e) =>
             {
-                var ce = new CloseUpEventArgs(Properties.RaiseQueryResultValue(this, EditValue), true, PopupCloseMode.Normal);
+                if (!Properties.RaiseQueryCloseUp(this)) { e.Cancel = true; return; }
+                var ce = new CloseUpEventArgs(Properties.RaiseQueryResultValue(this, EditValue), !cancelled, cancelled ? PopupCloseMode.Cancel : PopupCloseMode.Normal);
+                object value = ce.Value;
                 Properties.RaiseCloseUp(this, ce);
-                if (ce.AcceptValue) EditValue = ce.Value;
+                // A handler that sets EditValue itself keeps it; e.Value is taken when it was changed.
+                if (ce.AcceptValue && !Equals(ce.Value, value)) EditValue = ce.Value;
+            };
+            dropDown.FormClosed += (s, e) =>
+            {
+                dropDown.Controls.Remove(popup);
+                popup.Location = at;
+                popup.Visible = false;
+                home?.Controls.Add(popup);
                 ShowValue();
             };
+            popup.Location = Point.Empty;
+            popup.Visible = true;
+            dropDown.Controls.Add(popup);
             Properties.RaisePopup(this);
-            dropDown.Show(this, new Point(0, Height));
+            dropDown.Show(FindForm());
         }
 
         public override void ClosePopup() { dropDown?.Close(); }

@@ -343,18 +343,31 @@ namespace AldaVio.MIBETO.TALDAREN
         {
             lbSystems.Dock = DockStyle.Fill;
             lbSystems.SelectedIndexChanged += delegate { SelectedSystem = lbSystems.SelectedItem as ProjectFile.DAL.Systems; };
+            // A pick (a click or Enter) closes the pop-up that shows the picker.
+            lbSystems.Click += delegate { ClosePopup(); };
+            lbSystems.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) ClosePopup(); };
             Controls.Add(lbSystems);
         }
 
         /// <summary>The equipment to choose from; the chosen one is SelectedSystem.</summary>
         public void SetSystems(System.Collections.Generic.IEnumerable<ProjectFile.DAL.Systems> systems)
         {
+            ProjectFile.DAL.Systems selected = SelectedSystem;
             lbSystems.Items.Clear();
             foreach (ProjectFile.DAL.Systems s in systems) lbSystems.Items.Add(s);
-            lbSystems.SelectedItem = SelectedSystem;
+            lbSystems.SelectedItem = selected;
+            SelectedSystem = selected;
         }
 
         public ProjectFile.DAL.Systems SelectedSystem { get; set; }
+
+        private void ClosePopup()
+        {
+            // Mono raises SelectedIndexChanged after Click: the pick is read here.
+            SelectedSystem = lbSystems.SelectedItem as ProjectFile.DAL.Systems;
+            DevExpress.XtraEditors.PopupContainerControl popup = Parent as DevExpress.XtraEditors.PopupContainerControl;
+            if (popup != null && popup.OwnerEdit != null) popup.OwnerEdit.ClosePopup();
+        }
     }
 }
 

@@ -329,5 +329,30 @@ namespace AldaVio.Tests.Circuits
                 Assert.Equal(new[] { "SRC>PP2", "C-1" }, proposed.Cast<Cables>().Select(c => c.CableNo ?? c.SRCSys + ">" + c.DestSys));
             }
         }
+
+        [Fact]
+        public void TheCFEPickersListTheSystemsCloseOnAPickAndShowIt()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                ListBox list = Get<ListBox>(Get<frmAddCFE>(form, "ucAddCFE1"), "lbSystems");
+                PopupContainerEdit src = Get<PopupContainerEdit>(form, "beSrcCFE"), dest = Get<PopupContainerEdit>(form, "beDestCFE");
+                foreach (PopupContainerEdit edit in new[] { src, dest })
+                {
+                    edit.ShowPopup();
+                    Application.DoEvents();
+                    Assert.True(edit.IsPopupOpen);
+                    Assert.Equal(3, list.Items.Count);
+                    list.SelectedItem = list.Items.Cast<Systems>().Single(s => s.Sysname == (edit == src ? "PP1" : "PP2"));
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { EventArgs.Empty });
+                    Assert.False(edit.IsPopupOpen);
+                }
+                Assert.Equal("PP1 (ROOM1)", src.Text);
+                Assert.Equal("PP2 (ROOM2)", dest.Text);
+                Assert.Equal("PP1", form.SourceCFEItem.Sysname);
+            }
+        }
     }
 }

@@ -326,6 +326,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
             this.beDestCFE.Properties.Buttons.AddRange(new EditorButton[] {new EditorButton(ButtonPredefines.Combo)});
             this.beDestCFE.Properties.CloseOnLostFocus=false;
             this.beDestCFE.Properties.CloseOnOuterMouseClick=false;
+            this.beDestCFE.Properties.PopupControl = this.popupCFE;
             this.beDestCFE.Size = new System.Drawing.Size(280, 20);
             this.beDestCFE.StyleController = this.layoutControl1;
             this.beDestCFE.TabIndex = 59;

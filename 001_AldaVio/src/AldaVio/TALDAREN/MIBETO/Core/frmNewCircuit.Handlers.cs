@@ -275,6 +275,8 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 
         private void beSrcCFE_CloseUp(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e)
         {
+            // The destination picker shares the pop-up; it takes its pick in beDestCFE_Closed.
+            if (sender != beSrcCFE) return;
             SourceCFEItem = ucAddCFE1.SelectedSystem;
             beSrcCFE.EditValue = SourceCFEItem;
         }
@@ -282,7 +284,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
         private void beSrcCFE_QueryCloseUp(object sender, System.ComponentModel.CancelEventArgs e) { }
         private void beSrcCFE_QueryPopUp(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            ucAddCFE1.SelectedSystem = SourceCFEItem;
+            ucAddCFE1.SelectedSystem = sender == beDestCFE ? DestinationCFEItem : SourceCFEItem;
             ucAddCFE1.SetSystems(projectSystems);
         }
 
