@@ -169,6 +169,20 @@ namespace AldaVio.Tests.Circuits
         }
 
         [Fact]
+        public void BackboneImportSkipsAndReportsARowWithABadValue()
+        {
+            string csv = Path.Combine(folder, "bad.csv");
+            File.WriteAllText(csv, "CableNoPrefix,CableNo,SRCSys,DestSys,Length\nBX,BX-1,PP1,PP2,10\nBX,BX-2,PP1,PP2,abc\n");
+            using (frmBackBoneGrid form = new frmBackBoneGrid(ws))
+            {
+                System.Collections.Generic.List<string> refused = new System.Collections.Generic.List<string>();
+                Assert.Equal(1, form.ImportBackbone(csv, refused));
+                Assert.Equal("Length \"abc\" on row 3 is not a valid value, skipping...", refused.Single());
+            }
+            Assert.Equal(10, Cables().Single(c => c.CableNoPrefix == "BX").Length);
+        }
+
+        [Fact]
         public void AutoRoutingFollowsCablesHopByHopOrFindsNone()
         {
             SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);

@@ -77,8 +77,11 @@ namespace AldaVio.MIBETO.TALDAREN
             doc.Redraw(true);
         }
 
-        /// <summary>Adds the rows of a comma-separated spreadsheet to the project as backbone cables; returns how many.</summary>
-        internal int ImportBackbone(string file)
+        /// <summary>
+        /// Adds the rows of a comma-separated spreadsheet to the project as backbone cables; returns
+        /// how many. A row with a value its column can't take is skipped and told in refused.
+        /// </summary>
+        internal int ImportBackbone(string file, List<string> refused = null)
         {
             string[] lines = System.IO.File.ReadAllLines(file);
             if (lines.Length == 0) return 0;
@@ -89,14 +92,23 @@ namespace AldaVio.MIBETO.TALDAREN
             {
                 if (lines[l].Trim().Length == 0) continue;
                 string[] values = lines[l].Split(',');
-                AldaVio.ProjectFile.DAL.Cables c = cables.AddNew();
-                c.CableGUID = Guid.NewGuid();
-                for (int i = 0; i < names.Length && i < values.Length; i++)
+                Dictionary<System.ComponentModel.PropertyDescriptor, object> row = new Dictionary<System.ComponentModel.PropertyDescriptor, object>();
+                string bad = null;
+                for (int i = 0; i < names.Length && i < values.Length && bad == null; i++)
                 {
                     System.ComponentModel.PropertyDescriptor p = props.Find(names[i].Trim(), true);
-                    if (p != null && !p.IsReadOnly && values[i].Trim().Length > 0)
-                        p.SetValue(c, p.Converter.ConvertFromInvariantString(values[i].Trim()));
+                    if (p == null || p.IsReadOnly || values[i].Trim().Length == 0) continue;
+                    try { row[p] = p.Converter.ConvertFromInvariantString(values[i].Trim()); }
+                    catch (Exception) { bad = string.Format("{0} \"{1}\" on row {2} is not a valid value, skipping...", names[i].Trim(), values[i].Trim(), l + 1); }
                 }
+                if (bad != null)
+                {
+                    if (refused != null) refused.Add(bad);
+                    continue;
+                }
+                AldaVio.ProjectFile.DAL.Cables c = cables.AddNew();
+                c.CableGUID = Guid.NewGuid();
+                foreach (KeyValuePair<System.ComponentModel.PropertyDescriptor, object> v in row) v.Key.SetValue(c, v.Value);
                 c.IsBackbone = true;
             }
             cables.Save();
@@ -119,8 +131,9 @@ namespace AldaVio.MIBETO.TALDAREN
                 if (dlg.ShowDialog(this) != System.Windows.Forms.DialogResult.OK) return;
                 file = dlg.FileName;
             }
-            int count = ImportBackbone(file);
-            XtraMessageBox.Show(this, count + " backbone cables were imported.");
+            List<string> refused = new List<string>();
+            int count = ImportBackbone(file, refused);
+            XtraMessageBox.Show(this, count + " backbone cables were imported." + string.Concat(refused.Select(r => Environment.NewLine + r)));
             ListBackbones();
         }
 
