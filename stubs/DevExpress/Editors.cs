@@ -65,7 +65,18 @@ namespace DevExpress.XtraEditors
         // Mono checks a binding as soon as it is added, while the designer may still be setting up
         // its source (between BeginInit and EndInit): the editor's bindings are checked once it is created.
         public override BindingContext BindingContext { get { return IsHandleCreated ? base.BindingContext : null; } set { base.BindingContext = value; } }
-        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnBindingContextChanged(EventArgs.Empty); }
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            // A binding to a member its source lacks (the program hides some of their names) is
+            // left out, so the editor stays empty.
+            foreach (Binding b in DataBindings.Cast<Binding>().ToList())
+            {
+                PropertyDescriptorCollection members = b.DataSource == null ? null : ListBindingHelper.GetListItemProperties(b.DataSource);
+                if (members != null && members.Count > 0 && members.Find(b.BindingMemberInfo.BindingMember, true) == null) DataBindings.Remove(b);
+            }
+            OnBindingContextChanged(EventArgs.Empty);
+        }
 
         AttributeCollection ICustomTypeDescriptor.GetAttributes() => TypeDescriptor.GetAttributes(this, true);
         string ICustomTypeDescriptor.GetClassName() => TypeDescriptor.GetClassName(this, true);

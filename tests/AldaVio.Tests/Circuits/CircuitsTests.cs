@@ -183,6 +183,22 @@ namespace AldaVio.Tests.Circuits
         }
 
         [Fact]
+        public void BackboneGridLayerSettingsTabOpensWithItsHiddenNamedFieldsEmpty()
+        {
+            using (frmBackBoneGrid form = new frmBackBoneGrid(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Get<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabGroup").SelectedTabPageIndex = 1;
+                Application.DoEvents();
+                SpinEdit hidden = Get<SpinEdit>(form, "spinHSpace");
+                Assert.True(hidden.IsHandleCreated);
+                Assert.Empty(hidden.DataBindings);
+                Assert.True(Get<CheckEdit>(form, "ceShowSysNames").Checked);
+            }
+        }
+
+        [Fact]
         public void AutoRoutingFollowsCablesHopByHopOrFindsNone()
         {
             SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);
