@@ -199,6 +199,27 @@ namespace AldaVio.Tests.Circuits
         }
 
         [Fact]
+        public void BackboneGridReloadsOnARefreshRequestAndRedrawsOnADisplayOption()
+        {
+            using (frmBackBoneGrid form = new frmBackBoneGrid(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueSysNames"), "PP2");
+                BindingSource rows = Get<BindingSource>(form, "cablesCollectionBindingSource");
+                Assert.Single(rows);
+                NewBackBone("PP2", "SRC", "BR");
+                form.RefreshNeeded();
+                Assert.Equal(2, rows.Count);
+                VectorDraw.Professional.vdCollections.vdEntities shown = Get<wcControls.wcScrollableControl>(form, "wcScrollableControl1").BaseControl.ActiveDocument.ActiveLayOut.Entities;
+                int before = shown.Count;
+                Get<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabGroup").SelectedTabPageIndex = 1;
+                Get<CheckEdit>(form, "ceShowSysNames").Checked = false;
+                Assert.Equal(before - 3, shown.Count);
+            }
+        }
+
+        [Fact]
         public void AutoRoutingFollowsCablesHopByHopOrFindsNone()
         {
             SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);

@@ -115,8 +115,21 @@ namespace AldaVio.MIBETO.TALDAREN
             return cables.Count;
         }
 
+        /// <summary>Reloads the project's systems and the backbone branches at the chosen one.</summary>
         public void RefreshNeeded()
         {
+            AldaVio.ProjectFile.DAL.SystemsCollection systems = new AldaVio.ProjectFile.DAL.SystemsCollection(workSpace.CurrentProjectConnection);
+            systems.LoadAll();
+            systems.Filter = systems.AsQueryable().OrderBy(p => p.Sysname);
+            systemsCollectionBindingSource.DataSource = systems;
+            ListBackbones();
+        }
+
+        /// <summary>A display option redraws the preview with its new value, written to the settings first.</summary>
+        private void DisplayOptionChanged(object sender)
+        {
+            foreach (System.Windows.Forms.Binding b in ((System.Windows.Forms.Control)sender).DataBindings) b.WriteValue();
+            ListBackbones();
         }
 
         private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -148,20 +161,17 @@ namespace AldaVio.MIBETO.TALDAREN
         }
 
         private void cboCampus_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void ceAll_CheckedChanged(object sender, EventArgs e) { }
-        private void ceColorBySignal_CheckedChanged(object sender, EventArgs e) { }
-        private void ceShowCenterLabel_CheckedChanged(object sender, EventArgs e) { }
-        private void ceShowSysNames_CheckedChanged(object sender, EventArgs e) { }
-        private void ceShowTitleBlock_CheckedChanged(object sender, EventArgs e) { }
-        private void checkEdit1_CheckedChanged(object sender, EventArgs e) { }
+        private void ceAll_CheckedChanged(object sender, EventArgs e) { DisplayOptionChanged(sender); }
+        private void ceColorBySignal_CheckedChanged(object sender, EventArgs e) { DisplayOptionChanged(sender); }
+        private void ceShowCenterLabel_CheckedChanged(object sender, EventArgs e) { DisplayOptionChanged(sender); }
+        private void ceShowSysNames_CheckedChanged(object sender, EventArgs e) { DisplayOptionChanged(sender); }
+        private void ceShowTitleBlock_CheckedChanged(object sender, EventArgs e) { DisplayOptionChanged(sender); }
+        private void checkEdit1_CheckedChanged(object sender, EventArgs e) { DisplayOptionChanged(sender); }
         private void frmBackBoneGrid_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) { }
         private void frmBackBoneGrid_Load(object sender, EventArgs e)
         {
-            AldaVio.ProjectFile.DAL.SystemsCollection systems = new AldaVio.ProjectFile.DAL.SystemsCollection(workSpace.CurrentProjectConnection);
-            systems.LoadAll();
-            systems.Filter = systems.AsQueryable().OrderBy(p => p.Sysname);
-            systemsCollectionBindingSource.DataSource = systems;
             projectSettingsBindingSource.DataSource = settings;
+            RefreshNeeded();
         }
 
         private void lueSysNames_EditValueChanged(object sender, EventArgs e)
