@@ -127,6 +127,25 @@ namespace AldaVio.Tests.Circuits
         }
 
         [Fact]
+        public void NewBackboneTakesTheSignalTypeOfItsCableTypeAndIsRouted()
+        {
+            SignalTypesCollection signals = new SignalTypesCollection(ws.GlobalEquipmentConnection);
+            SignalTypes signal = signals.AddNew();
+            signal.SigGUID = Guid.NewGuid();
+            signal.Type = "FIBER";
+            signal.CableType = manufacturer;
+            signals.Save();
+            NewBackBone("PP2", "PP1", "BR");
+            Assert.All(Cables().Where(c => c.CableNoPrefix == "BR"), c => Assert.Equal("FIBER", c.SignalType));
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);
+            systems.LoadAll();
+            CircuitFinderEx finder = new CircuitFinderEx(ws);
+            finder.SignalType = "FIBER";
+            Systems pp1 = systems.FindSysNameLocationPair("PP1", "ROOM1"), pp2 = systems.FindSysNameLocationPair("PP2", "ROOM2");
+            Assert.Equal("BR-2", finder.FindCircuit(pp2, "OUT-2", pp2, pp1, null, pp1).Single().CableNo);
+        }
+
+        [Fact]
         public void BackboneGridListsTheBranchAtBothEndsAndImports()
         {
             string csv = Path.Combine(folder, "bb.csv");
@@ -150,6 +169,57 @@ namespace AldaVio.Tests.Circuits
         }
 
         [Fact]
+        public void BackboneImportSkipsAndReportsARowWithABadValue()
+        {
+            string csv = Path.Combine(folder, "bad.csv");
+            File.WriteAllText(csv, "CableNoPrefix,CableNo,SRCSys,DestSys,Length\nBX,BX-1,PP1,PP2,10\nBX,BX-2,PP1,PP2,abc\n");
+            using (frmBackBoneGrid form = new frmBackBoneGrid(ws))
+            {
+                System.Collections.Generic.List<string> refused = new System.Collections.Generic.List<string>();
+                Assert.Equal(1, form.ImportBackbone(csv, refused));
+                Assert.Equal("Length \"abc\" on row 3 is not a valid value, skipping...", refused.Single());
+            }
+            Assert.Equal(10, Cables().Single(c => c.CableNoPrefix == "BX").Length);
+        }
+
+        [Fact]
+        public void BackboneGridLayerSettingsTabOpensWithItsHiddenNamedFieldsEmpty()
+        {
+            using (frmBackBoneGrid form = new frmBackBoneGrid(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Get<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabGroup").SelectedTabPageIndex = 1;
+                Application.DoEvents();
+                SpinEdit hidden = Get<SpinEdit>(form, "spinHSpace");
+                Assert.True(hidden.IsHandleCreated);
+                Assert.Empty(hidden.DataBindings);
+                Assert.True(Get<CheckEdit>(form, "ceShowSysNames").Checked);
+            }
+        }
+
+        [Fact]
+        public void BackboneGridReloadsOnARefreshRequestAndRedrawsOnADisplayOption()
+        {
+            using (frmBackBoneGrid form = new frmBackBoneGrid(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueSysNames"), "PP2");
+                BindingSource rows = Get<BindingSource>(form, "cablesCollectionBindingSource");
+                Assert.Single(rows);
+                NewBackBone("PP2", "SRC", "BR");
+                form.RefreshNeeded();
+                Assert.Equal(2, rows.Count);
+                VectorDraw.Professional.vdCollections.vdEntities shown = Get<wcControls.wcScrollableControl>(form, "wcScrollableControl1").BaseControl.ActiveDocument.ActiveLayOut.Entities;
+                int before = shown.Count;
+                Get<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabGroup").SelectedTabPageIndex = 1;
+                Get<CheckEdit>(form, "ceShowSysNames").Checked = false;
+                Assert.Equal(before - 3, shown.Count);
+            }
+        }
+
+        [Fact]
         public void AutoRoutingFollowsCablesHopByHopOrFindsNone()
         {
             SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);
@@ -162,6 +232,21 @@ namespace AldaVio.Tests.Circuits
             Assert.Empty(finder.FindCircuit(src, "OUT-3", pp2, src, null, src));
             finder.MaxDepth = 0;
             Assert.Empty(finder.FindCircuit(src, "OUT-3", pp1, pp2, null, pp2));
+        }
+
+        [Fact]
+        public void AutoRoutingLeavesCablesAlreadyInACircuit()
+        {
+            CablesCollection bb = Cables();
+            bb.Single(c => c.CableNo == "BB-3").CktID = Guid.NewGuid();
+            bb.Save();
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);
+            systems.LoadAll();
+            Systems src = systems.FindSysNameLocationPair("SRC", "ROOM1"), pp1 = systems.FindSysNameLocationPair("PP1", "ROOM1"), pp2 = systems.FindSysNameLocationPair("PP2", "ROOM2");
+            CircuitFinderEx finder = new CircuitFinderEx(ws);
+            finder.SignalType = "FIBER";
+            Assert.Empty(finder.FindCircuit(src, "OUT-3", pp1, pp2, null, pp2));
+            Assert.Equal("BB-4", finder.FindCircuit(src, "OUT-4", pp1, pp2, null, pp2).Single().CableNo);
         }
 
         [Fact]
@@ -195,6 +280,130 @@ namespace AldaVio.Tests.Circuits
             Assert.Equal(new[] { "SRC:OUT-1>PP1:IN-1", "PP1:1>PP2:1" }, circuit.Select(c => c.SRCSys + ":" + c.SRCPin + ">" + c.DestSys + ":" + c.DestPin));
             Assert.Equal(new int?[] { 1, 2 }, circuit.Select(c => c.CktOrdinal));
             Assert.Single(circuit.Select(c => c.CktID).Distinct());
+        }
+
+        [Fact]
+        public void PagingBackWithTheFromGridOnALaterRowKeepsTheFormOpen()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
+                Click(form, "butAddJumper");
+                // The From grid holds PP1's four outputs; its fourth row is the current one.
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvFrom").FocusedRowHandle = 3;
+                Click(form, "sbLast");
+                Assert.Equal("OUT-1", Get<BindingSource>(form, "outputsCollectionBindingSource").Cast<Outputs>().Single().Name);
+            }
+        }
+
+        [Fact]
+        public void NewCircuitScrollsToItsLowerPartAfterATabChange()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                DevExpress.XtraLayout.TabbedControlGroup tabs = Get<DevExpress.XtraLayout.TabbedControlGroup>(form, "theTabbedGroup");
+                tabs.SelectedTabPageIndex = 1;
+                tabs.SelectedTabPageIndex = 0;
+                DevExpress.XtraLayout.LayoutControl layout = Get<DevExpress.XtraLayout.LayoutControl>(form, "layoutControl1");
+                Assert.True(layout.VerticalScroll.Maximum >= Get<SimpleButton>(form, "butCommit").Bottom - layout.AutoScrollPosition.Y);
+            }
+        }
+
+        [Fact]
+        public void RemoveLastStartsTheNextHopWhereTheRemainingLastHopEnds()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP2");
+                Click(form, "butAddJumper");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "SRC");
+                Click(form, "butAddJumper");
+                Click(form, "butRemove");
+                Assert.Equal("PP2", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
+                Assert.Equal("SRC>PP2", Get<BindingSource>(form, "PreviewCablesColBSManual").Cast<Cables>().Select(c => c.SRCSys + ">" + c.DestSys).Single());
+            }
+        }
+
+        [Fact]
+        public void ANewCircuitAfterCreateStartsFromTheChosenSource()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
+                Click(form, "butAddJumper");
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvProposedManual").SelectAll();
+                Click(form, "butCommit");
+                Assert.Equal("SRC", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
+                Assert.Equal(4, Get<BindingSource>(form, "outputsCollectionBindingSource").Count);
+            }
+        }
+
+        [Fact]
+        public void IncludeTheBBSegmentAndIncludeLastAddTheCableThatGoesOn()
+        {
+            CablesCollection more = new CablesCollection(ws.CurrentProjectConnection);
+            Cables back = more.AddNew();
+            back.CableGUID = Guid.NewGuid();
+            back.CableNo = "C-1";
+            back.SRCSys = "PP2";
+            back.SRCLoc = "ROOM2";
+            back.SRCPin = "OUT-1";
+            back.DestSys = "PP1";
+            back.DestLoc = "ROOM1";
+            back.DestPin = "IN-4";
+            more.Save();
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                BindingSource proposed = Get<BindingSource>(form, "PreviewCablesColBSManual");
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
+                Click(form, "butAddJumper");
+                Click(form, "butIncludeBBSegment");
+                Assert.Equal(new[] { "SRC>PP1", "BB-1" }, proposed.Cast<Cables>().Select(c => c.CableNo ?? c.SRCSys + ">" + c.DestSys));
+                Click(form, "butClearCables");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP2");
+                Click(form, "butAddJumper");
+                Click(form, "butPrev");
+                Assert.Equal(new[] { "SRC>PP2", "C-1" }, proposed.Cast<Cables>().Select(c => c.CableNo ?? c.SRCSys + ">" + c.DestSys));
+            }
+        }
+
+        [Fact]
+        public void TheCFEPickersListTheSystemsCloseOnAPickAndShowIt()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                ListBox list = Get<ListBox>(Get<frmAddCFE>(form, "ucAddCFE1"), "lbSystems");
+                PopupContainerEdit src = Get<PopupContainerEdit>(form, "beSrcCFE"), dest = Get<PopupContainerEdit>(form, "beDestCFE");
+                foreach (PopupContainerEdit edit in new[] { src, dest })
+                {
+                    edit.ShowPopup();
+                    Application.DoEvents();
+                    Assert.True(edit.IsPopupOpen);
+                    Assert.Equal(3, list.Items.Count);
+                    list.SelectedItem = list.Items.Cast<Systems>().Single(s => s.Sysname == (edit == src ? "PP1" : "PP2"));
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { EventArgs.Empty });
+                    Assert.False(edit.IsPopupOpen);
+                }
+                Assert.Equal("PP1 (ROOM1)", src.Text);
+                Assert.Equal("PP2 (ROOM2)", dest.Text);
+                Assert.Equal("PP1", form.SourceCFEItem.Sysname);
+            }
         }
     }
 }

@@ -77,8 +77,11 @@ namespace AldaVio.MIBETO.TALDAREN
             doc.Redraw(true);
         }
 
-        /// <summary>Adds the rows of a comma-separated spreadsheet to the project as backbone cables; returns how many.</summary>
-        internal int ImportBackbone(string file)
+        /// <summary>
+        /// Adds the rows of a comma-separated spreadsheet to the project as backbone cables; returns
+        /// how many. A row with a value its column can't take is skipped and told in refused.
+        /// </summary>
+        internal int ImportBackbone(string file, List<string> refused = null)
         {
             string[] lines = System.IO.File.ReadAllLines(file);
             if (lines.Length == 0) return 0;
@@ -89,22 +92,44 @@ namespace AldaVio.MIBETO.TALDAREN
             {
                 if (lines[l].Trim().Length == 0) continue;
                 string[] values = lines[l].Split(',');
-                AldaVio.ProjectFile.DAL.Cables c = cables.AddNew();
-                c.CableGUID = Guid.NewGuid();
-                for (int i = 0; i < names.Length && i < values.Length; i++)
+                Dictionary<System.ComponentModel.PropertyDescriptor, object> row = new Dictionary<System.ComponentModel.PropertyDescriptor, object>();
+                string bad = null;
+                for (int i = 0; i < names.Length && i < values.Length && bad == null; i++)
                 {
                     System.ComponentModel.PropertyDescriptor p = props.Find(names[i].Trim(), true);
-                    if (p != null && !p.IsReadOnly && values[i].Trim().Length > 0)
-                        p.SetValue(c, p.Converter.ConvertFromInvariantString(values[i].Trim()));
+                    if (p == null || p.IsReadOnly || values[i].Trim().Length == 0) continue;
+                    try { row[p] = p.Converter.ConvertFromInvariantString(values[i].Trim()); }
+                    catch (Exception) { bad = string.Format("{0} \"{1}\" on row {2} is not a valid value, skipping...", names[i].Trim(), values[i].Trim(), l + 1); }
                 }
+                if (bad != null)
+                {
+                    if (refused != null) refused.Add(bad);
+                    continue;
+                }
+                AldaVio.ProjectFile.DAL.Cables c = cables.AddNew();
+                c.CableGUID = Guid.NewGuid();
+                foreach (KeyValuePair<System.ComponentModel.PropertyDescriptor, object> v in row) v.Key.SetValue(c, v.Value);
                 c.IsBackbone = true;
             }
             cables.Save();
             return cables.Count;
         }
 
+        /// <summary>Reloads the project's systems and the backbone branches at the chosen one.</summary>
         public void RefreshNeeded()
         {
+            AldaVio.ProjectFile.DAL.SystemsCollection systems = new AldaVio.ProjectFile.DAL.SystemsCollection(workSpace.CurrentProjectConnection);
+            systems.LoadAll();
+            systems.Filter = systems.AsQueryable().OrderBy(p => p.Sysname);
+            systemsCollectionBindingSource.DataSource = systems;
+            ListBackbones();
+        }
+
+        /// <summary>A display option redraws the preview with its new value, written to the settings first.</summary>
+        private void DisplayOptionChanged(object sender)
+        {
+            foreach (System.Windows.Forms.Binding b in ((System.Windows.Forms.Control)sender).DataBindings) b.WriteValue();
+            ListBackbones();
         }
 
         private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -119,8 +144,9 @@ namespace AldaVio.MIBETO.TALDAREN
                 if (dlg.ShowDialog(this) != System.Windows.Forms.DialogResult.OK) return;
                 file = dlg.FileName;
             }
-            int count = ImportBackbone(file);
-            XtraMessageBox.Show(this, count + " backbone cables were imported.");
+            List<string> refused = new List<string>();
+            int count = ImportBackbone(file, refused);
+            XtraMessageBox.Show(this, count + " backbone cables were imported." + string.Concat(refused.Select(r => Environment.NewLine + r)));
             ListBackbones();
         }
 
@@ -135,20 +161,17 @@ namespace AldaVio.MIBETO.TALDAREN
         }
 
         private void cboCampus_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void ceAll_CheckedChanged(object sender, EventArgs e) { }
-        private void ceColorBySignal_CheckedChanged(object sender, EventArgs e) { }
-        private void ceShowCenterLabel_CheckedChanged(object sender, EventArgs e) { }
-        private void ceShowSysNames_CheckedChanged(object sender, EventArgs e) { }
-        private void ceShowTitleBlock_CheckedChanged(object sender, EventArgs e) { }
-        private void checkEdit1_CheckedChanged(object sender, EventArgs e) { }
+        private void ceAll_CheckedChanged(object sender, EventArgs e) { DisplayOptionChanged(sender); }
+        private void ceColorBySignal_CheckedChanged(object sender, EventArgs e) { DisplayOptionChanged(sender); }
+        private void ceShowCenterLabel_CheckedChanged(object sender, EventArgs e) { DisplayOptionChanged(sender); }
+        private void ceShowSysNames_CheckedChanged(object sender, EventArgs e) { DisplayOptionChanged(sender); }
+        private void ceShowTitleBlock_CheckedChanged(object sender, EventArgs e) { DisplayOptionChanged(sender); }
+        private void checkEdit1_CheckedChanged(object sender, EventArgs e) { DisplayOptionChanged(sender); }
         private void frmBackBoneGrid_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) { }
         private void frmBackBoneGrid_Load(object sender, EventArgs e)
         {
-            AldaVio.ProjectFile.DAL.SystemsCollection systems = new AldaVio.ProjectFile.DAL.SystemsCollection(workSpace.CurrentProjectConnection);
-            systems.LoadAll();
-            systems.Filter = systems.AsQueryable().OrderBy(p => p.Sysname);
-            systemsCollectionBindingSource.DataSource = systems;
             projectSettingsBindingSource.DataSource = settings;
+            RefreshNeeded();
         }
 
         private void lueSysNames_EditValueChanged(object sender, EventArgs e)
