@@ -73,9 +73,20 @@ namespace DevExpress.XtraEditors
             foreach (Binding b in DataBindings.Cast<Binding>().ToList())
             {
                 PropertyDescriptorCollection members = b.DataSource == null ? null : ListBindingHelper.GetListItemProperties(b.DataSource);
-                if (members != null && members.Count > 0 && members.Find(b.BindingMemberInfo.BindingMember, true) == null) DataBindings.Remove(b);
+                if (members != null && members.Count > 0 && !Reaches(members, b.BindingMemberInfo.BindingMember)) DataBindings.Remove(b);
             }
             OnBindingContextChanged(EventArgs.Empty);
+        }
+        /// <summary>Whether each part of the dotted member is a property of the one before.</summary>
+        static bool Reaches(PropertyDescriptorCollection members, string member)
+        {
+            foreach (string part in member.Split('.'))
+            {
+                PropertyDescriptor property = members.Find(part, true);
+                if (property == null) return false;
+                members = property.GetChildProperties();
+            }
+            return true;
         }
 
         AttributeCollection ICustomTypeDescriptor.GetAttributes() => TypeDescriptor.GetAttributes(this, true);

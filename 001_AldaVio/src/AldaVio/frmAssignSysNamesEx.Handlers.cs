@@ -24,14 +24,12 @@ namespace AldaVio
         public frmAssignSysNamesEx()
         {
             InitializeComponent();
-            // A binding that can't store the editor's value keeps the focus in the editor: one bound to a
-            // member that Systems lacks (the user fields, the hidden names) is removed, and an empty
-            // value (DBNull under Mono) is stored as null.
-            PropertyDescriptorCollection fields = systemsBindingSource.GetItemProperties(null);
+            // A binding that can't store the editor's value keeps the focus in the editor: an empty
+            // value (DBNull under Mono) is stored as null. (The editors' stand-in leaves out a binding
+            // to a member that Systems lacks: the user fields, the hidden names.)
             foreach (Control editor in dataLayoutControl1.Controls)
-                foreach (Binding binding in editor.DataBindings.Cast<Binding>().ToList())
-                    if (!Reaches(fields, binding.BindingMemberInfo.BindingMember)) editor.DataBindings.Remove(binding);
-                    else binding.Parse += (s, e) => { if (e.Value == DBNull.Value) e.Value = null; };
+                foreach (Binding binding in editor.DataBindings)
+                    binding.Parse += (s, e) => { if (e.Value == DBNull.Value) e.Value = null; };
         }
 
         /// <summary>Creates a system of the current project (system null) or edits the given one.</summary>
@@ -79,18 +77,6 @@ namespace AldaVio
             EquipmentNameComboBoxEdit.Text = system.EquipmentName;
             spinEdit1.Value = 1;
             lblStatus.Caption = formMode == FormModes.Edit ? string.Format(xlate.TR("Editing {0}"), system.Sysname) : xlate.TR("New system");
-        }
-
-        /// <summary>Whether each part of the dotted member is a property of the one before.</summary>
-        private static bool Reaches(PropertyDescriptorCollection properties, string member)
-        {
-            foreach (string part in member.Split('.'))
-            {
-                PropertyDescriptor property = properties.Find(part, false);
-                if (property == null) return false;
-                properties = property.GetChildProperties();
-            }
-            return true;
         }
 
         /// <summary>Shows what is wrong with the name at its location; true when nothing is.</summary>

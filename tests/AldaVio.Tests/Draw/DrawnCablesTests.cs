@@ -77,14 +77,14 @@ namespace AldaVio.Tests.Draw
         static string[] Ports(vdInsert block) { return block.Block.Entities.Select(f => f.XProperties.FindName(CreateBlock.PortTag)).Where(p => p != null).Select(p => (string)p.PropValue).ToArray(); }
 
         // Picks the blocks and draws the cables between them with Draw Cable's settings as given.
-        vdPolyline[] DrawCables(Action<DrawCableInfo> settings, params string[] picked)
+        vdPolyline[] DrawCables(Action<ucDrawCables> settings, params string[] picked)
         {
             int before = frm.Drawing.Model.Entities.Count;
             frm.GetGripSelection(false).AddRange(picked.Select(Block));
             ModalAnswer.When<Form>(f =>
             {
                 ucDrawCables uc = f.Controls.OfType<ucDrawCables>().Single();
-                if (settings != null) settings(uc.Info);
+                if (settings != null) settings(uc);
                 uc.Controls.Find("simpleButton1", true).OfType<Button>().Single().PerformClick();
                 f.Close();
             });
@@ -231,9 +231,10 @@ namespace AldaVio.Tests.Draw
         {
             AddSystemsAndCables();
             Click("bbAutoBlock");
-            vdPolyline cable = DrawCables(info =>
+            vdPolyline cable = DrawCables(uc =>
             {
-                info.OutputPanel.H_Extension = 1;
+                DrawCableInfo info = uc.Info;
+                uc.Controls.Find("spinManyToManyHExtension", true).OfType<DevExpress.XtraEditors.SpinEdit>().Single().EditValue = 1m; // typed: OutputPanel.H_Extension
                 info.OutputPanel.X_FeedOffset = 0.5;
                 info.SrcOutput.VSpacing = 0.25;
                 info.BusinessDestinationSpacing = 0.1;
