@@ -35,7 +35,8 @@ namespace AldaVio
             }
         }
 
-        private void Load()
+        /// <summary>Reloads the global lists from the global equipment library.</summary>
+        public void Load()
         {
             GlobalSignalTypesCollection = new SignalTypesCollection(application.GlobalEquipmentConnection);
             GlobalSignalTypesCollection.LoadAll();

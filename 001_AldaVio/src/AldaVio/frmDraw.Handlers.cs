@@ -94,12 +94,6 @@ namespace AldaVio
             return null;
         }
 
-        private static string Value(vdPrimary f, string tag)
-        {
-            vdXProperty p = f.XProperties.FindName(tag);
-            return p == null ? null : (string)p.PropValue;
-        }
-
         private static string Attribute(vdInsert block, string tag)
         {
             vdAttrib att = block.Attributes.FindName(tag);
@@ -124,18 +118,18 @@ namespace AldaVio
             vdInsert src = PortAt(drawn.VertexList.First(), out srcPort), dest = PortAt(drawn.VertexList.Last(), out destPort);
             if (src == null || dest == null) return null;
             cables = new CablesCollection(application.CurrentProjectConnection);
-            cables.Query.Where(cables.Query.SRCSys == Attribute(src, "SysName") & cables.Query.SRCPin == Value(srcPort, CreateBlock.PortTag)
-                & cables.Query.DestSys == Attribute(dest, "SysName") & cables.Query.DestPin == Value(destPort, CreateBlock.PortTag));
+            cables.Query.Where(cables.Query.SRCSys == Attribute(src, "SysName") & cables.Query.SRCPin == XDataFunctions.Get(srcPort, CreateBlock.PortTag)
+                & cables.Query.DestSys == Attribute(dest, "SysName") & cables.Query.DestPin == XDataFunctions.Get(destPort, CreateBlock.PortTag));
             if (cables.Query.Load()) return cables[0];
             Cables cable = new CablesCollection(application.CurrentProjectConnection).AddNew();
             cable.CableGUID = Guid.NewGuid();
             cable.SRCSys = Attribute(src, "SysName");
             cable.SRCLoc = Attribute(src, "Location");
-            cable.SRCPin = Value(srcPort, CreateBlock.PortTag);
+            cable.SRCPin = XDataFunctions.Get(srcPort, CreateBlock.PortTag);
             cable.DestSys = Attribute(dest, "SysName");
             cable.DestLoc = Attribute(dest, "Location");
-            cable.DestPin = Value(destPort, CreateBlock.PortTag);
-            cable.SignalType = Value(srcPort, CreateBlock.PortTypeTag) ?? Value(destPort, CreateBlock.PortTypeTag);
+            cable.DestPin = XDataFunctions.Get(destPort, CreateBlock.PortTag);
+            cable.SignalType = XDataFunctions.Get(srcPort, CreateBlock.PortTypeTag) ?? XDataFunctions.Get(destPort, CreateBlock.PortTypeTag);
             return cable;
         }
 
@@ -301,7 +295,7 @@ namespace AldaVio
             drawings.LoadAll();
             Utilities utilities = new Utilities(application);
             string[] open = application.MainForm.MdiChildren.OfType<Interfaces.IHasDrawingItem>().Select(f => f.Drawing.FileName).ToArray();
-            Say(utilities.UpdateSystemInAllDrawings(systems, system.Sysname, drawings.Where(d => open.Contains(d.DrawingPath)).ToList()));
+            Say(utilities.UpdateSystemInAllDrawings(systems, system.Sysname, drawings.Where(d => open.Contains(d.DrawingPath)).ToList(), drawings));
             utilities.SafeSetAttributeValue(block, "SysName", system.Sysname);
             Drawing.Redraw(true);
         }
@@ -438,7 +432,7 @@ namespace AldaVio
             Utilities utilities = new Utilities(application);
             utilities.afi += (s, e) => application.Commands.SetProgress(e.Maximum == 0 ? 100 : e.Position * 100 / e.Maximum);
             // The build limits the ports to the library's signal types as they are now.
-            application.DataAccess.EmitNeedsRefresh();
+            application.DataAccess.Load();
             utilities.BuildProjectSystemsInDrawing(ProjectSystems(), Drawing, 6, 5, portsFromCables, null, null, application.DataAccess.GlobalSignalTypesCollection, true);
         }
 
