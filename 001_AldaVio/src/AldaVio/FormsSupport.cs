@@ -101,6 +101,20 @@ namespace AldaVio
     }
 
     /// <summary>
+    /// The bound editors of a dialog: an empty editor's value (DBNull under Mono) is stored as null,
+    /// since a binding that can't store the value keeps the focus in the editor.
+    /// </summary>
+    internal static class EditorBindings
+    {
+        public static void StoreEmptyAsNull(Control container)
+        {
+            foreach (Control editor in container.Controls)
+                foreach (Binding binding in editor.DataBindings)
+                    binding.Parse += (s, e) => { if (e.Value == DBNull.Value) e.Value = null; };
+        }
+    }
+
+    /// <summary>
     /// Cable numbers of the project's selected number format: its masks, the next free number of a
     /// signal type's prefix, and the rows of the cable-number drop-down.
     /// </summary>

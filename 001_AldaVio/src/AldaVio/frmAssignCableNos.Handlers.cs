@@ -60,10 +60,7 @@ namespace AldaVio
                     : string.Empty;
             openedNumber = cableToWorkWith.CableNo;
             InitializeComponent();
-            // An empty editor (DBNull under Mono) stores null in the cable.
-            foreach (System.Windows.Forms.Control editor in layoutControl1.Controls)
-                foreach (System.Windows.Forms.Binding binding in editor.DataBindings)
-                    binding.Parse += (s, e) => { if (e.Value == DBNull.Value) e.Value = null; };
+            EditorBindings.StoreEmptyAsNull(layoutControl1);
             cablesBindingSource.DataSource = cableToWorkWith;
         }
 

@@ -24,12 +24,9 @@ namespace AldaVio
         public frmAssignSysNamesEx()
         {
             InitializeComponent();
-            // A binding that can't store the editor's value keeps the focus in the editor: an empty
-            // value (DBNull under Mono) is stored as null. (The editors' stand-in leaves out a binding
-            // to a member that Systems lacks: the user fields, the hidden names.)
-            foreach (Control editor in dataLayoutControl1.Controls)
-                foreach (Binding binding in editor.DataBindings)
-                    binding.Parse += (s, e) => { if (e.Value == DBNull.Value) e.Value = null; };
+            // (The editors' stand-in leaves out a binding to a member that Systems lacks: the user
+            // fields, the hidden names.)
+            EditorBindings.StoreEmptyAsNull(dataLayoutControl1);
         }
 
         /// <summary>Creates a system of the current project (system null) or edits the given one.</summary>
