@@ -463,7 +463,7 @@ namespace DevExpress.XtraBars
                             }
                     };
                     break;
-                case BarButtonItem button when button.DropDownControl is PopupMenu popup && button.ActAsDropDown:
+                case BarButtonItem button when button.DropDownControl is PopupMenu popup && (button.ActAsDropDown || button.ButtonStyle == BarButtonStyle.DropDown):
                     mi.DropDownItems.Add(new ToolStripMenuItem());
                     mi.DropDownOpening += (s, e) => Fill(mi.DropDownItems, popup.ItemLinks);
                     break;

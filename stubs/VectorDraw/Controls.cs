@@ -139,6 +139,8 @@ namespace VectorDraw.Professional.vdCommandLine
     public class vdCommandLine : UserControl
     {
         public event CommandExecuteEventHandler CommandExecute;
+        /// <summary>Raised when a command typed or run here has ended (not for the answers to its prompts).</summary>
+        public event EventHandler CommandEnded;
         readonly TextBox history = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill, BackColor = Color.White };
         readonly TextBox input = new TextBox { Dock = DockStyle.Bottom };
         vdDocument doc; string prompt = "";
@@ -192,7 +194,7 @@ namespace VectorDraw.Professional.vdCommandLine
                 else if (!success && !isDefault) AppendHistory("Unknown command: " + cmd);
             }
             catch (Exception e) { AppendHistory("Error in " + cmd + ": " + e.Message); }
-            finally { if (doc != null) doc.Redraw(true); }
+            finally { if (doc != null) doc.Redraw(true); if (CommandEnded != null) CommandEnded(this, EventArgs.Empty); }
         }
     }
 }

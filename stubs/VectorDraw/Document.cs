@@ -136,7 +136,7 @@ namespace VectorDraw.Professional.vdObjects
             Selections = new vdSelections(this); Images = new vdImages(this); HatchPatterns = new vdHatchPatterns(); ProxyClasses = new vdProxyClasses();
             FileProperties = new vdFileProperties();
             EnsureDefaults();
-            FileName = "";
+            FileName = savedName = "";
             if (UndoHistory != null) UndoHistory.Clear();
             saved = Write();
         }
@@ -203,10 +203,10 @@ namespace VectorDraw.Professional.vdObjects
 
         // ---- files: the stand-in's own text format ----
         const string Magic = "VDSTANDIN 1";
-        string saved;
+        string saved, savedName = "";
 
-        /// <summary>True when the drawing differs from what was last opened, saved or made new.</summary>
-        public bool IsModified { get { return Write() != saved; } }
+        /// <summary>True when the drawing differs from what was last opened, saved or made new, or now has another name than then.</summary>
+        public bool IsModified { get { return Write() != saved || FileName != savedName; } }
 
         public bool SaveAs(string fileName)
         {
@@ -217,7 +217,7 @@ namespace VectorDraw.Professional.vdObjects
                 string text = Write();
                 File.WriteAllText(fileName, text);
                 saved = text;
-                FileName = fileName;
+                FileName = savedName = fileName;
                 return true;
             }
             catch (Exception e) { RaiseGenericError("SaveAs", e.Message); return false; }
@@ -229,7 +229,7 @@ namespace VectorDraw.Professional.vdObjects
             if (!found && OnNoFileFind != null) OnNoFileFind(this, ref fileName, ref found);
             if (!File.Exists(fileName)) return false;
             if (!Read(File.ReadAllText(fileName))) return false;
-            FileName = fileName;
+            FileName = savedName = fileName;
             if (OnAfterOpenDocument != null) OnAfterOpenDocument(this);
             Redraw(true);
             return true;

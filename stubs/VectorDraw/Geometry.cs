@@ -230,9 +230,12 @@ namespace VectorDraw.Geometry.Offset
                 gPoints off = new gPoints();
                 for (int i = 0; i < pts.Count; i++)
                 {
-                    gPoint p = pts[i], prev = pts[Math.Max(0, i - 1)], next = pts[Math.Min(pts.Count - 1, i + 1)];
-                    double ang = prev.AreEqual(next) ? 0 : prev.GetAngle(next) + Math.PI / 2;
-                    off.Add(p.Polar(ang, d));
+                    // each side keeps its distance: an inner vertex goes where the two offset sides meet
+                    gPoint p = pts[i];
+                    double? before = i > 0 && !pts[i - 1].AreEqual(p) ? pts[i - 1].GetAngle(p) : (double?)null;
+                    double? after = i < pts.Count - 1 && !pts[i + 1].AreEqual(p) ? p.GetAngle(pts[i + 1]) : (double?)null;
+                    double ang = before ?? after ?? 0, turn = Math.IEEERemainder((after ?? ang) - ang, 2 * Math.PI) / 2, c = Math.Cos(turn);
+                    off.Add(Math.Abs(c) < 1e-9 ? p.Polar(ang + Math.PI / 2, d) : p.Polar(ang + turn + Math.PI / 2, d / c));
                 }
                 res.AddItem(off);
                 return res;

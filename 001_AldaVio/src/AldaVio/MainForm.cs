@@ -64,6 +64,7 @@ namespace AldaVio
 
             TheCommandLine = new vdCommandLine();
             TheCommandLine.Dock = DockStyle.Bottom;
+            TheCommandLine.CommandEnded += delegate { frmDraw child = ActiveMdiChild as frmDraw; if (child != null) child.UpdateTitle(); };
             pbProgress = new ProgressBar();
             pbProgress.Dock = DockStyle.Bottom;
             pbProgress.Height = 8;
@@ -125,7 +126,7 @@ namespace AldaVio
             MainForm_MdiChildActivate(sender, e);
         }
 
-        private void FillProjectExplorer()
+        internal void FillProjectExplorer()
         {
             lbProjectExplorer.Items.Clear();
             lbProjectExplorer.Items.Add(Path.GetFileName(Path.GetFullPath(application.CurrentProjectLocation).TrimEnd(Path.DirectorySeparatorChar)));

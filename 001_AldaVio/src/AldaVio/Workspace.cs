@@ -112,7 +112,7 @@ namespace AldaVio
 
         /// <summary>
         /// Records a drawing file that lies in the current project's folder in the project's
-        /// Drawings table, once, so that the project's drawings are known.
+        /// Drawings table, once, so that the project's drawings are known, and lists it in the Project Explorer.
         /// </summary>
         public void RecordProjectDrawing(string fileName)
         {
@@ -126,6 +126,7 @@ namespace AldaVio
             drawing.DrawingName = Path.GetFileName(fileName);
             drawing.DrawingPath = fileName;
             drawings.Save();
+            if (MainForm != null) MainForm.FillProjectExplorer();
         }
 
         /// <summary>

@@ -202,7 +202,7 @@ namespace AldaVio
             return true;
         }
 
-        private void UpdateTitle()
+        internal void UpdateTitle()
         {
             Text = Drawing.FileName == "" ? xlate.TR("frmDraw|New drawing") : Path.GetFileName(Drawing.FileName);
             // a drawing saved (or opened) under a new file name in the project folder is recorded in the project
@@ -223,7 +223,6 @@ namespace AldaVio
             }
             lastCommand = command;
             application.MainForm.TheCommandLine.ExecuteCommand(command);
-            UpdateTitle();
         }
 
         /// <summary>Runs the command on the picked figures, or asks for them when none are picked.</summary>
@@ -1031,8 +1030,7 @@ namespace AldaVio
         private void frmDraw_Deactivate(object sender, EventArgs e) { }
         private void frmDraw_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            UpdateTitle(); // a save typed on the command line is recorded too
-            e.Cancel = !AskToSave();
+            e.Cancel = e.Cancel || !AskToSave(); // a Cancel given for another drawing of the closing main window stands
         }
         private void frmDraw_Load(object sender, EventArgs e)
         {

@@ -110,6 +110,61 @@ namespace AldaVio.Tests.Draw
         }
 
         [Fact]
+        public void ACancelForOneDrawingKeepsTheMainWindowOpen()
+        {
+            Click("bbLine", "0,0", "10,0", "");
+            ws.NewDrawing(); // unchanged: asked after the changed one
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Cancel);
+            main.Close();
+            Assert.False(main.IsDisposed);
+            Assert.False(frm.IsDisposed);
+        }
+
+        [Fact]
+        public void ADrawingSavedAsATemplateStillCountsAsChanged()
+        {
+            Click("bbLine", "0,0", "10,0", "");
+            ModalAnswer.When<Form>(f => { f.Controls.OfType<TextBox>().Single().Text = "t" + Guid.NewGuid().ToString("N"); f.DialogResult = DialogResult.OK; });
+            Click("bbSaveAsTemplate");
+            Assert.True(frm.IsDirty);
+        }
+
+        [Fact]
+        public void ASaveTypedOnTheCommandLineRenamesTheWindowAndListsTheDrawingInTheProject()
+        {
+            ws.NewProject(dir);
+            string file = Path.Combine(dir, "typed.vdml");
+            main.TheCommandLine.ExecuteCommand("saveas'" + file);
+            Assert.Equal("typed.vdml", frm.Text);
+            DrawingsCollection drawings = new DrawingsCollection(ws.CurrentProjectConnection);
+            drawings.LoadAll();
+            Assert.Equal(file, drawings.Single().DrawingPath);
+            ListBox explorer = (ListBox)ws.MainForm.TheDockManager.Panels["ProjectExplorer"].ControlContainer.Controls.Find("lbProjectExplorer", true)[0];
+            Assert.Contains("typed.vdml", explorer.Items.Cast<string>());
+        }
+
+        [Fact]
+        public void RightClickMenuDropsDownTheCableItems()
+        {
+            PopupMenu menu = Field<PopupMenu>("ContextMenu");
+            menu.ShowPopup(Point.Empty);
+            ContextMenuStrip strip = (ContextMenuStrip)typeof(PopupMenu).GetField("strip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu);
+            ToolStripMenuItem cable = strip.Items.OfType<ToolStripMenuItem>().Single(i => i.Tag == Field<BarItem>("bbEntitySpecific"));
+            cable.ShowDropDown();
+            menu.HidePopup();
+            Assert.Contains("Assign Cable Number", cable.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+        }
+
+        [Fact]
+        public void OffsetKeepsEachSideOfAPolylineAtTheDistance()
+        {
+            Click("bbPolyline", "0,-10", "10,-10", "10,-15", "");
+            Click("bbOffset", "5,-10", "5,-9");
+            gPoint[] copy = frm.Drawing.Model.Entities.OfType<vdPolyline>().Last().VertexList.ToArray();
+            Assert.Equal(new[] { "0,-9", "11,-9", "11,-15" }, copy.Select(v => Math.Round(v.x, 6) + "," + Math.Round(v.y, 6)).ToArray());
+        }
+
+        [Fact]
         public void EquipmentLibraryOpenedFromTheDrawingKeepsItTheDrawingToAddTo()
         {
             Click("bbEquipmentLibrary");
