@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using AldaVio.Enums;
 using AldaVio.GlobalDataAccess;
 using AldaVio.ProjectFile.DAL;
@@ -111,21 +112,29 @@ namespace AldaVio
 
         private void butOK_Click(object sender, EventArgs e)
         {
-            // Like the lookup's list, OK takes only a number the list offers.
+            // OK takes a number, typed or chosen, that matches the selected format and that no other
+            // cable of the project has.
             string cableNo = CableNoLookUpEdit.Text;
-            CableNoInfo info = avails.FirstOrDefault(a => a.CableNo == cableNo);
-            if (info == null)
+            string mask = cabFormatCol.Count > 0 ? helper.EnsureRegex(cabFormatCol[0], cabFormatCol[0].CableNoFormatDetailCollectionByFKCableFormatMaster) : null;
+            CablesCollection same = new CablesCollection(application.CurrentProjectConnection);
+            same.Query.Where(same.Query.CableNo == cableNo);
+            same.Query.Load();
+            string error = null;
+            if (string.IsNullOrEmpty(cableNo))
+                error = Translation.xlate.TR("Enter a cable number");
+            else if (mask != null && !Regex.IsMatch(cableNo, "^" + cabFormatCol[0].FormatMaskComplex + "$"))
+                error = string.Format(Translation.xlate.TR("{0} does not match the cable number format"), cableNo);
+            else if (same.Any(c => c.CableGUID != cableToWorkWith.CableGUID))
+                error = string.Format(Translation.xlate.TR("{0} is in use"), cableNo);
+            if (error != null)
             {
-                simpleLabelItem1.Text = string.Format(Translation.xlate.TR("{0} is not one of the numbers offered"), cableNo);
+                simpleLabelItem1.Text = error;
                 return;
             }
-            currentStatus = info.Status;
-            EnableControls(cableNo);
-            if (!butOK.Enabled) return;
             cableToWorkWith.CableNo = cableNo;
             if (!string.IsNullOrEmpty(CableTypeManuLookUpEdit.Text)) cableToWorkWith.CableTypeManu = CableTypeManuLookUpEdit.Text;
             if (!string.IsNullOrEmpty(NamedPathLookUpEdit.Text)) cableToWorkWith.NamedPath = NamedPathLookUpEdit.Text;
-            if (cabFormatCol.Count > 0) cableToWorkWith.CableMask = helper.EnsureRegex(cabFormatCol[0], cabFormatCol[0].CableNoFormatDetailCollectionByFKCableFormatMaster);
+            if (mask != null) cableToWorkWith.CableMask = mask;
             if (cableToWorkWith.CableGUID == null) cableToWorkWith.CableGUID = Guid.NewGuid();
             if (cableToWorkWith.GetCollection() != null) cableToWorkWith.GetCollection().Save();
             DialogResult = System.Windows.Forms.DialogResult.OK;

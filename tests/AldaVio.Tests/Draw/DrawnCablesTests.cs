@@ -109,7 +109,7 @@ namespace AldaVio.Tests.Draw
             return rows;
         }
 
-        // Auto Block's blocks, with the project's cables then removed and the library's video prefix V.
+        // Auto Block's blocks, with the project's cables then removed and the library's prefixes V and A.
         void BuildBlocksWithoutCables()
         {
             AddSystemsAndCables();
@@ -120,6 +120,7 @@ namespace AldaVio.Tests.Draw
             GlobalDataAccess.SignalTypesCollection types = new GlobalDataAccess.SignalTypesCollection(ws.GlobalEquipmentConnection);
             types.LoadAll();
             types.FindBySignalTypeString(video).CableNoPrefix = "V";
+            types.FindBySignalTypeString(audio).CableNoPrefix = "A";
             types.Save();
         }
 

@@ -44,9 +44,10 @@ namespace AldaVio.Tests.ImportAssign
         }
 
         [Fact]
-        public void TheNumberFollowsTheSignalTypeAndOnlyOfferedNumbersAreSaved()
+        public void TheNumberFollowsTheSignalTypeAndOKTakesOnlyAFreeNumberOfTheFormat()
         {
-            string video = SignalType("V"), audio = SignalType("A");
+            // (a signal type without a prefix, as Auto Block and the Import Tool add them)
+            string video = SignalType("V"), audio = SignalType("A"), plain = SignalType("");
             CablesCollection cables = new CablesCollection(ws.CurrentProjectConnection);
             Cables first = cables.AddNew();
             first.CableGUID = Guid.NewGuid();
@@ -63,7 +64,9 @@ namespace AldaVio.Tests.ImportAssign
                 Assert.Equal("V-002", number.Text);
                 Find<LookUpEdit>(form, "SignalTypeLookUpEdit").EditValue = audio;
                 Assert.Equal("A-001", number.Text);
-                foreach (string refused in new[] { "V-001", "A-1" })
+                Find<LookUpEdit>(form, "SignalTypeLookUpEdit").EditValue = plain;
+                Assert.Equal("-001", number.Text);
+                foreach (string refused in new[] { "-001", "V-001", "A-1" })
                 {
                     number.EditValue = refused;
                     Find<Button>(form, "butOK").PerformClick();
@@ -76,7 +79,7 @@ namespace AldaVio.Tests.ImportAssign
             CablesCollection saved = new CablesCollection(ws.CurrentProjectConnection);
             saved.Query.Where(saved.Query.CableNo == "A-001");
             Assert.True(saved.Query.Load());
-            Assert.Equal(audio, saved[0].SignalType);
+            Assert.Equal(plain, saved[0].SignalType);
         }
     }
 }
