@@ -139,6 +139,8 @@ namespace AldaVio
                     // default, so a signal type with no cable set still yields a value.
                     cableToWorkWith.CableTypeManu = string.IsNullOrEmpty(signalTypesCol[0].CableManu) ? defaultCableManu : signalTypesCol[0].CableManu;
                     cableToWorkWith.CableType = string.IsNullOrEmpty(signalTypesCol[0].CableType) ? defaultCableType : signalTypesCol[0].CableType;
+                    // The editors read the cable before these were set: they show them now.
+                    cablesBindingSource.ResetBindings(false);
                 }
             }
             CircuitsCollection circuitsCol = new CircuitsCollection();

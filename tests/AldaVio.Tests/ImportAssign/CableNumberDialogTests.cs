@@ -31,14 +31,17 @@ namespace AldaVio.Tests.ImportAssign
             return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
         }
 
-        // A signal type of this test alone (the library is shared by the tests of a run) with the prefix.
-        string SignalType(string prefix)
+        // A signal type of this test alone (the library is shared by the tests of a run) with the
+        // prefix and cable.
+        string SignalType(string prefix, string cableManu = null, string cableType = null)
         {
             SignalTypesCollection types = new SignalTypesCollection(ws.GlobalEquipmentConnection);
             SignalTypes type = types.AddNew();
             type.SigGUID = Guid.NewGuid();
             type.Type = type.SignalType = prefix + Guid.NewGuid().ToString("N");
             type.CableNoPrefix = prefix;
+            type.CableManu = cableManu;
+            type.CableType = cableType;
             types.Save();
             return type.Type;
         }
@@ -80,6 +83,33 @@ namespace AldaVio.Tests.ImportAssign
             saved.Query.Where(saved.Query.CableNo == "A-001");
             Assert.True(saved.Query.Load());
             Assert.Equal(plain, saved[0].SignalType);
+        }
+
+        [Fact]
+        public void ANewCablesTypeEditorsShowTheCableOfItsSignalType()
+        {
+            string manufacturer = "CABLECO" + Guid.NewGuid().ToString("N");
+            ManufacturersCollection manufacturers = new ManufacturersCollection(ws.GlobalEquipmentConnection);
+            Manufacturers cableCo = manufacturers.AddNew();
+            cableCo.ManuGUID = Guid.NewGuid();
+            cableCo.ManufacturerID = cableCo.ManufacturerName = manufacturer;
+            cableCo.DisplayInCableTypes = true;
+            manufacturers.Save();
+            CableTypesCollection cableTypes = new CableTypesCollection(ws.GlobalEquipmentConnection);
+            CableTypes mc4 = cableTypes.AddNew();
+            mc4.CableTypeGUID = Guid.NewGuid();
+            mc4.ManufacturerID = manufacturer;
+            mc4.CableType = "MC4";
+            cableTypes.Save();
+
+            Cables cable = new CablesCollection(ws.CurrentProjectConnection).AddNew();
+            cable.SignalType = SignalType("V", manufacturer, "MC4");
+            using (frmAssignCableNos form = new frmAssignCableNos(ws, cable, frmAssignCableNos.FormModes.New))
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal(new[] { manufacturer, "MC4" }, new[] { Find<LookUpEdit>(form, "CableTypeManuLookUpEdit").Text, Find<LookUpEdit>(form, "CableTypeLookUpEdit").Text });
+            }
         }
     }
 }
