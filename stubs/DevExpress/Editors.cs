@@ -410,6 +410,9 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < combo.Items.Count; i++) if (Equals(ItemValue(i), EditValue)) { index = i; break; }
                 combo.SelectedIndex = index;
                 if (index < 0) combo.Text = Properties.GetDisplayText(EditValue);
+                // Selecting an item selects its text, which scrolls a box that has no width yet to
+                // the text's end; the value is shown from its start.
+                if (!combo.ContainsFocus) combo.Select(0, 0);
             }
             finally { updating = was; }
         }
