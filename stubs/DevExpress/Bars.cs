@@ -296,6 +296,7 @@ namespace DevExpress.XtraBars
     /// <summary>The designer's dock area of a bar manager (the stand-in puts bars straight onto the form).</summary>
     public class BarDockControl : Control
     {
+        public BarDockControl() { TabStop = false; }
         public BarManager Manager { get; set; }
     }
 

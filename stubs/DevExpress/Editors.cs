@@ -203,6 +203,8 @@ namespace DevExpress.XtraEditors
             inner.Enter += (s, e) => OnEnter(e);
             inner.Leave += (s, e) => OnLeave(e);
             Controls.Add(inner);
+            // Tab goes to the hosted control, not to the editor around it.
+            TabStop = false;
         }
 
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); foreach (Control c in Controls) c.Enabled = Enabled; }
@@ -288,7 +290,7 @@ namespace DevExpress.XtraEditors
             {
                 if (!b.Visible || IsOwnButton(b)) continue;
                 var eb = b;
-                var btn = new Button { Text = b.DisplayText, Image = b.Image, Width = b.Width > 0 ? b.Width : 22, Height = 20, Margin = Padding.Empty, Enabled = b.Enabled, FlatStyle = FlatStyle.System };
+                var btn = new Button { Text = b.DisplayText, Image = b.Image, Width = b.Width > 0 ? b.Width : 22, Height = 20, Margin = Padding.Empty, Enabled = b.Enabled, FlatStyle = FlatStyle.System, TabStop = false };
                 btn.Click += (s, e) => PerformClick(eb);
                 buttons.Controls.Add(btn);
             }

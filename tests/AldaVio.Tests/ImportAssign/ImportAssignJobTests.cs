@@ -281,6 +281,23 @@ namespace AldaVio.Tests.ImportAssign
         }
 
         [Fact]
+        public void TabMovesToTheNextFieldOfTheSystemNameDialog()
+        {
+            using (frmAssignSysNamesEx form = new frmAssignSysNamesEx(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                TextBox rack = Find<Control>(form, "AliasTextEdit").Controls.OfType<TextBox>().Single();
+                rack.Focus();
+                // the Tab key, as the text box hands it on
+                typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(rack, new object[] { Keys.Tab });
+                Control active = form.ActiveControl;
+                while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null) active = ((ContainerControl)active).ActiveControl;
+                Assert.Same(Find<Control>(form, "ManufacturerComboBoxEdit"), active.Parent);
+            }
+        }
+
+        [Fact]
         public void TheSystemNameDialogsStatusBarShowsWhatIsWrongWithTheName()
         {
             using (frmAssignSysNamesEx form = new frmAssignSysNamesEx(ws))
