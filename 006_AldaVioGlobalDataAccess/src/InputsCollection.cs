@@ -534,8 +534,8 @@ namespace AldaVio.GlobalDataAccess
       isSyncSave = true;
       IncomingCollection.isSyncSave = true;
 
-      if (this.IsDirty) this.Save(true);
-      if (IncomingCollection.IsDirty) IncomingCollection.Save(true);
+      if (this.IsDirty) this.Save();
+      if (IncomingCollection.IsDirty) IncomingCollection.Save();
 
       isSyncSave = false;
       IncomingCollection.isSyncSave = false;

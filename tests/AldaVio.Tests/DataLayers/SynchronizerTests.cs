@@ -109,6 +109,37 @@ namespace AldaVio.Tests.DataLayers
         }
 
         [Fact]
+        public void Upload_ThenDownload_CarriesAnInputDeletionToTheOtherUser()
+        {
+            Guid eqKey = Guid.NewGuid(), inKey = Guid.NewGuid();
+            esConnectionElement[] libs = { dbs.Create("user1", GlobalDatabase.CreateDatabase), dbs.Create("community", GlobalDatabase.CreateDatabase), dbs.Create("user2", GlobalDatabase.CreateDatabase) };
+            foreach (esConnectionElement lib in libs)
+            {
+                EquipmentCollection eqs = new EquipmentCollection(lib);
+                Equipment eq = eqs.AddNew();
+                eq.EquipmentGUID = eqKey;
+                eq.EquipmentName = "AMP-100";
+                Inputs input = eq.InputsCollectionByFKEquip.AddNew();
+                input.InputGUID = inKey;
+                input.Name = "In 3";
+                eqs.Save();
+            }
+            InputsCollection ins = new InputsCollection(libs[2]);
+            ins.LoadAll();
+            ins.FindByPrimaryKey(inKey).MarkAsDeleted();
+            ins.Save();
+
+            wcSynchronizer sync = new wcSynchronizer();
+            wcSynchronizer.GlobalTablesToSynchronize tables = wcSynchronizer.GlobalTablesToSynchronize.EquipmentCollection | wcSynchronizer.GlobalTablesToSynchronize.InputsCollection;
+            sync.SynchronizeAll(libs[2], libs[1], null, null, SyncDirection.Export, ConflictDirective.None, tables);
+            sync.SynchronizeAll(libs[0], libs[1], null, null, SyncDirection.Import, ConflictDirective.None, tables);
+
+            ins = new InputsCollection(libs[0]);
+            ins.LoadAll();
+            Assert.Empty(ins);
+        }
+
+        [Fact]
         public void Sync_ThisSideOnly_LeavesTheIncomingSideAsItWas()
         {
             esConnectionElement local = dbs.Create("local", GlobalDatabase.CreateDatabase);
