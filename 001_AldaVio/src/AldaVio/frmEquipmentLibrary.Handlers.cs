@@ -518,11 +518,12 @@ namespace AldaVio
         {
             wcSynchronizer sync = new wcSynchronizer();
             List<SyncStats> stats;
-            // the conflicts of each side are kept in a database beside its library
+            // a conflict is kept once, in a database beside the library whose row the sync deletes:
+            // the side that the direction writes (no synced table needs both under WriteConflictTables)
             string community = Path.GetFullPath(application.Settings.CommunityDatabase);
-            esConnectionElement localConflicts = LibraryFile(Path.Combine(Workspace.CommonDataFolder, "GlobalEquipmentConflicts.db"));
-            esConnectionElement remoteConflicts = LibraryFile(Path.Combine(Path.GetDirectoryName(community), Path.GetFileNameWithoutExtension(community) + "Conflicts.db"));
-            using (new HourGlass()) stats = sync.SynchronizeAll(application.GlobalEquipmentConnection, CommunityConnection(), localConflicts, remoteConflicts, direction, ConflictDirective.RecordConflict, wcSynchronizer.GlobalTablesToSynchronize.All);
+            esConnectionElement localConflicts = direction == SyncDirection.Export ? null : LibraryFile(Path.Combine(Workspace.CommonDataFolder, "GlobalEquipmentConflicts.db"));
+            esConnectionElement remoteConflicts = direction == SyncDirection.Import ? null : LibraryFile(Path.Combine(Path.GetDirectoryName(community), Path.GetFileNameWithoutExtension(community) + "Conflicts.db"));
+            using (new HourGlass()) stats = sync.SynchronizeAll(application.GlobalEquipmentConnection, CommunityConnection(), localConflicts, remoteConflicts, direction, ConflictDirective.WriteConflictTables, wcSynchronizer.GlobalTablesToSynchronize.All);
             SetStatus(sync.IsOK ? xlate.TR("frmEquipmentLibrary|Synchronized") : string.Join("; ", stats.Where(s => s.CollectionName.Contains("FAILED")).Select(s => s.CollectionName)));
             LoadEquipment();
         }

@@ -305,6 +305,27 @@ namespace AldaVio.Tests.EquipmentLibrary
         }
 
         [Fact]
+        public void DownloadThenUploadDeletesInTheCommunityEquipmentDeletedHereAndEditedThere()
+        {
+            Click("sbUpload_Click");
+            Guid id = Focus("Acme" + tag + " Unit 1").EquipmentGUID.Value;
+            ModalAnswer.When<Form>(f => f.DialogResult = DialogResult.Yes);
+            Click("butDelete_Click");
+            Field<CheckEdit>("ceCommServ").Checked = true;
+            Find(tag);
+            Focus("Acme" + tag + " Unit 1").EquipmentDescription = "edited " + tag;
+            Click("bbiSave_ItemClick");
+            Click("sbDownload_Click");
+            Click("sbUpload_Click");
+            Assert.DoesNotContain("Acme" + tag + " Unit 1", Shown(Browse, "EquipmentName"));
+            esConnectionElement shared = new esConnectionElement { Name = "Community" + tag, ConnectionString = "Data Source=" + community };
+            esConfigSettings.ConnectionInfo.Connections.Add(shared);
+            InputsCollection ins = new InputsCollection(shared);
+            ins.LoadAll();
+            Assert.DoesNotContain(ins, i => i.FKEquip == id);
+        }
+
+        [Fact]
         public void UndoPutsBackTheEquipmentAndItsPorts()
         {
             Equipment eq = Focus("Acme" + tag + " Unit 2");
