@@ -263,6 +263,8 @@ namespace DevExpress.XtraGrid.Views.Base
             g.RowHeadersVisible = OptionsView.ShowIndicator;
             g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            // Columns that fill the width need no horizontal bar; with one, Mono's grid turns its bars on and off on every paint.
+            g.ScrollBars = OptionsView.ColumnAutoWidth ? ScrollBars.Vertical : ScrollBars.Both;
             g.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
         }
 

@@ -283,6 +283,29 @@ namespace AldaVio.Tests.Circuits
         }
 
         [Fact]
+        public void AddJumperToASystemShowingSixInputsEnds()
+        {
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);
+            systems.LoadAll();
+            Equipment eq = new Utilities(ws).GetEquipmentFromSystem(systems.FindSysNameLocationPair("PP1", "ROOM1"));
+            for (int i = 5; i <= 6; i++) { Inputs input = eq.InputsCollectionByFKEquip.AddNew(); input.InputGUID = Guid.NewGuid(); input.Name = "IN-" + i; }
+            eq.InputsCollectionByFKEquip.Save();
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
+                // A form still busy after five seconds is hidden, so that a failure doesn't hang.
+                bool busy = false;
+                using (new System.Threading.Timer(_ => form.BeginInvoke((Action)(() => { busy = true; form.Hide(); })), null, 5000, -1))
+                    Click(form, "butAddJumper");
+                Assert.False(busy);
+                Assert.Single(Get<BindingSource>(form, "PreviewCablesColBSManual"));
+            }
+        }
+
+        [Fact]
         public void PagingBackWithTheFromGridOnALaterRowKeepsTheFormOpen()
         {
             using (frmNewCircuit form = new frmNewCircuit(ws))
