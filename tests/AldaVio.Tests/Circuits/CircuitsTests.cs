@@ -356,6 +356,44 @@ namespace AldaVio.Tests.Circuits
         }
 
         [Fact]
+        public void RemoveLastFollowsTheRemainingLastHopAsLastThenFinishDo()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
+                Click(form, "butAddJumper");
+                Click(form, "butIncludeBBSegment");
+                Click(form, "sbLast");
+                Click(form, "butRemove");
+                // The jumper reached PP1's IN-1, from which backbone strand BB-1 goes on to PP2.
+                Assert.Equal("PP1", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
+                Assert.Equal("BB-1", form.CurrentCable.CableNo);
+                Assert.Equal("PP2", ((Systems)Get<LookUpEdit>(form, "lueSystemsAtDest").GetSelectedDataRow()).Sysname);
+            }
+        }
+
+        [Fact]
+        public void RemovingTheOnlyHopStartsFromTheChosenSource()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP2");
+                Click(form, "butAddJumper");
+                Click(form, "sbLast");
+                Click(form, "butNext");
+                Click(form, "butRemove");
+                Assert.Equal("SRC", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
+                Assert.Equal(4, Get<BindingSource>(form, "outputsCollectionBindingSource").Count);
+            }
+        }
+
+        [Fact]
         public void ANewCircuitAfterCreateStartsFromTheChosenSource()
         {
             using (frmNewCircuit form = new frmNewCircuit(ws))

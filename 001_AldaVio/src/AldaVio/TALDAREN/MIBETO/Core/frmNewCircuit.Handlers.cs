@@ -403,11 +403,16 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 
         private void butRemove_Click(object sender, EventArgs e)
         {
-            // The last page of the proposed list is taken off; DoNavigation shows the page before it.
+            // The last page of the proposed list is taken off; the next hop follows the page before
+            // it, as Last then Finish do (a new circuit starts from the chosen source when none is left).
             for (int i = 0; i < PageRows && proposed.Count > 0; i++) proposed.RemoveAt(proposed.Count - 1);
-            gvProposedManual.ClearSelection();
-            if (proposed.Count > 0) gvProposedManual.SelectRange(System.Math.Max(0, proposed.Count - PageRows), proposed.Count - 1);
-            ReachedBy(proposed.LastOrDefault());
+            if (proposed.Count == 0)
+            {
+                butClearCables_Click(sender, e);
+                return;
+            }
+            NavCurrent = navMax;
+            DoNavigation();
             NavCurrent = navMax + 1;
             DoNavigation();
         }
