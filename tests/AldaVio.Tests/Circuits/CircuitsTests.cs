@@ -283,6 +283,29 @@ namespace AldaVio.Tests.Circuits
         }
 
         [Fact]
+        public void AddJumperToASystemShowingSixInputsEnds()
+        {
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection);
+            systems.LoadAll();
+            Equipment eq = new Utilities(ws).GetEquipmentFromSystem(systems.FindSysNameLocationPair("PP1", "ROOM1"));
+            for (int i = 5; i <= 6; i++) { Inputs input = eq.InputsCollectionByFKEquip.AddNew(); input.InputGUID = Guid.NewGuid(); input.Name = "IN-" + i; }
+            eq.InputsCollectionByFKEquip.Save();
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
+                // A form still busy after five seconds is hidden, so that a failure doesn't hang.
+                bool busy = false;
+                using (new System.Threading.Timer(_ => form.BeginInvoke((Action)(() => { busy = true; form.Hide(); })), null, 5000, -1))
+                    Click(form, "butAddJumper");
+                Assert.False(busy);
+                Assert.Single(Get<BindingSource>(form, "PreviewCablesColBSManual"));
+            }
+        }
+
+        [Fact]
         public void PagingBackWithTheFromGridOnALaterRowKeepsTheFormOpen()
         {
             using (frmNewCircuit form = new frmNewCircuit(ws))
@@ -329,6 +352,44 @@ namespace AldaVio.Tests.Circuits
                 Click(form, "butRemove");
                 Assert.Equal("PP2", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
                 Assert.Equal("SRC>PP2", Get<BindingSource>(form, "PreviewCablesColBSManual").Cast<Cables>().Select(c => c.SRCSys + ">" + c.DestSys).Single());
+            }
+        }
+
+        [Fact]
+        public void RemoveLastFollowsTheRemainingLastHopAsLastThenFinishDo()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP1");
+                Click(form, "butAddJumper");
+                Click(form, "butIncludeBBSegment");
+                Click(form, "sbLast");
+                Click(form, "butRemove");
+                // The jumper reached PP1's IN-1, from which backbone strand BB-1 goes on to PP2.
+                Assert.Equal("PP1", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
+                Assert.Equal("BB-1", form.CurrentCable.CableNo);
+                Assert.Equal("PP2", ((Systems)Get<LookUpEdit>(form, "lueSystemsAtDest").GetSelectedDataRow()).Sysname);
+            }
+        }
+
+        [Fact]
+        public void RemovingTheOnlyHopStartsFromTheChosenSource()
+        {
+            using (frmNewCircuit form = new frmNewCircuit(ws))
+            {
+                form.Show();
+                Application.DoEvents();
+                Pick(Get<LookUpEdit>(form, "lueMasterSrcSys"), "SRC");
+                Pick(Get<LookUpEdit>(form, "lueSystemsAtDest"), "PP2");
+                Click(form, "butAddJumper");
+                Click(form, "sbLast");
+                Click(form, "butNext");
+                Click(form, "butRemove");
+                Assert.Equal("SRC", ((Systems)Get<ButtonEdit>(form, "beFromEquip").EditValue).Sysname);
+                Assert.Equal(4, Get<BindingSource>(form, "outputsCollectionBindingSource").Count);
             }
         }
 
