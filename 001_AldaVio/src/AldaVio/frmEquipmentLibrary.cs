@@ -130,6 +130,10 @@ namespace AldaVio
         /// </summary>
         private Boolean FreezeSelectionPreviewUpdates;
         private DevExpress.XtraTreeList.Nodes.TreeListNode rootNode;
+        /// <summary>
+        /// true once the batch-update lock taken in the constructor has been released
+        /// </summary>
+        private bool devUpdatesReleased;
 
 
         #endregion
@@ -562,7 +566,7 @@ namespace AldaVio
             #region DEV UPDATE CONTROL
             // BeginDataUpdate puts each of these views into a batch-update state, where they stop
             // reacting to changes in their data source until a matching EndDataUpdate. The lock is
-            // held for the whole life of the form and released only in Form1_FormClosing. Both
+            // released once, in Form1_Shown, or in Form1_FormClosing if the form closes first. Both
             // lists must therefore name the same views, each once: a view begun here but not ended
             // there stays frozen, and one ended there without a begin here gets an unmatched
             // EndDataUpdate.
@@ -591,6 +595,18 @@ namespace AldaVio
             //for the time being the DEV datasource pulls the data so quick that there is no lag in between showing the frmLib and showing the data
             //therefore I am not firing the update events the second time  
 
+            if (!devUpdatesReleased)
+            {
+                devUpdatesReleased = true;
+                layoutViewStockShape.EndDataUpdate();
+                gridView9.EndDataUpdate();
+                layoutViewUDS.EndDataUpdate();
+                lvMechStencils.EndDataUpdate();
+                layoutViewTerminals.EndDataUpdate();
+                gridView2.EndDataUpdate();
+                gridView4.EndDataUpdate();
+            }
+
             if (isThisFormShown)
                 return;
 
@@ -604,7 +620,7 @@ namespace AldaVio
 
         /// <summary>
         /// Releases the batch-update lock taken in the constructor, one EndDataUpdate per
-        /// BeginDataUpdate, after which the views take in data changes again. It runs on every
+        /// BeginDataUpdate, if Form1_Shown has not already done so. It runs on every
         /// close attempt, whether or not the close then goes ahead.
         /// </summary>
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
@@ -612,13 +628,17 @@ namespace AldaVio
             ///freeze dev updates
             #region DEV UPDATE CONTROL
 
-            layoutViewStockShape.EndDataUpdate();
-            gridView9.EndDataUpdate();
-            layoutViewUDS.EndDataUpdate();
-            lvMechStencils.EndDataUpdate();
-            layoutViewTerminals.EndDataUpdate();
-            gridView2.EndDataUpdate();
-            gridView4.EndDataUpdate();
+            if (!devUpdatesReleased)
+            {
+                devUpdatesReleased = true;
+                layoutViewStockShape.EndDataUpdate();
+                gridView9.EndDataUpdate();
+                layoutViewUDS.EndDataUpdate();
+                lvMechStencils.EndDataUpdate();
+                layoutViewTerminals.EndDataUpdate();
+                gridView2.EndDataUpdate();
+                gridView4.EndDataUpdate();
+            }
             #endregion
         }
         #endregion
