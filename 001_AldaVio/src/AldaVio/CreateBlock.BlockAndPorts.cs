@@ -18,7 +18,7 @@ namespace AldaVio
     // The members of CreateBlock that its parts use and that no part holds.
     public partial class CreateBlock
     {
-        private bool fv;
+        private bool useBoundingBoxWidth;
 
         /// <summary>
         /// Builds the equipment's block in VD (a body, one port per selected input on the left and

@@ -15,19 +15,19 @@ namespace AldaVio
     public partial class CreateBlock : ICreateBlock
     {
         /// <summary>
-        /// Passes straight through to the fv field, with no other effect here.
+        /// Passes straight through to the useBoundingBoxWidth field, with no other effect here.
         /// </summary>
         public bool UseBoundingBoxWidth
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return fv;
+                return useBoundingBoxWidth;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                fv = value;
+                useBoundingBoxWidth = value;
             }
         }
 
