@@ -20,7 +20,7 @@ namespace AldaVio
         /// <summary>
         /// Progress of BuildProjectSystemsInDrawing.
         /// </summary>
-        public event ProgressEventHandler afi;
+        public event ProgressEventHandler ProgressChanged;
 
         /// <summary>
         /// The global library's equipment of the system's manufacturer and equipment name, or

@@ -123,9 +123,9 @@ namespace AldaVio
                 InputRows.Clear();
                 OutputRows.Clear();
 
-                if (afi!= null)
+                if (ProgressChanged!= null)
                 {
-                    afi(this, new ProgressEventArgs((systemsCol.Count - 1), z, null));
+                    ProgressChanged(this, new ProgressEventArgs((systemsCol.Count - 1), z, null));
                 }
                 
                 //pull from the global database, NOT project
@@ -204,9 +204,9 @@ namespace AldaVio
                         // above also leaves Eq null. No block is placed, the grid position does
                         // not advance, and the next system takes this slot.
                         bRet = false;      //just end, how did this happen, no equipment, no pins, who cares
-                        if (afh != null)
+                        if (errorRaised != null)
                         {
-                            afh(this, new WCGenericEventArgs(AldaVio.Translation.xlate.TR("No Equipment missing for This Pull..."),
+                            errorRaised(this, new WCGenericEventArgs(AldaVio.Translation.xlate.TR("No Equipment missing for This Pull..."),
                                 string.Format(AldaVio.Translation.xlate.TR("There is missing data for equipment {0} - {1}."), systemsCol[z].Manufacturer, systemsCol[z].EquipmentName)));
                         }
 
@@ -393,11 +393,11 @@ namespace AldaVio
 
             // The cancel flag is cleared here so the next operation does not start out cancelled.
             this.bCancelCurrentOperation = false;
-            if (afi != null)
+            if (ProgressChanged != null)
             {
                 // Sends a final progress event of 100 with position 0 as the completion signal,
                 // including after a cancel.
-                afi(this, new ProgressEventArgs(100, 0, null));
+                ProgressChanged(this, new ProgressEventArgs(100, 0, null));
             }
 
             return bRet;

@@ -22,7 +22,7 @@ namespace AldaVio
     public partial class Utilities
     {
         private Workspace application;
-        private WCGenericEventHandler afh;
+        private WCGenericEventHandler errorRaised;
         public bool bCancelCurrentOperation=false;
 
 		/// <summary>
@@ -168,7 +168,7 @@ namespace AldaVio
 			if (set.Count == 0)
             {
 
-                if (afh != null) afh(this, new WCGenericEventArgs(xlate.TR("Utilities|BuildProjectSystemInDrawing|Error"), xlate.TR("Utilities|BuildProjectSystemInDrawing|Unable to place system in drawing.  This error most commonly occurs with XP customers who have disabled the Print Spooler services.")));
+                if (errorRaised != null) errorRaised(this, new WCGenericEventArgs(xlate.TR("Utilities|BuildProjectSystemInDrawing|Error"), xlate.TR("Utilities|BuildProjectSystemInDrawing|Unable to place system in drawing.  This error most commonly occurs with XP customers who have disabled the Print Spooler services.")));
                 return false;
             }
 

@@ -429,7 +429,7 @@ namespace AldaVio
         {
             if (!Commands.IsActiveProject(application, true)) return;
             Utilities utilities = new Utilities(application);
-            utilities.afi += (s, e) => application.Commands.SetProgress(e.Maximum == 0 ? 100 : e.Position * 100 / e.Maximum);
+            utilities.ProgressChanged += (s, e) => application.Commands.SetProgress(e.Maximum == 0 ? 100 : e.Position * 100 / e.Maximum);
             // The build limits the ports to the library's signal types as they are now.
             application.DataAccess.Load();
             utilities.BuildProjectSystemsInDrawing(ProjectSystems(), Drawing, 6, 5, portsFromCables, null, null, application.DataAccess.GlobalSignalTypesCollection, true);
