@@ -6,8 +6,7 @@ using DevExpress.XtraEditors;
 namespace AldaVio.TALDAREN.MIBETO.Core
 {
     // The written part of the "New Circuit" form: its constructor, Dispose, the interface member it
-    // declares and one handler for each event that the designer parts wire. The jobs behind the
-    // handlers come with their own issues.
+    // declares and one handler for each event that the designer parts wire.
     public partial class frmNewCircuit
     {
         private Workspace workSpace;
