@@ -309,7 +309,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 								//Now we load the new system
 								AldaVio.ProjectFile.DAL.SystemsCollection destSystems = new AldaVio.ProjectFile.DAL.SystemsCollection(workSpace.CurrentProjectConnection);
 								
-								AldaVio.ProjectFile.DAL.Systems non_existing_system = null;
+								AldaVio.ProjectFile.DAL.Systems found_system = null;
 								
 								if (try_swap == false)
 								{
@@ -325,14 +325,14 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 								// is set; otherwise a missing system leaves the destination empty.
 								if (destSystems == null && DestinationCFEItem != null)
 								{
-									non_existing_system = DestinationCFEItem;
+									found_system = DestinationCFEItem;
 								}
 								else if (destSystems != null)
 								{
-									non_existing_system = destSystems[0];
+									found_system = destSystems[0];
 								}
 								
-								if (non_existing_system == null)
+								if (found_system == null)
 								{
 									this.inputsCollectionBindingSource.DataSource = null;
 								}
@@ -341,7 +341,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 									// A cable that loops back to the source equipment isn't
 									// followed; the destination is cleared for manual entry
 									// instead.
-									if (non_existing_system.Equals(src_equip))
+									if (found_system.Equals(src_equip))
 									{
 										this.inputsCollectionBindingSource.DataSource = null;
 										
@@ -357,9 +357,9 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 									}
 									else
 									{
-										this.lueSystemsAtDest.EditValue = non_existing_system.SysNameGUID;
+										this.lueSystemsAtDest.EditValue = found_system.SysNameGUID;
 										
-										AldaVio.GlobalDataAccess.InputsCollection ins = GetInputsCollectionFromSysName(non_existing_system);
+										AldaVio.GlobalDataAccess.InputsCollection ins = GetInputsCollectionFromSysName(found_system);
 										
 										inputPredicate = AldaVio.GlobalDataAccess.Extensions.PredicateBuilder.False<AldaVio.GlobalDataAccess.Inputs>();
 										
@@ -379,12 +379,12 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 
 										ins.Filter = ins.AsQueryable<AldaVio.GlobalDataAccess.Inputs>().Where(inputPredicate).OrderBy(p => p.Name);
 										
-										ins = FixInputConnectors(ins, non_existing_system);
+										ins = FixInputConnectors(ins, found_system);
 										
 										this.inputsCollectionBindingSource.DataSource = null;
 										this.inputsCollectionBindingSource.DataSource = ins;
 										
-										this.ExtendGVToData(non_existing_system);
+										this.ExtendGVToData(found_system);
 										
 										//select them by default in the grid
 										this.gvTo.SelectAll();
@@ -573,7 +573,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 						destSystems = destSystems.QueryBySysNameLocation(currentCable.DestSys, currentCable.DestLoc);
 					}
 					
-					AldaVio.ProjectFile.DAL.Systems non_existing_system = null;
+					AldaVio.ProjectFile.DAL.Systems found_system = null;
 					
 					// With no such system in the project, SourceCFEItem is used only when its
 					// Sysname equals the cable's near-end system.
@@ -585,23 +585,23 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 							{
 								if (this.SourceCFEItem.Sysname == (try_swap ? currentCable.DestSys : currentCable.SRCSys))
 								{
-									non_existing_system = this.SourceCFEItem;
+									found_system = this.SourceCFEItem;
 								}
 							}
 						}
 					}
 					else
 					{
-						non_existing_system = destSystems[0];
+						found_system = destSystems[0];
 					}
 					
-					if (non_existing_system == null)
+					if (found_system == null)
 					{
 						this.outputsCollectionBindingSource.DataSource = null;
 					}
 					else
 					{
-						AldaVio.GlobalDataAccess.OutputsCollection outs = this.GetOutputsCollectionFromSysName(non_existing_system);
+						AldaVio.GlobalDataAccess.OutputsCollection outs = this.GetOutputsCollectionFromSysName(found_system);
 						
 						foreach (string temp_ordinal in from_ordinals)
 						{
@@ -614,15 +614,15 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 						// Reference comparison: the output connectors are adjusted only for
 						// systems loaded from the project, not for the SourceCFEItem object
 						// itself.
-						if (non_existing_system != SourceCFEItem)
+						if (found_system != SourceCFEItem)
 						{
-							outs = FixOutputConnectors(outs, non_existing_system);
+							outs = FixOutputConnectors(outs, found_system);
 						}
 						
 						this.outputsCollectionBindingSource.DataSource = null;
 						this.outputsCollectionBindingSource.DataSource = outs;
 						
-						this.ExtendGVFromData(non_existing_system);
+						this.ExtendGVFromData(found_system);
 						
 						//select them by default in the grid
 						this.gvFrom.SelectAll();
@@ -656,23 +656,23 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 						
 						if (destSystems == null && DestinationCFEItem != null)
 						{
-							non_existing_system = this.DestinationCFEItem;
+							found_system = this.DestinationCFEItem;
 						}
 						else
 						{
-							non_existing_system = destSystems == null ? null : destSystems[0];
+							found_system = destSystems == null ? null : destSystems[0];
 						}
 						
 						
-						if (non_existing_system == null)
+						if (found_system == null)
 						{
 							this.inputsCollectionBindingSource.DataSource = null;
 						}
 						else
 						{
-							this.lueSystemsAtDest.EditValue = non_existing_system.SysNameGUID;
+							this.lueSystemsAtDest.EditValue = found_system.SysNameGUID;
 							
-							GetInputsCollectionFromSysName(non_existing_system);
+							GetInputsCollectionFromSysName(found_system);
 							
 							from_ordinals = new System.Collections.Generic.List<string>();
 							
@@ -695,7 +695,7 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 							}
 							
 							
-							AldaVio.GlobalDataAccess.InputsCollection inputs = GetInputsCollectionFromSysName(non_existing_system);
+							AldaVio.GlobalDataAccess.InputsCollection inputs = GetInputsCollectionFromSysName(found_system);
 							
 							foreach (string temp_ordinal in from_ordinals)
 							{
@@ -706,15 +706,15 @@ namespace AldaVio.TALDAREN.MIBETO.Core
 								
 							// The same rule as the outputs: the input connectors are adjusted only
 							// when the destination isn't the DestinationCFEItem object.
-							if (non_existing_system != this.DestinationCFEItem)
+							if (found_system != this.DestinationCFEItem)
 							{
-								inputs = FixInputConnectors(inputs, non_existing_system);
+								inputs = FixInputConnectors(inputs, found_system);
 							}
 							
 							this.inputsCollectionBindingSource.DataSource = null;
 							this.inputsCollectionBindingSource.DataSource = inputs;
 							
-							this.ExtendGVToData(non_existing_system);
+							this.ExtendGVToData(found_system);
 							
 							//select them by default in the grid
 							this.gvTo.SelectAll();
