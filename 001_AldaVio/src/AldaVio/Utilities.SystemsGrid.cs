@@ -347,11 +347,11 @@ namespace AldaVio
                     bb = BlockInstance.BoundingBox;
                 }
 
-                if (bb.Height > (double)GridSpacing)        //actual height larger than grid spacing
+                if (bb.Height > GridSpacing)        //actual height larger than grid spacing
                 {
                     // Adds 5 drawing units of clearance. Example: with GridSpacing 100 and a block
                     // 130 high, the row height becomes 135.
-                    if ((bb.Height + 5) > (double)iMaxRowHeight)
+                    if ((bb.Height + 5) > iMaxRowHeight)
                     {
                         iMaxRowHeight = (int)(bb.Height) + 5;
                     }
@@ -361,7 +361,7 @@ namespace AldaVio
                 // Wraps once the current column is the last one. Example: with base 0, MaxCols 4
                 // and spacing 100, the block placed at x = 300 sends the next block to the next
                 // row at the starting x.
-                if ((dXPos >= (BaseLeftPos + (((double)MaxCols - 1) * (double)GridSpacing))))
+                if ((dXPos >= (BaseLeftPos + (((double)MaxCols - 1) * GridSpacing))))
                 {
                     // Rows step by +Y from the starting point.
                     dYPos = dYPos + iMaxRowHeight;      //move down 1 row

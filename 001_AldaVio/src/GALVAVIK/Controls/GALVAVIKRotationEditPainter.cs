@@ -44,7 +44,7 @@ namespace GALVAVIK.Controls
 
             if (item.EditValueIsRadians)
             {
-                base.DrawString(info, myRect, AUnits.DefaultTypeConverter.FormatAngle((double)myAngle), appearance);
+                base.DrawString(info, myRect, AUnits.DefaultTypeConverter.FormatAngle(myAngle), appearance);
             }
             else
             {
