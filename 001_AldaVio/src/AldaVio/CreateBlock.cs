@@ -121,21 +121,14 @@ namespace AldaVio
         /// </summary>
         public string GetNextBlockVersionNumber(AldaVio.GlobalDataAccess.Equipment equip)
         {
-            string retVal = "";
             int number = 0;
-            object obj;
             string curNumber = "";
 
-            VectorDraw.Professional.vdCollections.vdBlocks collection = new vdBlocks();
-            VectorDraw.Professional.vdObjects.vdDocument curvd = null;
             string blockname = "";
 
 
             string manufacID = "";
             string equipName = "";
-
-            collection = VD.Blocks;
-            curvd = VD;
 
             number = 0;
 
@@ -153,7 +146,7 @@ namespace AldaVio
             // Loops until the built name is not found in the document's block table, so the
             // returned name is always one no existing block uses. Each pass reads the numeric
             // suffix back out of the current name and builds a new candidate from it.
-            while ((obj = curvd.Blocks.FindName(blockname)) != null)
+            while (VD.Blocks.FindName(blockname) != null)
             {
                 //check last two digit of entity
                 if (System.Text.RegularExpressions.Regex.IsMatch(blockname.Substring(blockname.Length - 2), "^\\D\\d{1}$"))
@@ -180,8 +173,7 @@ namespace AldaVio
                 number = 0;
             }
 
-            retVal = blockname;
-            return retVal;
+            return blockname;
         }
 
         /// <summary>
