@@ -1,4 +1,4 @@
-// What the form families of the first commit use and that no file holds: the rows their lists
+// What the program's form families use and that no other file holds: the rows their lists
 // show, the number and name format helpers, the multi-core dialog, the circuit form's
 // end-equipment picker and the backbone grid's settings type.
 using System;
