@@ -98,7 +98,6 @@ namespace AldaVio
             SuperToolTip value75 = new SuperToolTip();
             ToolTipTitleItem value76 = new ToolTipTitleItem();
             ToolTipItem value77 = new ToolTipItem();
-            LinkPersistInfo[] links;
             value2.Text = "eventPos";
             value3.LeftIndent = 6;
             value3.Text = "Inserts the insertion point at the closest segment node";
@@ -261,13 +260,11 @@ namespace AldaVio
             this.bciALL.ItemClick += this.bciALL_ItemClick;
             this.barSubItem8.Caption = "Object Snaps";
             this.barSubItem8.Id = 85;
-            LinksInfo linksPersistInfo = this.barSubItem8.LinksPersistInfo;
-            links = new LinkPersistInfo[]
+            this.barSubItem8.LinksPersistInfo.AddRange(new LinkPersistInfo[]
             {
                 new LinkPersistInfo(this.bciNONE), new LinkPersistInfo(this.bciEND), new LinkPersistInfo(this.bciMID), new LinkPersistInfo(this.bciCEN), new LinkPersistInfo(this.bciINS), new LinkPersistInfo(this.bciPER), new LinkPersistInfo(this.bciNEA), new LinkPersistInfo(this.bciINTERS), new LinkPersistInfo(this.bciNODE), new LinkPersistInfo(this.bciQUA),
                 new LinkPersistInfo(this.bciTANG), new LinkPersistInfo(this.bciAPPINT), new LinkPersistInfo(this.bciDISABLE), new LinkPersistInfo(this.bciALL)
-            };
-            linksPersistInfo.AddRange(links);
+            });
             this.barSubItem8.Name = "barSubItem8";
             this.siFloorPlan.Caption = "inSideControl - eventPos";
             this.siFloorPlan.CategoryGuid = new Guid("8f04d79f-00ea-452d-8e0b-70c05b3f19b3");
@@ -314,15 +311,11 @@ namespace AldaVio
             this.siAutoScheme.CategoryGuid = new Guid("73dc7071-0bfa-4f2e-b129-aa1a924b9b94");
             this.siAutoScheme.Glyph = Resources.process16;
             this.siAutoScheme.Id = 156;
-            StateAppearances itemAppearance = this.siAutoScheme.ItemAppearance;
-            AppearanceObject normal = itemAppearance.Normal;
-            normal.Options.UseImage = true;
-            LinksInfo linksPersistInfo2 = this.siAutoScheme.LinksPersistInfo;
-            links = new LinkPersistInfo[]
+            this.siAutoScheme.ItemAppearance.Normal.Options.UseImage = true;
+            this.siAutoScheme.LinksPersistInfo.AddRange(new LinkPersistInfo[]
             {
                 new LinkPersistInfo(this.bbAutoBlock), new LinkPersistInfo(this.bbRatsNest)
-            };
-            linksPersistInfo2.AddRange(links);
+            });
             this.siAutoScheme.Name = "siAutoScheme";
             value51.Text = "Run Automatic Recalculation of Schemes";
             value52.LeftIndent = 6;
