@@ -1,7 +1,7 @@
 namespace AldaVio
 {
     // The cable-number dialog's designer part: the controls and binding sources that
-    // frmAssignCableNos.cs and .2.cs use, laid out in one layout control, the editors bound to the
+    // frmAssignCableNos.cs and frmAssignCableNos.MultiCore.cs use, laid out in one layout control, the editors bound to the
     // cable, with their handlers wired.
     public partial class frmAssignCableNos
     {

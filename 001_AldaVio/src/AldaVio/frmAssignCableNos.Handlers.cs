@@ -9,7 +9,7 @@ using AldaVio.ProjectFile.DAL;
 namespace AldaVio
 {
     // The written part of the cable-number dialog: its constructors and the state and helpers that
-    // frmAssignCableNos.cs and .2.cs read, the editors' handlers, and its OK button, which gives the
+    // frmAssignCableNos.cs and frmAssignCableNos.MultiCore.cs read, the editors' handlers, and its OK button, which gives the
     // cable the chosen number and saves it.
     public partial class frmAssignCableNos
     {

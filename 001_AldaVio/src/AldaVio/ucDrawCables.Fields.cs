@@ -1,7 +1,7 @@
 namespace AldaVio
 {
     // The first and last parts of the control's InitializeComponent (the middle parts are
-    // ucDrawCables.Designer.cs and ucDrawCables.2.Designer.cs) and the fields they assign; types and
+    // ucDrawCables.Designer.cs and ucDrawCables.ManyToManyAndTerminalLayouts.Designer.cs) and the fields they assign; types and
     // places are read from the middle parts.
     public partial class ucDrawCables
     {
