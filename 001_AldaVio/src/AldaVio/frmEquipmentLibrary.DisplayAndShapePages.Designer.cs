@@ -9,21 +9,13 @@ namespace AldaVio {
             VectorDraw.Professional.vdObjects.vdColor ru = new VectorDraw.Professional.vdObjects.vdColor();
             VectorDraw.Professional.vdObjects.vdPalette si = new VectorDraw.Professional.vdObjects.vdPalette();
             System.ComponentModel.ComponentResourceManager sp = new System.ComponentModel.ComponentResourceManager(typeof(frmEquipmentLibrary));
-            DevExpress.XtraEditors.Repository.RepositoryItem[] sq;
-            DevExpress.XtraGrid.Views.Base.BaseView[] ta;
-            DevExpress.XtraGrid.Columns.LayoutViewColumn[] tl;
-            DevExpress.XtraLayout.BaseLayoutItem[] to;
-            DevExpress.XtraEditors.Controls.EditorButton[] ws;
-            DevExpress.XtraTab.XtraTabPage[] @add;
             this.emptySpaceItem10.Name = "emptySpaceItem10";
             this.emptySpaceItem10.Size = new System.Drawing.Size(192, 45);
             this.emptySpaceItem10.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.emptySpaceItem10.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlGroup5.CustomizationFormText = "InsertionError";
-            DevExpress.XtraLayout.Utils.LayoutGroupItemCollection ase = this.layoutControlGroup5.Items;
-            to = new DevExpress.XtraLayout.BaseLayoutItem[1];
-            to[0] = this.layoutControlItem52;
-            ase.AddRange(to);
+            this.layoutControlGroup5.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem52});
             this.layoutControlGroup5.Location = new System.Drawing.Point(275, 360);
             this.layoutControlGroup5.Name = "OffsetX";
             this.layoutControlGroup5.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
@@ -37,10 +29,8 @@ namespace AldaVio {
             this.layoutControlItem52.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem52.TextVisible = false;
             this.layoutControlGroup13.CustomizationFormText = "OffsetY";
-            DevExpress.XtraLayout.Utils.LayoutGroupItemCollection asf = this.layoutControlGroup13.Items;
-            to = new DevExpress.XtraLayout.BaseLayoutItem[1];
-            to[0] = this.layoutControlItem56;
-            asf.AddRange(to);
+            this.layoutControlGroup13.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem56});
             this.layoutControlGroup13.Location = new System.Drawing.Point(339, 360);
             this.layoutControlGroup13.Name = "OffsetY";
             this.layoutControlGroup13.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
@@ -54,10 +44,8 @@ namespace AldaVio {
             this.layoutControlItem56.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem56.TextVisible = false;
             this.layoutControlGroup14.CustomizationFormText = "MoveOuts";
-            DevExpress.XtraLayout.Utils.LayoutGroupItemCollection asg = this.layoutControlGroup14.Items;
-            to = new DevExpress.XtraLayout.BaseLayoutItem[1];
-            to[0] = this.layoutControlItem53;
-            asg.AddRange(to);
+            this.layoutControlGroup14.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem53});
             this.layoutControlGroup14.Location = new System.Drawing.Point(403, 360);
             this.layoutControlGroup14.Name = "MoveOuts";
             this.layoutControlGroup14.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
@@ -73,11 +61,9 @@ namespace AldaVio {
             this.layoutControlItem53.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem53.TextVisible = false;
             this.layoutControlGroup15.CustomizationFormText = "Ports Add/Delete";
-            DevExpress.XtraLayout.Utils.LayoutGroupItemCollection ash = this.layoutControlGroup15.Items;
-            to = new DevExpress.XtraLayout.BaseLayoutItem[2];
-            to[0] = this.layoutControlItem43;
-            to[1] = this.layoutControlItem44;
-            ash.AddRange(to);
+            this.layoutControlGroup15.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem43,
+            this.layoutControlItem44});
             this.layoutControlGroup15.Location = new System.Drawing.Point(275, 462);
             this.layoutControlGroup15.Name = "Ports Add/Delete";
             this.layoutControlGroup15.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
@@ -222,13 +208,11 @@ namespace AldaVio {
             this.tabShapes.SelectedTabPage = this.pageStockShape;
             this.tabShapes.Size = new System.Drawing.Size(721, 358);
             this.tabShapes.TabIndex = 6;
-            DevExpress.XtraTab.XtraTabPageCollection aso = this.tabShapes.TabPages;
-            @add = new DevExpress.XtraTab.XtraTabPage[4];
-            @add[0] = this.pageStockShape;
-            @add[1] = this.pageMappableTerminals;
-            @add[2] = this.pageUserShapes;
-            @add[3] = this.pageMechForms;
-            aso.AddRange(@add);
+            this.tabShapes.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.pageStockShape,
+            this.pageMappableTerminals,
+            this.pageUserShapes,
+            this.pageMechForms});
             this.tabShapes.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.tabShapes_SelectedPageChanged);
             this.pageStockShape.Controls.Add(this.gridControlStockShapes);
             this.pageStockShape.Name = "pageStockShape";
@@ -313,12 +297,10 @@ namespace AldaVio {
             this.layoutViewCard3.CustomizationFormText = "TemplateCard";
             this.layoutViewCard3.GroupBordersVisible = false;
             this.layoutViewCard3.HeaderButtonsLocation = DevExpress.Utils.GroupElementLocation.AfterText;
-            DevExpress.XtraLayout.Utils.LayoutGroupItemCollection ass = this.layoutViewCard3.Items;
-            to = new DevExpress.XtraLayout.BaseLayoutItem[3];
-            to[0] = this.layoutViewField_colShapeImage2;
-            to[1] = this.layoutViewField_colPath;
-            to[2] = this.layoutViewField_colFolder;
-            ass.AddRange(to);
+            this.layoutViewCard3.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutViewField_colShapeImage2,
+            this.layoutViewField_colPath,
+            this.layoutViewField_colFolder});
             this.layoutViewCard3.Name = "TemplateCard";
             this.layoutViewCard3.OptionsItemText.TextToControlDistance = 5;
             this.layoutViewCard3.Text = "TemplateCard";
@@ -344,12 +326,10 @@ namespace AldaVio {
             this.treeListColumn1.Width = 92;
             this.imageCollection2.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(sp.GetObject("imageCollection1.ImageStream")));
             this.layoutControlGroup7.CustomizationFormText = "Root";
-            DevExpress.XtraLayout.Utils.LayoutGroupItemCollection asu = this.layoutControlGroup7.Items;
-            to = new DevExpress.XtraLayout.BaseLayoutItem[3];
-            to[0] = this.layoutControlItem47;
-            to[1] = this.layoutControlItem48;
-            to[2] = this.splitterItem3;
-            asu.AddRange(to);
+            this.layoutControlGroup7.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem47,
+            this.layoutControlItem48,
+            this.splitterItem3});
             this.layoutControlGroup7.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup7.Name = "Root";
             this.layoutControlGroup7.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
@@ -451,12 +431,10 @@ namespace AldaVio {
             this.layoutViewField9.TextSize = new System.Drawing.Size(34, 13);
             this.layoutViewCard4.GroupBordersVisible = false;
             this.layoutViewCard4.HeaderButtonsLocation = DevExpress.Utils.GroupElementLocation.AfterText;
-            DevExpress.XtraLayout.Utils.LayoutGroupItemCollection asz = this.layoutViewCard4.Items;
-            to = new DevExpress.XtraLayout.BaseLayoutItem[3];
-            to[0] = this.layoutViewField7;
-            to[1] = this.layoutViewField8;
-            to[2] = this.layoutViewField9;
-            asz.AddRange(to);
+            this.layoutViewCard4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutViewField7,
+            this.layoutViewField8,
+            this.layoutViewField9});
             this.layoutViewCard4.Name = "CardTemplate";
             this.tlUDS.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] {
             this.treeListColumn2});
@@ -474,14 +452,12 @@ namespace AldaVio {
             this.treeListColumn2.Visible = true;
             this.treeListColumn2.VisibleIndex = 0;
             this.layoutControlGroup10.CustomizationFormText = "Root";
-            DevExpress.XtraLayout.Utils.LayoutGroupItemCollection atb = this.layoutControlGroup10.Items;
-            to = new DevExpress.XtraLayout.BaseLayoutItem[5];
-            to[0] = this.layoutControlItem49;
-            to[1] = this.layoutControlItem50;
-            to[2] = this.layoutControlItem51;
-            to[3] = this.splitterItem4;
-            to[4] = this.lblUDSCap;
-            atb.AddRange(to);
+            this.layoutControlGroup10.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem49,
+            this.layoutControlItem50,
+            this.layoutControlItem51,
+            this.splitterItem4,
+            this.lblUDSCap});
             this.layoutControlGroup10.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup10.Name = "Root";
             this.layoutControlGroup10.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
