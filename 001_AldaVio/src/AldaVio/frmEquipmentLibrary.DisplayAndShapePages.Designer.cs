@@ -6,9 +6,9 @@ namespace AldaVio {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponentPart6() {
-            VectorDraw.Professional.vdObjects.vdColor ru = new VectorDraw.Professional.vdObjects.vdColor();
-            VectorDraw.Professional.vdObjects.vdPalette si = new VectorDraw.Professional.vdObjects.vdPalette();
-            System.ComponentModel.ComponentResourceManager sp = new System.ComponentModel.ComponentResourceManager(typeof(frmEquipmentLibrary));
+            VectorDraw.Professional.vdObjects.vdColor vdColor1 = new VectorDraw.Professional.vdObjects.vdColor();
+            VectorDraw.Professional.vdObjects.vdPalette vdPalette1 = new VectorDraw.Professional.vdObjects.vdPalette();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmEquipmentLibrary));
             this.emptySpaceItem10.Name = "emptySpaceItem10";
             this.emptySpaceItem10.Size = new System.Drawing.Size(192, 45);
             this.emptySpaceItem10.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
@@ -168,41 +168,41 @@ namespace AldaVio {
             this.riGalvavikColor.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Down)});
             this.riGalvavikColor.Name = "riGalvavikColor";
-            ru.AlphaBlending = ((byte)(255));
-            ru.Ambient = 0.2;
-            ru.aunits = null;
-            ru.Blue = ((byte)(255));
-            ru.ByBlock = false;
-            ru.ByColorIndex = false;
-            ru.ByLayer = false;
-            ru.ColorFlag = VectorDraw.Professional.vdObjects.vdColor.ColorType.ctBook;
-            ru.ColorIndex = ((short)(6));
-            ru.Diffuse = 1D;
-            ru.Green = ((byte)(255));
-            ru.IsBackGround = false;
-            ru.IsForGround = false;
-            ru.lunits = null;
-            ru.MaterialImage = null;
-            ru.MaterialMatrix = null;
-            ru.Metallic = 0D;
-            ru.OldColorIndex = ((short)(7));
-            si.aunits = null;
-            si.Background = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            si.Forground = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            si.lunits = null;
-            si.SupportUndoWrite = true;
-            ru.Palette = si;
-            ru.PredefinedType = VectorDraw.Professional.vdObjects.vdColor.MaterialType.Glass;
-            ru.Red = ((byte)(255));
-            ru.Reflection = 0D;
-            ru.Refraction = 1D;
-            ru.Roughness = 0.05D;
-            ru.Specular = 0.75D;
-            ru.SupportUndoWrite = true;
-            ru.SystemColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            ru.Transmit = 1D;
-            ru.TrueColor = ((uint)(16777215u));
-            this.riGalvavikColor.SelectedColor = ru;
+            vdColor1.AlphaBlending = ((byte)(255));
+            vdColor1.Ambient = 0.2;
+            vdColor1.aunits = null;
+            vdColor1.Blue = ((byte)(255));
+            vdColor1.ByBlock = false;
+            vdColor1.ByColorIndex = false;
+            vdColor1.ByLayer = false;
+            vdColor1.ColorFlag = VectorDraw.Professional.vdObjects.vdColor.ColorType.ctBook;
+            vdColor1.ColorIndex = ((short)(6));
+            vdColor1.Diffuse = 1D;
+            vdColor1.Green = ((byte)(255));
+            vdColor1.IsBackGround = false;
+            vdColor1.IsForGround = false;
+            vdColor1.lunits = null;
+            vdColor1.MaterialImage = null;
+            vdColor1.MaterialMatrix = null;
+            vdColor1.Metallic = 0D;
+            vdColor1.OldColorIndex = ((short)(7));
+            vdPalette1.aunits = null;
+            vdPalette1.Background = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            vdPalette1.Forground = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            vdPalette1.lunits = null;
+            vdPalette1.SupportUndoWrite = true;
+            vdColor1.Palette = vdPalette1;
+            vdColor1.PredefinedType = VectorDraw.Professional.vdObjects.vdColor.MaterialType.Glass;
+            vdColor1.Red = ((byte)(255));
+            vdColor1.Reflection = 0D;
+            vdColor1.Refraction = 1D;
+            vdColor1.Roughness = 0.05D;
+            vdColor1.Specular = 0.75D;
+            vdColor1.SupportUndoWrite = true;
+            vdColor1.SystemColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            vdColor1.Transmit = 1D;
+            vdColor1.TrueColor = ((uint)(16777215u));
+            this.riGalvavikColor.SelectedColor = vdColor1;
             this.tabShapes.Location = new System.Drawing.Point(12, 12);
             this.tabShapes.Name = "tabShapes";
             this.tabShapes.SelectedTabPage = this.pageStockShape;
@@ -324,7 +324,7 @@ namespace AldaVio {
             this.treeListColumn1.Visible = true;
             this.treeListColumn1.VisibleIndex = 0;
             this.treeListColumn1.Width = 92;
-            this.imageCollection2.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(sp.GetObject("imageCollection1.ImageStream")));
+            this.imageCollection2.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageCollection1.ImageStream")));
             this.layoutControlGroup7.CustomizationFormText = "Root";
             this.layoutControlGroup7.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem47,
@@ -496,7 +496,7 @@ namespace AldaVio {
             this.lblUDSCap.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.lblUDSCap.AppearanceItemCaption.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
             this.lblUDSCap.AppearanceItemCaption.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
-            this.lblUDSCap.CustomizationFormText = sp.GetString("layoutControlItem52.CustomizationFormText");
+            this.lblUDSCap.CustomizationFormText = resources.GetString("layoutControlItem52.CustomizationFormText");
             this.lblUDSCap.Location = new System.Drawing.Point(150, 0);
         }
     }
