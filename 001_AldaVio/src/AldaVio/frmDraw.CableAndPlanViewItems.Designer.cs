@@ -331,7 +331,7 @@ namespace AldaVio
             bbTakeOff.Glyph = AldaVio.Properties.Resources.Take_Offs_16;
 
             bbTakeOff.Id = 13;
-            bbTakeOff.LargeGlyph = (System.Drawing.Image) AldaVio.Properties.Resources.plan_view_take_offs_32;
+            bbTakeOff.LargeGlyph = AldaVio.Properties.Resources.plan_view_take_offs_32;
             bbTakeOff.Name = "bbTakeOff";
             bbTakeOff.ItemClick +=  new ItemClickEventHandler(bbTakeOff_ItemClick);
             //

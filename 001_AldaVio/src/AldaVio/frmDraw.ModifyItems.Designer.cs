@@ -113,31 +113,30 @@ private void InitializeComponentPart5()
   global::DevExpress.Utils.SuperToolTip superToolTip22 = new global::DevExpress.Utils.SuperToolTip();
   global::DevExpress.Utils.ToolTipTitleItem toolTipTitleItem39 = new global::DevExpress.Utils.ToolTipTitleItem();
   global::DevExpress.Utils.ToolTipItem toolTipItem22 = new global::DevExpress.Utils.ToolTipItem();
-  global::DevExpress.XtraBars.LinkPersistInfo[] modifyLinks = new global::DevExpress.XtraBars.LinkPersistInfo[]
+  this.mnuModify.LinksPersistInfo.AddRange(new global::DevExpress.XtraBars.LinkPersistInfo[]
   {
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbiUnSelect),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbSelect),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbSelectAll),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbErase),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbCopy),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbMove),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbScale),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbRotate),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbMirror),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbStretch),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbExplode),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbTrim),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbExtend),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbFillet),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbCorner),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbOffset),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbBreak),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbRArray),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbPArray),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbBringToFront),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbSendToBack)
-  };
-  this.mnuModify.LinksPersistInfo.AddRange(modifyLinks);
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbiUnSelect),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbSelect),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbSelectAll),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbErase),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbCopy),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbMove),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbScale),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbRotate),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbMirror),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbStretch),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbExplode),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbTrim),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbExtend),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbFillet),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbCorner),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbOffset),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbBreak),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbRArray),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbPArray),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbBringToFront),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbSendToBack)
+  });
   this.mnuModify.MergeOrder = 5;
   this.mnuModify.Name = "mnuModify";
   this.bbiUnSelect.Caption = "&DeSelect";
@@ -505,7 +504,7 @@ private void InitializeComponentPart5()
   this.barSubItem7.Id = 47;
   this.barSubItem7.LinksPersistInfo.AddRange(new global::DevExpress.XtraBars.LinkPersistInfo[]
   {
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.barButtonItem1)
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1)
   });
   this.barSubItem7.Name = "barSubItem7";
   this.barButtonItem1.Caption = "Zoom ALL";

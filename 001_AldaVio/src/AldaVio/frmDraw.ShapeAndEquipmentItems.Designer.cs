@@ -113,13 +113,10 @@ namespace AldaVio
             DevExpress.Utils.ToolTipItem toolTipItem22 = new DevExpress.Utils.ToolTipItem();
             DevExpress.Utils.ToolTipSeparatorItem toolTipSeparatorItem17 = new DevExpress.Utils.ToolTipSeparatorItem();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem41 = new DevExpress.Utils.ToolTipTitleItem();
-            DevExpress.XtraBars.LinkPersistInfo[] links;
 
-            DevExpress.XtraBars.LinksInfo arcLinksInfo = ((DevExpress.XtraBars.BarLinkContainerItem)this.siArc).LinksPersistInfo;
-            links = new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.siArc.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.bbArc2Pt),
-            new DevExpress.XtraBars.LinkPersistInfo(this.bbEllipse)};
-            arcLinksInfo.AddRange(links);
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbEllipse)});
             // 
             // siArc
             // 
@@ -151,7 +148,7 @@ namespace AldaVio
             // 
             this.bbEllipse.Caption = StringStore.Get(239130);
             this.bbEllipse.CategoryGuid = new System.Guid(StringStore.Get(239150));
-            this.bbEllipse.Glyph = (System.Drawing.Image)AldaVio.Properties.Resources.ellipse16;
+            this.bbEllipse.Glyph = AldaVio.Properties.Resources.ellipse16;
             this.bbEllipse.Id = 135;
             this.bbEllipse.ImageIndex = 93;
             this.bbEllipse.Name = "bbEllipse";
@@ -192,11 +189,9 @@ namespace AldaVio
             this.siText.CategoryGuid = new System.Guid(StringStore.Get(239996));
             this.siText.Id = 137;
             this.siText.ImageIndex = 245;
-            DevExpress.XtraBars.LinksInfo textLinksInfo = ((DevExpress.XtraBars.BarLinkContainerItem)this.siText).LinksPersistInfo;
-            links = new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.siText.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.bbSingleLineText),
-            new DevExpress.XtraBars.LinkPersistInfo(this.bbMText)};
-            textLinksInfo.AddRange(links);
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbMText)});
             this.siText.Name = "siText";
             toolTipTitleItem8.Text = StringStore.Get(240088);
             superToolTip5.Items.Add(toolTipTitleItem8);
@@ -283,16 +278,14 @@ namespace AldaVio
             this.siDimension.CategoryGuid = new System.Guid(StringStore.Get(241972));
             this.siDimension.Id = 143;
             this.siDimension.ImageIndex = 255;
-            DevExpress.XtraBars.LinksInfo dimensionLinksInfo = ((DevExpress.XtraBars.BarLinkContainerItem)this.siDimension).LinksPersistInfo;
-            links = new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.siDimension.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.bbDimHor),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbDimVer),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbDimAllign),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbDimRad),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbDimDiam),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbDimAngle),
-            new DevExpress.XtraBars.LinkPersistInfo(this.bbLeader)};
-            dimensionLinksInfo.AddRange(links);
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbLeader)});
             this.siDimension.Name = "siDimension";
             this.siDimension.ShowMenuCaption = true;
             // 
@@ -433,16 +426,14 @@ namespace AldaVio
             // 
             this.mnuAdvancedTools.Caption = StringStore.Get(245826);
             this.mnuAdvancedTools.Id = 106;
-            DevExpress.XtraBars.LinksInfo advancedToolsLinksInfo = ((DevExpress.XtraBars.BarLinkContainerItem)this.mnuAdvancedTools).LinksPersistInfo;
-            links = new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.mnuAdvancedTools.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.bbEquipmentLibrary),
             new DevExpress.XtraBars.LinkPersistInfo(this.siRacks, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.siEquipmentFunctions),
             new DevExpress.XtraBars.LinkPersistInfo(this.siCables),
             new DevExpress.XtraBars.LinkPersistInfo(this.siAutoScheme),
             new DevExpress.XtraBars.LinkPersistInfo(this.siFloorPlan),
-            new DevExpress.XtraBars.LinkPersistInfo(this.siAldaVioify)};
-            advancedToolsLinksInfo.AddRange(links);
+            new DevExpress.XtraBars.LinkPersistInfo(this.siAldaVioify)});
             this.mnuAdvancedTools.Name = "mnuAdvancedTools";
             // 
             // bbEquipmentLibrary
@@ -452,7 +443,7 @@ namespace AldaVio
             this.bbEquipmentLibrary.CategoryGuid = new System.Guid(StringStore.Get(245932));
             this.bbEquipmentLibrary.Id = 107;
             this.bbEquipmentLibrary.ImageIndex = 95;
-            this.bbEquipmentLibrary.LargeGlyph = (System.Drawing.Image)AldaVio.Properties.Resources.eqlib_32;
+            this.bbEquipmentLibrary.LargeGlyph = AldaVio.Properties.Resources.eqlib_32;
             this.bbEquipmentLibrary.Name = "bbEquipmentLibrary";
             toolTipTitleItem30.Text = StringStore.Get(246048);
             toolTipItem15.LeftIndent = 6;
@@ -470,13 +461,11 @@ namespace AldaVio
             // 
             this.siRacks.Caption = StringStore.Get(246196);
             this.siRacks.CategoryGuid = new System.Guid(StringStore.Get(246228));
-            this.siRacks.Glyph = (System.Drawing.Image)AldaVio.Properties.Resources.racks16;
+            this.siRacks.Glyph = AldaVio.Properties.Resources.racks16;
             this.siRacks.Id = 113;
-            DevExpress.XtraBars.LinksInfo racksLinksInfo = ((DevExpress.XtraBars.BarLinkContainerItem)this.siRacks).LinksPersistInfo;
-            links = new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.siRacks.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.bbRackBuilder),
-            new DevExpress.XtraBars.LinkPersistInfo(this.bbCreateRack)};
-            racksLinksInfo.AddRange(links);
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbCreateRack)});
             this.siRacks.Name = "siRacks";
             this.siRacks.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionInMenu;
             // 
@@ -513,10 +502,9 @@ namespace AldaVio
             // 
             this.siEquipmentFunctions.Caption = StringStore.Get(246850);
             this.siEquipmentFunctions.CategoryGuid = new System.Guid(StringStore.Get(246892));
-            this.siEquipmentFunctions.Glyph = (System.Drawing.Image)AldaVio.Properties.Resources.equipfunc;
+            this.siEquipmentFunctions.Glyph = AldaVio.Properties.Resources.equipfunc;
             this.siEquipmentFunctions.Id = 108;
-            DevExpress.XtraBars.LinksInfo equipmentFunctionsLinksInfo = ((DevExpress.XtraBars.BarLinkContainerItem)this.siEquipmentFunctions).LinksPersistInfo;
-            links = new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.siEquipmentFunctions.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.bbEquipmentLibrary),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbAssignSysName, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbDeAssignSysName),
@@ -527,8 +515,7 @@ namespace AldaVio
             new DevExpress.XtraBars.LinkPersistInfo(this.bbCheckDrawingSystemsAgainstDatabase),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbiRerefPointers),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbiSlurpSysNames),
-            new DevExpress.XtraBars.LinkPersistInfo(this.bbiDrawingSysNameErrorCheck)};
-            equipmentFunctionsLinksInfo.AddRange(links);
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbiDrawingSysNameErrorCheck)});
             this.siEquipmentFunctions.MenuDrawMode = DevExpress.XtraBars.MenuDrawMode.LargeImagesText;
             this.siEquipmentFunctions.Name = "siEquipmentFunctions";
             this.siEquipmentFunctions.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionInMenu;
@@ -543,9 +530,9 @@ namespace AldaVio
             // 
             this.bbAssignSysName.Caption = StringStore.Get(247108);
             this.bbAssignSysName.CategoryGuid = new System.Guid(StringStore.Get(247140));
-            this.bbAssignSysName.Glyph = (System.Drawing.Image)AldaVio.Properties.Resources.Assign_SysName_16_Border;
+            this.bbAssignSysName.Glyph = AldaVio.Properties.Resources.Assign_SysName_16_Border;
             this.bbAssignSysName.Id = 109;
-            this.bbAssignSysName.LargeGlyph = (System.Drawing.Image)AldaVio.Properties.Resources.Assign_SysName_32_Border;
+            this.bbAssignSysName.LargeGlyph = AldaVio.Properties.Resources.Assign_SysName_32_Border;
             this.bbAssignSysName.Name = "bbAssignSysName";
             toolTipTitleItem35.Text = StringStore.Get(247250);
             toolTipItem18.LeftIndent = 6;
@@ -559,7 +546,7 @@ namespace AldaVio
             // 
             this.bbDeAssignSysName.Caption = StringStore.Get(247434);
             this.bbDeAssignSysName.CategoryGuid = new System.Guid(StringStore.Get(247472));
-            this.bbDeAssignSysName.Glyph = (System.Drawing.Image)AldaVio.Properties.Resources.DeAssign_SysName_16_2;
+            this.bbDeAssignSysName.Glyph = AldaVio.Properties.Resources.DeAssign_SysName_16_2;
             this.bbDeAssignSysName.Id = 110;
             this.bbDeAssignSysName.Name = "bbDeAssignSysName";
             toolTipTitleItem36.Text = StringStore.Get(247586);
