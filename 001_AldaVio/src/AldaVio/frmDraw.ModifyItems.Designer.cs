@@ -113,43 +113,42 @@ private void InitializeComponentPart5()
   global::DevExpress.Utils.SuperToolTip superToolTip22 = new global::DevExpress.Utils.SuperToolTip();
   global::DevExpress.Utils.ToolTipTitleItem toolTipTitleItem39 = new global::DevExpress.Utils.ToolTipTitleItem();
   global::DevExpress.Utils.ToolTipItem toolTipItem22 = new global::DevExpress.Utils.ToolTipItem();
-  global::DevExpress.XtraBars.LinkPersistInfo[] modifyLinks = new global::DevExpress.XtraBars.LinkPersistInfo[]
+  this.mnuModify.LinksPersistInfo.AddRange(new global::DevExpress.XtraBars.LinkPersistInfo[]
   {
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbiUnSelect),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbSelect),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbSelectAll),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbErase),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbCopy),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbMove),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbScale),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbRotate),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbMirror),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbStretch),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbExplode),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbTrim),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbExtend),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbFillet),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbCorner),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbOffset),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbBreak),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbRArray),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbPArray),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbBringToFront),
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.bbSendToBack)
-  };
-  this.mnuModify.LinksPersistInfo.AddRange(modifyLinks);
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbiUnSelect),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbSelect),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbSelectAll),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbErase),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbCopy),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbMove),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbScale),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbRotate),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbMirror),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbStretch),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbExplode),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbTrim),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbExtend),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbFillet),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbCorner),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbOffset),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbBreak),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbRArray),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbPArray),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbBringToFront),
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.bbSendToBack)
+  });
   this.mnuModify.MergeOrder = 5;
   this.mnuModify.Name = "mnuModify";
   this.bbiUnSelect.Caption = "&DeSelect";
   this.bbiUnSelect.CategoryGuid = new Guid("C0D90695-598A-44f4-A6A4-771019AF5113");
-  this.bbiUnSelect.Glyph = (Image) Resources.UnSelect_16_Too;
+  this.bbiUnSelect.Glyph = Resources.UnSelect_16_Too;
   this.bbiUnSelect.Id = 212;
   this.bbiUnSelect.Name = "bbiUnSelect";
   toolTipTitleItem1.Text = "DeSelect";
   toolTipItem1.LeftIndent = 6;
   toolTipItem1.Text = "Unselect selected Entities.";
-  superToolTip1.Items.Add((BaseToolTipItem) toolTipTitleItem1);
-  superToolTip1.Items.Add((BaseToolTipItem) toolTipItem1);
+  superToolTip1.Items.Add(toolTipTitleItem1);
+  superToolTip1.Items.Add(toolTipItem1);
   this.bbiUnSelect.SuperTip = superToolTip1;
   this.bbiUnSelect.ItemClick += new ItemClickEventHandler(this.bbiUnSelect_ItemClick);
   this.bbSelect.Caption = "&Select";
@@ -160,8 +159,8 @@ private void InitializeComponentPart5()
   toolTipTitleItem2.Text = "Select";
   toolTipItem2.LeftIndent = 6;
   toolTipItem2.Text = "Select one or more Entities for the next command.";
-  superToolTip2.Items.Add((BaseToolTipItem) toolTipTitleItem2);
-  superToolTip2.Items.Add((BaseToolTipItem) toolTipItem2);
+  superToolTip2.Items.Add(toolTipTitleItem2);
+  superToolTip2.Items.Add(toolTipItem2);
   this.bbSelect.SuperTip = superToolTip2;
   this.bbSelect.ItemClick += new ItemClickEventHandler(this.bbSelect_ItemClick);
   this.bbSelectAll.Caption = "Select All";
@@ -172,7 +171,7 @@ private void InitializeComponentPart5()
   this.bbSelectAll.ItemClick += new ItemClickEventHandler(this.bbSelectAll_ItemClick);
   this.bbErase.Caption = "Erase";
   this.bbErase.CategoryGuid = new Guid("C0D90695-598A-44f4-A6A4-771019AF5113");
-  this.bbErase.Glyph = (Image) Resources.Erase_16;
+  this.bbErase.Glyph = Resources.Erase_16;
   this.bbErase.Id = 88;
   this.bbErase.ImageIndex = 147;
   this.bbErase.ItemShortcut = new BarShortcut(Keys.Delete);
@@ -183,15 +182,15 @@ private void InitializeComponentPart5()
   toolTipItem3.Text = "Delete selected Entities.";
   toolTipTitleItem4.LeftIndent = 6;
   toolTipTitleItem4.Text = "1. Select && then <Enter> (or right-click) to Start";
-  superToolTip3.Items.Add((BaseToolTipItem) toolTipTitleItem3);
-  superToolTip3.Items.Add((BaseToolTipItem) toolTipItem3);
-  superToolTip3.Items.Add((BaseToolTipItem) toolTipSeparatorItem1);
-  superToolTip3.Items.Add((BaseToolTipItem) toolTipTitleItem4);
+  superToolTip3.Items.Add(toolTipTitleItem3);
+  superToolTip3.Items.Add(toolTipItem3);
+  superToolTip3.Items.Add(toolTipSeparatorItem1);
+  superToolTip3.Items.Add(toolTipTitleItem4);
   this.bbErase.SuperTip = superToolTip3;
   this.bbErase.ItemClick += new ItemClickEventHandler(this.bbErase_ItemClick);
   this.bbCopy.Caption = "Copy";
   this.bbCopy.CategoryGuid = new Guid("C0D90695-598A-44f4-A6A4-771019AF5113");
-  this.bbCopy.Glyph = (Image) Resources.Copy_16;
+  this.bbCopy.Glyph = Resources.Copy_16;
   this.bbCopy.Id = 89;
   this.bbCopy.ImageIndex = 81;
   this.bbCopy.Name = "bbCopy";
@@ -200,15 +199,15 @@ private void InitializeComponentPart5()
   toolTipItem4.Text = "Creates copies of selected Entities.";
   toolTipTitleItem6.LeftIndent = 6;
   toolTipTitleItem6.Text = "1. Select && then <Enter> (or right-click) to Start";
-  superToolTip4.Items.Add((BaseToolTipItem) toolTipTitleItem5);
-  superToolTip4.Items.Add((BaseToolTipItem) toolTipItem4);
-  superToolTip4.Items.Add((BaseToolTipItem) toolTipSeparatorItem2);
-  superToolTip4.Items.Add((BaseToolTipItem) toolTipTitleItem6);
+  superToolTip4.Items.Add(toolTipTitleItem5);
+  superToolTip4.Items.Add(toolTipItem4);
+  superToolTip4.Items.Add(toolTipSeparatorItem2);
+  superToolTip4.Items.Add(toolTipTitleItem6);
   this.bbCopy.SuperTip = superToolTip4;
   this.bbCopy.ItemClick += new ItemClickEventHandler(this.bbCopy_ItemClick);
   this.bbMove.Caption = "Move";
   this.bbMove.CategoryGuid = new Guid("C0D90695-598A-44f4-A6A4-771019AF5113");
-  this.bbMove.Glyph = (Image) Resources.Move_16;
+  this.bbMove.Glyph = Resources.Move_16;
   this.bbMove.Id = 90;
   this.bbMove.ImageIndex = 122;
   this.bbMove.Name = "bbMove";
@@ -217,14 +216,14 @@ private void InitializeComponentPart5()
   toolTipItem5.Text = "Moves selected entities.";
   toolTipTitleItem8.LeftIndent = 6;
   toolTipTitleItem8.Text = "1. Select && then <Enter> (or right-click) to Start";
-  superToolTip5.Items.Add((BaseToolTipItem) toolTipTitleItem7);
-  superToolTip5.Items.Add((BaseToolTipItem) toolTipItem5);
-  superToolTip5.Items.Add((BaseToolTipItem) toolTipTitleItem8);
+  superToolTip5.Items.Add(toolTipTitleItem7);
+  superToolTip5.Items.Add(toolTipItem5);
+  superToolTip5.Items.Add(toolTipTitleItem8);
   this.bbMove.SuperTip = superToolTip5;
   this.bbMove.ItemClick += new ItemClickEventHandler(this.bbMove_ItemClick);
   this.bbScale.Caption = "Scale";
   this.bbScale.CategoryGuid = new Guid("C0D90695-598A-44f4-A6A4-771019AF5113");
-  this.bbScale.Glyph = (Image) Resources.Scale_16;
+  this.bbScale.Glyph = Resources.Scale_16;
   this.bbScale.Id = 91;
   this.bbScale.ImageIndex = 152;
   this.bbScale.Name = "bbScale";
@@ -233,10 +232,10 @@ private void InitializeComponentPart5()
   toolTipItem6.Text = "Scales selected objects, alters the entity size. ";
   toolTipTitleItem10.LeftIndent = 6;
   toolTipTitleItem10.Text = "1. Select && then <Enter> (or right-click) to Start";
-  superToolTip6.Items.Add((BaseToolTipItem) toolTipTitleItem9);
-  superToolTip6.Items.Add((BaseToolTipItem) toolTipItem6);
-  superToolTip6.Items.Add((BaseToolTipItem) toolTipSeparatorItem3);
-  superToolTip6.Items.Add((BaseToolTipItem) toolTipTitleItem10);
+  superToolTip6.Items.Add(toolTipTitleItem9);
+  superToolTip6.Items.Add(toolTipItem6);
+  superToolTip6.Items.Add(toolTipSeparatorItem3);
+  superToolTip6.Items.Add(toolTipTitleItem10);
   this.bbScale.SuperTip = superToolTip6;
   this.bbScale.ItemClick += new ItemClickEventHandler(this.bbScale_ItemClick);
   this.bbRotate.Caption = "Rotate";
@@ -249,10 +248,10 @@ private void InitializeComponentPart5()
   toolTipItem7.Text = "Rotates selected Entities.";
   toolTipTitleItem12.LeftIndent = 6;
   toolTipTitleItem12.Text = "1. Select && then <Enter> (or right-click) to Start";
-  superToolTip7.Items.Add((BaseToolTipItem) toolTipTitleItem11);
-  superToolTip7.Items.Add((BaseToolTipItem) toolTipItem7);
-  superToolTip7.Items.Add((BaseToolTipItem) toolTipSeparatorItem4);
-  superToolTip7.Items.Add((BaseToolTipItem) toolTipTitleItem12);
+  superToolTip7.Items.Add(toolTipTitleItem11);
+  superToolTip7.Items.Add(toolTipItem7);
+  superToolTip7.Items.Add(toolTipSeparatorItem4);
+  superToolTip7.Items.Add(toolTipTitleItem12);
   this.bbRotate.SuperTip = superToolTip7;
   this.bbRotate.ItemClick += new ItemClickEventHandler(this.bbRotate_ItemClick);
   this.bbMirror.Caption = "Mirror";
@@ -265,15 +264,15 @@ private void InitializeComponentPart5()
   toolTipItem8.Text = "Creates a mirror image of the enties in the selection set in relation to the specifies axis.";
   toolTipTitleItem14.LeftIndent = 6;
   toolTipTitleItem14.Text = "1. Select && then <Enter> (or right-click) to Start";
-  superToolTip8.Items.Add((BaseToolTipItem) toolTipTitleItem13);
-  superToolTip8.Items.Add((BaseToolTipItem) toolTipItem8);
-  superToolTip8.Items.Add((BaseToolTipItem) toolTipSeparatorItem5);
-  superToolTip8.Items.Add((BaseToolTipItem) toolTipTitleItem14);
+  superToolTip8.Items.Add(toolTipTitleItem13);
+  superToolTip8.Items.Add(toolTipItem8);
+  superToolTip8.Items.Add(toolTipSeparatorItem5);
+  superToolTip8.Items.Add(toolTipTitleItem14);
   this.bbMirror.SuperTip = superToolTip8;
   this.bbMirror.ItemClick += new ItemClickEventHandler(this.bbMirror_ItemClick);
   this.bbStretch.Caption = "Stretch";
   this.bbStretch.CategoryGuid = new Guid("C0D90695-598A-44f4-A6A4-771019AF5113");
-  this.bbStretch.Glyph = (Image) Resources.Stretch_16;
+  this.bbStretch.Glyph = Resources.Stretch_16;
   this.bbStretch.Id = 94;
   this.bbStretch.ImageIndex = 156;
   this.bbStretch.Name = "bbStretch";
@@ -282,15 +281,15 @@ private void InitializeComponentPart5()
   toolTipItem9.Text = "Stretches Entities & retains their connectivity.";
   toolTipTitleItem16.LeftIndent = 6;
   toolTipTitleItem16.Text = "NO Object Snap If zooming IN/OUT during this command";
-  superToolTip9.Items.Add((BaseToolTipItem) toolTipTitleItem15);
-  superToolTip9.Items.Add((BaseToolTipItem) toolTipItem9);
-  superToolTip9.Items.Add((BaseToolTipItem) toolTipSeparatorItem6);
-  superToolTip9.Items.Add((BaseToolTipItem) toolTipTitleItem16);
+  superToolTip9.Items.Add(toolTipTitleItem15);
+  superToolTip9.Items.Add(toolTipItem9);
+  superToolTip9.Items.Add(toolTipSeparatorItem6);
+  superToolTip9.Items.Add(toolTipTitleItem16);
   this.bbStretch.SuperTip = superToolTip9;
   this.bbStretch.ItemClick += new ItemClickEventHandler(this.bbStretch_ItemClick);
   this.bbExplode.Caption = "Break/Explode";
   this.bbExplode.CategoryGuid = new Guid("C0D90695-598A-44f4-A6A4-771019AF5113");
-  this.bbExplode.Glyph = (Image) Resources.Explode_16_Too;
+  this.bbExplode.Glyph = Resources.Explode_16_Too;
   this.bbExplode.Id = 95;
   this.bbExplode.ImageIndex = 96;
   this.bbExplode.Name = "bbExplode";
@@ -299,10 +298,10 @@ private void InitializeComponentPart5()
   toolTipItem10.Text = "Breaks/Explodes selected objects. ";
   toolTipTitleItem18.LeftIndent = 6;
   toolTipTitleItem18.Text = "1. Select && then <Enter> (or right-click) to Start";
-  superToolTip10.Items.Add((BaseToolTipItem) toolTipTitleItem17);
-  superToolTip10.Items.Add((BaseToolTipItem) toolTipItem10);
-  superToolTip10.Items.Add((BaseToolTipItem) toolTipSeparatorItem7);
-  superToolTip10.Items.Add((BaseToolTipItem) toolTipTitleItem18);
+  superToolTip10.Items.Add(toolTipTitleItem17);
+  superToolTip10.Items.Add(toolTipItem10);
+  superToolTip10.Items.Add(toolTipSeparatorItem7);
+  superToolTip10.Items.Add(toolTipTitleItem18);
   this.bbExplode.SuperTip = superToolTip10;
   this.bbExplode.ItemClick += new ItemClickEventHandler(this.bbExplode_ItemClick);
   this.bbTrim.Caption = "Trim";
@@ -315,10 +314,10 @@ private void InitializeComponentPart5()
   toolTipItem11.Text = "Trim selected Lines/Arcs/Objects.";
   toolTipTitleItem20.LeftIndent = 6;
   toolTipTitleItem20.Text = "1. Select (2 Objects) && then <Enter> (or right-click) to Start";
-  superToolTip11.Items.Add((BaseToolTipItem) toolTipTitleItem19);
-  superToolTip11.Items.Add((BaseToolTipItem) toolTipItem11);
-  superToolTip11.Items.Add((BaseToolTipItem) toolTipSeparatorItem8);
-  superToolTip11.Items.Add((BaseToolTipItem) toolTipTitleItem20);
+  superToolTip11.Items.Add(toolTipTitleItem19);
+  superToolTip11.Items.Add(toolTipItem11);
+  superToolTip11.Items.Add(toolTipSeparatorItem8);
+  superToolTip11.Items.Add(toolTipTitleItem20);
   this.bbTrim.SuperTip = superToolTip11;
   this.bbTrim.ItemClick += new ItemClickEventHandler(this.bbTrim_ItemClick);
   this.bbExtend.Caption = "Extend";
@@ -331,10 +330,10 @@ private void InitializeComponentPart5()
   toolTipItem12.Text = "Extends selected Line/Arc/Object.";
   toolTipTitleItem22.LeftIndent = 6;
   toolTipTitleItem22.Text = "1. Select (2 Objects) && then <Enter> (or right-click) to Start";
-  superToolTip12.Items.Add((BaseToolTipItem) toolTipTitleItem21);
-  superToolTip12.Items.Add((BaseToolTipItem) toolTipItem12);
-  superToolTip12.Items.Add((BaseToolTipItem) toolTipSeparatorItem9);
-  superToolTip12.Items.Add((BaseToolTipItem) toolTipTitleItem22);
+  superToolTip12.Items.Add(toolTipTitleItem21);
+  superToolTip12.Items.Add(toolTipItem12);
+  superToolTip12.Items.Add(toolTipSeparatorItem9);
+  superToolTip12.Items.Add(toolTipTitleItem22);
   this.bbExtend.SuperTip = superToolTip12;
   this.bbExtend.ItemClick += new ItemClickEventHandler(this.bbExtend_ItemClick);
   this.bbFillet.Caption = "Fillet";
@@ -347,15 +346,15 @@ private void InitializeComponentPart5()
   toolTipItem13.Text = "Rounds an arc between two Lines.";
   toolTipTitleItem24.LeftIndent = 6;
   toolTipTitleItem24.Text = "1. Select (2 Objects) && then <Enter> (or right-click) to Start";
-  superToolTip13.Items.Add((BaseToolTipItem) toolTipTitleItem23);
-  superToolTip13.Items.Add((BaseToolTipItem) toolTipItem13);
-  superToolTip13.Items.Add((BaseToolTipItem) toolTipSeparatorItem10);
-  superToolTip13.Items.Add((BaseToolTipItem) toolTipTitleItem24);
+  superToolTip13.Items.Add(toolTipTitleItem23);
+  superToolTip13.Items.Add(toolTipItem13);
+  superToolTip13.Items.Add(toolTipSeparatorItem10);
+  superToolTip13.Items.Add(toolTipTitleItem24);
   this.bbFillet.SuperTip = superToolTip13;
   this.bbFillet.ItemClick += new ItemClickEventHandler(this.bbFillet_ItemClick);
   this.bbCorner.Caption = "Corner";
   this.bbCorner.CategoryGuid = new Guid("C0D90695-598A-44f4-A6A4-771019AF5113");
-  this.bbCorner.Glyph = (Image) Resources.Corner_16;
+  this.bbCorner.Glyph = Resources.Corner_16;
   this.bbCorner.Id = 99;
   this.bbCorner.Name = "bbCorner";
   toolTipTitleItem25.Text = "Fillet (F, FIL)";
@@ -363,9 +362,9 @@ private void InitializeComponentPart5()
   toolTipItem14.Text = "NOT Implemented";
   toolTipTitleItem26.LeftIndent = 6;
   toolTipTitleItem26.Text = "1. Select (2 Objects) && then <Enter> (or right-click) to Start";
-  superToolTip14.Items.Add((BaseToolTipItem) toolTipTitleItem25);
-  superToolTip14.Items.Add((BaseToolTipItem) toolTipItem14);
-  superToolTip14.Items.Add((BaseToolTipItem) toolTipTitleItem26);
+  superToolTip14.Items.Add(toolTipTitleItem25);
+  superToolTip14.Items.Add(toolTipItem14);
+  superToolTip14.Items.Add(toolTipTitleItem26);
   this.bbCorner.SuperTip = superToolTip14;
   this.bbCorner.ItemClick += new ItemClickEventHandler(this.bbCorner_ItemClick);
   this.bbOffset.Caption = "Offset";
@@ -378,9 +377,9 @@ private void InitializeComponentPart5()
   toolTipItem15.Text = "Creates concentric circles, parallel lines, and parallel curves (along selected object)";
   toolTipTitleItem28.LeftIndent = 6;
   toolTipTitleItem28.Text = "1. Select one object && then <Enter> (or right-click) to Start";
-  superToolTip15.Items.Add((BaseToolTipItem) toolTipTitleItem27);
-  superToolTip15.Items.Add((BaseToolTipItem) toolTipItem15);
-  superToolTip15.Items.Add((BaseToolTipItem) toolTipTitleItem28);
+  superToolTip15.Items.Add(toolTipTitleItem27);
+  superToolTip15.Items.Add(toolTipItem15);
+  superToolTip15.Items.Add(toolTipTitleItem28);
   this.bbOffset.SuperTip = superToolTip15;
   this.bbOffset.ItemClick += new ItemClickEventHandler(this.bbOffset_ItemClick);
   this.bbBreak.Caption = "Unknown";
@@ -390,7 +389,7 @@ private void InitializeComponentPart5()
   this.bbBreak.Name = "bbBreak";
   this.bbRArray.Caption = "Array";
   this.bbRArray.CategoryGuid = new Guid("C0D90695-598A-44f4-A6A4-771019AF5113");
-  this.bbRArray.Glyph = (Image) Resources.Rectangular_Array_16;
+  this.bbRArray.Glyph = Resources.Rectangular_Array_16;
   this.bbRArray.Id = 104;
   this.bbRArray.ImageIndex = 70;
   this.bbRArray.Name = "bbRArray";
@@ -399,15 +398,15 @@ private void InitializeComponentPart5()
   toolTipItem16.Text = "Copies selected objects in a specified number of rows & columns.";
   toolTipTitleItem30.LeftIndent = 6;
   toolTipTitleItem30.Text = "1. Select && then <Enter> (or right-click) to Start";
-  superToolTip16.Items.Add((BaseToolTipItem) toolTipTitleItem29);
-  superToolTip16.Items.Add((BaseToolTipItem) toolTipItem16);
-  superToolTip16.Items.Add((BaseToolTipItem) toolTipSeparatorItem11);
-  superToolTip16.Items.Add((BaseToolTipItem) toolTipTitleItem30);
+  superToolTip16.Items.Add(toolTipTitleItem29);
+  superToolTip16.Items.Add(toolTipItem16);
+  superToolTip16.Items.Add(toolTipSeparatorItem11);
+  superToolTip16.Items.Add(toolTipTitleItem30);
   this.bbRArray.SuperTip = superToolTip16;
   this.bbRArray.ItemClick += new ItemClickEventHandler(this.bbRArray_ItemClick);
   this.bbPArray.Caption = "Polar Array";
   this.bbPArray.CategoryGuid = new Guid("C0D90695-598A-44f4-A6A4-771019AF5113");
-  this.bbPArray.Glyph = (Image) Resources.Polar_Array_16_Too;
+  this.bbPArray.Glyph = Resources.Polar_Array_16_Too;
   this.bbPArray.Id = 105;
   this.bbPArray.ImageIndex = 247;
   this.bbPArray.Name = "bbPArray";
@@ -416,15 +415,15 @@ private void InitializeComponentPart5()
   toolTipItem17.Text = "Copies objects into a circular pattern, specifying the total number of items and the array angle. \r\n";
   toolTipTitleItem32.LeftIndent = 6;
   toolTipTitleItem32.Text = "1. Select && then <Enter> (or right-click) to Start";
-  superToolTip17.Items.Add((BaseToolTipItem) toolTipTitleItem31);
-  superToolTip17.Items.Add((BaseToolTipItem) toolTipItem17);
-  superToolTip17.Items.Add((BaseToolTipItem) toolTipSeparatorItem12);
-  superToolTip17.Items.Add((BaseToolTipItem) toolTipTitleItem32);
+  superToolTip17.Items.Add(toolTipTitleItem31);
+  superToolTip17.Items.Add(toolTipItem17);
+  superToolTip17.Items.Add(toolTipSeparatorItem12);
+  superToolTip17.Items.Add(toolTipTitleItem32);
   this.bbPArray.SuperTip = superToolTip17;
   this.bbPArray.ItemClick += new ItemClickEventHandler(this.bbPArray_ItemClick);
   this.bbBringToFront.Caption = "Bring to Front";
   this.bbBringToFront.CategoryGuid = new Guid("C0D90695-598A-44f4-A6A4-771019AF5113");
-  this.bbBringToFront.Glyph = (Image) Resources.Bring_To_Front_16;
+  this.bbBringToFront.Glyph = Resources.Bring_To_Front_16;
   this.bbBringToFront.Id = 102;
   this.bbBringToFront.ImageIndex = 220;
   this.bbBringToFront.Name = "bbBringToFront";
@@ -433,15 +432,15 @@ private void InitializeComponentPart5()
   toolTipItem18.Text = "1. Select && then <Enter> (or right-click) to Start";
   toolTipTitleItem34.LeftIndent = 6;
   toolTipTitleItem34.Text = "May require zoom extents to see results.";
-  superToolTip18.Items.Add((BaseToolTipItem) toolTipTitleItem33);
-  superToolTip18.Items.Add((BaseToolTipItem) toolTipItem18);
-  superToolTip18.Items.Add((BaseToolTipItem) toolTipSeparatorItem13);
-  superToolTip18.Items.Add((BaseToolTipItem) toolTipTitleItem34);
+  superToolTip18.Items.Add(toolTipTitleItem33);
+  superToolTip18.Items.Add(toolTipItem18);
+  superToolTip18.Items.Add(toolTipSeparatorItem13);
+  superToolTip18.Items.Add(toolTipTitleItem34);
   this.bbBringToFront.SuperTip = superToolTip18;
   this.bbBringToFront.ItemClick += new ItemClickEventHandler(this.bbBringToFront_ItemClick);
   this.bbSendToBack.Caption = "Send To Back";
   this.bbSendToBack.CategoryGuid = new Guid("C0D90695-598A-44f4-A6A4-771019AF5113");
-  this.bbSendToBack.Glyph = (Image) Resources.Send_To_Back_16;
+  this.bbSendToBack.Glyph = Resources.Send_To_Back_16;
   this.bbSendToBack.Id = 103;
   this.bbSendToBack.ImageIndex = 219;
   this.bbSendToBack.Name = "bbSendToBack";
@@ -450,10 +449,10 @@ private void InitializeComponentPart5()
   toolTipItem19.Text = "1. Select && then <Enter> (or right-click) to Start";
   toolTipTitleItem36.LeftIndent = 6;
   toolTipTitleItem36.Text = "May require zoom extents to see results.";
-  superToolTip19.Items.Add((BaseToolTipItem) toolTipTitleItem35);
-  superToolTip19.Items.Add((BaseToolTipItem) toolTipItem19);
-  superToolTip19.Items.Add((BaseToolTipItem) toolTipSeparatorItem14);
-  superToolTip19.Items.Add((BaseToolTipItem) toolTipTitleItem36);
+  superToolTip19.Items.Add(toolTipTitleItem35);
+  superToolTip19.Items.Add(toolTipItem19);
+  superToolTip19.Items.Add(toolTipSeparatorItem14);
+  superToolTip19.Items.Add(toolTipTitleItem36);
   this.bbSendToBack.SuperTip = superToolTip19;
   this.bbSendToBack.ItemClick += new ItemClickEventHandler(this.bbSendToBack_ItemClick);
   this.barButtonItem4.Caption = "Flip H";
@@ -477,14 +476,14 @@ private void InitializeComponentPart5()
   this.barButtonItemInserts.ImageIndex = 74;
   this.barButtonItemInserts.Name = "barButtonItemInserts";
   this.btncboInserts.Caption = "Select";
-  this.btncboInserts.Edit = (RepositoryItem) this.repositoryItemComboBox1;
+  this.btncboInserts.Edit = this.repositoryItemComboBox1;
   this.btncboInserts.Id = 44;
   this.btncboInserts.Name = "btncboInserts";
   toolTipTitleItem37.Text = "Select";
   toolTipItem20.LeftIndent = 6;
   toolTipItem20.Text = "NOT Implemented";
-  superToolTip20.Items.Add((BaseToolTipItem) toolTipTitleItem37);
-  superToolTip20.Items.Add((BaseToolTipItem) toolTipItem20);
+  superToolTip20.Items.Add(toolTipTitleItem37);
+  superToolTip20.Items.Add(toolTipItem20);
   this.btncboInserts.SuperTip = superToolTip20;
   this.btncboInserts.Width = 200;
   this.btncboInserts.EditValueChanged += new EventHandler(this.btncboInserts_EditValueChanged);
@@ -505,7 +504,7 @@ private void InitializeComponentPart5()
   this.barSubItem7.Id = 47;
   this.barSubItem7.LinksPersistInfo.AddRange(new global::DevExpress.XtraBars.LinkPersistInfo[]
   {
-    new global::DevExpress.XtraBars.LinkPersistInfo((global::DevExpress.XtraBars.BarItem) this.barButtonItem1)
+    new global::DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1)
   });
   this.barSubItem7.Name = "barSubItem7";
   this.barButtonItem1.Caption = "Zoom ALL";
@@ -520,8 +519,8 @@ private void InitializeComponentPart5()
   toolTipTitleItem38.Text = "Set Insert to None";
   toolTipItem21.LeftIndent = 6;
   toolTipItem21.Text = "No Insert insertion.";
-  superToolTip21.Items.Add((BaseToolTipItem) toolTipTitleItem38);
-  superToolTip21.Items.Add((BaseToolTipItem) toolTipItem21);
+  superToolTip21.Items.Add(toolTipTitleItem38);
+  superToolTip21.Items.Add(toolTipItem21);
   this.bciNONE.SuperTip = superToolTip21;
   this.bciNONE.ItemClick += new ItemClickEventHandler(this.bciNONE_ItemClick);
   this.bciEND.AllowGlyphSkinning = DefaultBoolean.True;
@@ -533,8 +532,8 @@ private void InitializeComponentPart5()
   toolTipTitleItem39.Text = "Set Insert to End";
   toolTipItem22.LeftIndent = 6;
   toolTipItem22.Text = "Insert at the end of the Entity.";
-  superToolTip22.Items.Add((BaseToolTipItem) toolTipTitleItem39);
-  superToolTip22.Items.Add((BaseToolTipItem) toolTipItem22);
+  superToolTip22.Items.Add(toolTipTitleItem39);
+  superToolTip22.Items.Add(toolTipItem22);
   this.bciEND.SuperTip = superToolTip22;
   this.bciEND.ItemClick += new ItemClickEventHandler(this.bciEND_ItemClick);
   this.bciMID.AllowGlyphSkinning = DefaultBoolean.True;
