@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraGrid (DevExpress WinForms): GridControl with GridView, LayoutView
-// and BandedGridView. A WinForms DataGridView does the work: the main view's visible columns
+// Stand-in for DevExpress.XtraGrid (DevExpress WinForms): GridControl with GridView and
+// LayoutView. A WinForms DataGridView does the work: the main view's visible columns
 // become DataGridView columns bound by FieldName to the GridControl's DataSource; row handles are
 // the DataGridView's row indexes; the view's row, cell and selection calls and its events
 // (FocusedRowChanged, SelectionChanged, CellValueChanged, CustomColumnDisplayText, CustomDrawCell,

@@ -1,6 +1,6 @@
-// Stand-in for DevExpress.XtraGrid.Views.Grid, .Layout, .BandedGrid and .Grid.ViewInfo (DevExpress
-// WinForms): the grid view with cell selection, header custom draw and hit tests; the card
-// (layout) view, shown as rows; the banded view. All work through ColumnView's DataGridView.
+// Stand-in for DevExpress.XtraGrid.Views.Grid, .Layout and .Grid.ViewInfo (DevExpress WinForms):
+// the grid view with cell selection, header custom draw and hit tests; the card (layout) view,
+// shown as rows. Both work through ColumnView's DataGridView.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
