@@ -6,19 +6,13 @@ using EntitySpaces.Interfaces;
 namespace AldaVio.ES.Common
 {
     /// <summary>
-    /// Which sides a Sync writes. Each generated collection names the three choices in its own
-    /// words, so every name is kept, with the same value for the same choice: both sides, only
-    /// this (local) side, only that (incoming) side.
+    /// Which sides a Sync writes: both sides, only this (local) side, only that (incoming) side.
     /// </summary>
     public enum SyncDirection
     {
-        Bidirectional = 0, BiDirectional = 0, Bi = 0, Both = 0, TwoWay = 0, TwoWaySync = 0, bij = 0,
-        Source = 1, DirectionThisToThat = 1, Here = 1, This = 1, LocalOnly = 1, Default = 1, DependentGetsChanges = 1,
-        LeftToRight = 1, Backwards = 1, OneWaySourceToIncoming = 1, Push = 1, ThisOnly = 1, ToThis = 1, one = 1,
-        Import = 1, ThisToThat = 1,
-        Incoming = 2, DirectionThatToThis = 2, There = 2, That = 2, RemoteOnly = 2, EtoC = 2, PrincipalGetsChanges = 2,
-        RightToRight = 2, Forwards = 2, OneWayIncomingToSource = 2, Pull = 2, ThatOnly = 2, ToThat = 2, two = 2,
-        Export = 2, ThatToThis = 2
+        Bidirectional = 0,
+        Import = 1,
+        Export = 2
     }
 
     /// <summary>

@@ -254,7 +254,7 @@ namespace AldaVio.GlobalDataAccess
 			// Set our object properties
 			stats.CollectionName = this.es.Destination;
 
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Source)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
 			{
 				stats.RecordsAddedHere = addToThisList.Count;
 				stats.RecordsConflictingHere = conflictsThis.Count;
@@ -262,7 +262,7 @@ namespace AldaVio.GlobalDataAccess
 				stats.RecordsUpdatedHere = replaceInThisList.Count;
 			}
 
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Incoming)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
 			{
 				stats.RecordsAddedThere = addToThatList.Count;
 				stats.RecordsConflictingThere = conflictsThat.Count;
@@ -287,7 +287,7 @@ namespace AldaVio.GlobalDataAccess
 			// Start the delete actions
 			int i = 0;
 			
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Source)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
 			{
 				// Walks backwards. Each row is only marked, and the actual delete happens at Save.
 				for (int idx = thisDeleteList.Count - 1; idx >= 0; idx--)
@@ -305,7 +305,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 
 			i = 0;
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Incoming)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
 			{
 				for (int idx = thatDeleteList.Count - 1; idx >= 0; idx--)
 				{
@@ -321,7 +321,7 @@ namespace AldaVio.GlobalDataAccess
 			#endregion
 			#region SQL Additions
 			i = 0;
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Source)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
 			{
 				foreach (CablePairs entity in addToThisList)
 				{
@@ -347,7 +347,7 @@ namespace AldaVio.GlobalDataAccess
 				}
 			}
 
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Incoming)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
 			{
 				i = 0;
 				foreach (CablePairs entity in addToThatList)
@@ -373,7 +373,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 			#endregion
 			#region SQL Replacements
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Source)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
 			{
 				i = 0;
 				foreach (CablePairs entity in replaceInThisList)
@@ -401,7 +401,7 @@ namespace AldaVio.GlobalDataAccess
 				}
 			}
 
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Incoming)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
 			{
 				i = 0;
 				foreach (CablePairs entity in replaceInThatList)

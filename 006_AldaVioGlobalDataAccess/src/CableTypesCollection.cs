@@ -266,10 +266,10 @@ namespace AldaVio.GlobalDataAccess
 
             stats.CollectionName = this.es.Destination;
 
-            // With DirectionThisToThat or Bidirectional, the "Here" counts are reported and
-            // changes are applied to this collection. With DirectionThatToThis or Bidirectional,
+            // With Import or Bidirectional, the "Here" counts are reported and
+            // changes are applied to this collection. With Export or Bidirectional,
             // the "There" counts are reported and changes are applied to the incoming collection.
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.DirectionThisToThat)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
 			{
                 stats.RecordsAddedHere = AddToThisList.Count;
                 stats.RecordsConflictingHere = ConflictsThisList.Count;
@@ -277,7 +277,7 @@ namespace AldaVio.GlobalDataAccess
                 stats.RecordsUpdatedHere = ReplaceInThisList.Count;
             }
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.DirectionThatToThis)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
 			{
                 stats.RecordsAddedThere = AddToThatList.Count;
                 stats.RecordsConflictingThere = ConflictsThatList.Count;
@@ -300,7 +300,7 @@ namespace AldaVio.GlobalDataAccess
             #region Perform Operations 
             int recordsProcessed = 0;
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.DirectionThisToThat)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
             {
                 // The list is walked from its end. Each entity is only marked as deleted, and the
                 // row is removed when Save runs.
@@ -318,7 +318,7 @@ namespace AldaVio.GlobalDataAccess
 
             recordsProcessed = 0;
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.DirectionThatToThis)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
             {
                 for (int i = ThatDeleteList.Count - 1; i >= 0; i--)
                 {
@@ -334,7 +334,7 @@ namespace AldaVio.GlobalDataAccess
 
             recordsProcessed = 0;
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.DirectionThisToThat)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
             {
                 foreach (CableTypes e in AddToThisList)
                 {
@@ -356,7 +356,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.DirectionThatToThis)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
             {
                 recordsProcessed = 0;
                 foreach (CableTypes e in AddToThatList)
@@ -377,7 +377,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.DirectionThisToThat)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
             {
                 recordsProcessed = 0;
                 foreach (CableTypes e in ReplaceInThisList)
@@ -404,7 +404,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.DirectionThatToThis)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
             {
                 recordsProcessed = 0;
                 foreach (CableTypes e in ReplaceInThatList)

@@ -230,7 +230,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 
 			Stats.CollectionName = this.es.Destination;
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Here)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				Stats.RecordsAddedHere = AddToThisList.Count;
 				Stats.RecordsConflictingHere = ConflictThisList.Count;
@@ -238,7 +238,7 @@ namespace AldaVio.GlobalDataAccess
 				Stats.RecordsUpdatedHere = ReplaceInThisList.Count;
 			}
 
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.There)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				Stats.RecordsAddedThere = AddToThatList.Count;
 				Stats.RecordsConflictingThere = ConflictThatList.Count;
@@ -263,7 +263,7 @@ namespace AldaVio.GlobalDataAccess
 
 			// Rows are only marked as deleted here; the removal reaches the database on the Save
 			// further down.
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Here)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				for (int x = ThisDeleteList.Count - 1; x >= 0; x--)
 				{
@@ -279,7 +279,7 @@ namespace AldaVio.GlobalDataAccess
 
 			j = 0;
 
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.There)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				for (int x = ThatDeleteList.Count - 1; x >= 0; x--)
 				{
@@ -295,7 +295,7 @@ namespace AldaVio.GlobalDataAccess
 
 			i = 0;
 
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Here)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				foreach (ColorCodes src in AddToThisList)
 				{
@@ -315,7 +315,7 @@ namespace AldaVio.GlobalDataAccess
 				}
 			}
 
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.There)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				i = 0;
 
@@ -334,7 +334,7 @@ namespace AldaVio.GlobalDataAccess
 				}
 			}
 
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Here)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				i = 0;
 				foreach (ColorCodes src in ReplaceInThisList)
@@ -356,7 +356,7 @@ namespace AldaVio.GlobalDataAccess
 				}
 			}
 
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.There)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				i = 0;
 				foreach (ColorCodes src in ReplaceInThatList)

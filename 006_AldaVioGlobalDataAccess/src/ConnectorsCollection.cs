@@ -246,8 +246,8 @@ namespace AldaVio.GlobalDataAccess
 
             // The change lists are always built, but only the sides included in syncDirection are
             // counted and applied.
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bi ||
-                syncDirection == AldaVio.ES.Common.SyncDirection.This)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
+                syncDirection == AldaVio.ES.Common.SyncDirection.Import)
             {
                 status.RecordsAddedHere = AddToThisList.Count();               
                 status.RecordsConflictingHere = ConflictsThis.Count();               
@@ -255,8 +255,8 @@ namespace AldaVio.GlobalDataAccess
                 status.RecordsUpdatedHere = ReplaceinThisList.Count();
             }
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bi ||
-                syncDirection == AldaVio.ES.Common.SyncDirection.That)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
+                syncDirection == AldaVio.ES.Common.SyncDirection.Export)
             {
                 status.RecordsAddedThere = AddToThatList.Count();               
                 status.RecordsConflictingThere = ConflictsThat.Count();               
@@ -283,8 +283,8 @@ namespace AldaVio.GlobalDataAccess
 
             #region Apply Changes
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bi ||
-                syncDirection == AldaVio.ES.Common.SyncDirection.This)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
+                syncDirection == AldaVio.ES.Common.SyncDirection.Import)
             {
                 //delete this
                 for (int i = ThisDeleteList.Count() - 1; i >= 0; i--)
@@ -301,8 +301,8 @@ namespace AldaVio.GlobalDataAccess
 
 
             progress = 0;
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bi ||
-            syncDirection == AldaVio.ES.Common.SyncDirection.That)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
+            syncDirection == AldaVio.ES.Common.SyncDirection.Export)
             {
                 //try and delete that
                 for (int i = ThatDeleteList.Count() - 1; i >= 0; i--)
@@ -318,8 +318,8 @@ namespace AldaVio.GlobalDataAccess
             }
 
             recordCount = 0;
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bi ||
-                syncDirection == AldaVio.ES.Common.SyncDirection.This)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
+                syncDirection == AldaVio.ES.Common.SyncDirection.Import)
             {
                 //try and add this
                 foreach (Connectors record in AddToThisList)
@@ -341,8 +341,8 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bi ||
-            syncDirection == AldaVio.ES.Common.SyncDirection.That)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
+            syncDirection == AldaVio.ES.Common.SyncDirection.Export)
             {
                 //also try and add that
                 recordCount = 0;
@@ -363,8 +363,8 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bi ||
-                syncDirection == AldaVio.ES.Common.SyncDirection.This)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
+                syncDirection == AldaVio.ES.Common.SyncDirection.Import)
             {
                 //try and update this
                 recordCount = 0;
@@ -389,8 +389,8 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bi ||
-                syncDirection == AldaVio.ES.Common.SyncDirection.That)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
+                syncDirection == AldaVio.ES.Common.SyncDirection.Export)
             {
                 //also try and update that
                 recordCount = 0;
@@ -489,7 +489,7 @@ namespace AldaVio.GlobalDataAccess
             {
                 SyncProgress(this, new AldaVio.ES.Common.DALProgressEventArgs(10, 0, "Done"));
             }
-            // When this side is empty, for example on a sync in the That direction only, the
+            // When this side is empty, for example on an Export sync, the
             // incoming count is reported instead.
             status.FinalRecordCount = this.Count != 0 ? this.Count : IncomingCollection.Count;
             status.ElapsedTime = sw.Elapsed;

@@ -235,7 +235,7 @@ namespace AldaVio.GlobalDataAccess
 			
 			// Stats for a side are filled only when the direction writes to that side, so a
 			// one-way sync reports zeros for the side it leaves alone.
-			if (syncDirection == SyncDirection.TwoWay || syncDirection == SyncDirection.LocalOnly)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				syncStats.RecordsAddedHere = AddToThisList.Count;
 				syncStats.RecordsConflictingHere = ConflictsThis.Count;
@@ -243,7 +243,7 @@ namespace AldaVio.GlobalDataAccess
 				syncStats.RecordsUpdatedHere = ReplaceinThisList.Count;
 			}
 			
-			if (syncDirection == SyncDirection.TwoWay || syncDirection == SyncDirection.RemoteOnly)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				syncStats.RecordsAddedThere = AddToThatList.Count;
 				syncStats.RecordsConflictingThere = ConflictsThat.Count;
@@ -267,7 +267,7 @@ namespace AldaVio.GlobalDataAccess
 			int cnt2 = 0;
 			
 			//Sync These Here
-			if (syncDirection == SyncDirection.TwoWay || syncDirection == SyncDirection.LocalOnly)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				// Rows are only marked as deleted here; nothing is removed until the save at the
 				// end.
@@ -290,7 +290,7 @@ namespace AldaVio.GlobalDataAccess
 			cnt2 = 0;
 			
 						//Sync Those Here
-			if (syncDirection == SyncDirection.TwoWay || syncDirection == SyncDirection.RemoteOnly)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				for (int i = ThatDeleteList.Count-1 ; i >= 0;i--)
 				{
@@ -308,7 +308,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 
 			//Add These
-			if (syncDirection == SyncDirection.TwoWay || syncDirection == SyncDirection.LocalOnly)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				cnt = 0;
 				foreach (Documents addIt in AddToThisList)
@@ -339,7 +339,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 			
 			//Add Those
-			if (syncDirection == SyncDirection.TwoWay || syncDirection == SyncDirection.RemoteOnly)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				cnt = 0;
 				foreach (Documents addIt2 in AddToThatList)
@@ -362,7 +362,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 
 			//Replace These
-			if (syncDirection == SyncDirection.TwoWay || syncDirection == SyncDirection.LocalOnly)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				cnt = 0;
 				foreach (Documents replaceThisList in ReplaceinThisList)
@@ -389,7 +389,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 
 			//Replace Those
-			if (syncDirection == SyncDirection.TwoWay || syncDirection == SyncDirection.RemoteOnly)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				cnt = 0;
 				foreach (Documents replaceit in ReplaceinThatList)

@@ -232,17 +232,17 @@ namespace AldaVio.GlobalDataAccess
 
             // Step 3, Report Here
             stats.CollectionName = this.es.Destination;
-            // Default applies changes to this collection only and EtoC applies them to the
+            // Import applies changes to this collection only and Export applies them to the
             // incoming one only; Bidirectional does both. Stats for a side that is not written
             // stay at zero.
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Default)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
             stats.RecordsAddedHere = AddToThisList.Count;            
             stats.RecordsConflictingHere = ConflictsThis.Count;
             stats.RecordsDeletedHere = ThisDeleteList.Count;
             stats.RecordsUpdatedHere = ReplaceinThisList.Count;
             }
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.EtoC)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                     stats.RecordsAddedThere = AddToThatList.Count;
                     stats.RecordsConflictingThere = ConflictsThat.Count;
@@ -269,7 +269,7 @@ namespace AldaVio.GlobalDataAccess
             int j = 0;
             
             /// First, do all of the deletes
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Default)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 // Walks the list from the end. MarkAsDeleted only flags the rows; they are removed
                 // from the store when Save runs in step 5.
@@ -284,7 +284,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
             j = 0;
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.EtoC)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 for (int cnt = ThatDeleteList.Count-1; cnt >=0 ; cnt--)
                 {
@@ -297,7 +297,7 @@ namespace AldaVio.GlobalDataAccess
             }
             /// Second, do all of the additions
             i = 0;
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Default)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
             foreach (Equipment altEquipment in AddToThisList)
             {
@@ -335,7 +335,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
             }
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.EtoC)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 i = 0;
             foreach (Equipment altEquipment in AddToThatList)
@@ -375,7 +375,7 @@ namespace AldaVio.GlobalDataAccess
             this.isSyncSave = true;
             IncomingCollection.isSyncSave = true;
             /// Third, do all of the updates.
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Default)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 i = 0;
             foreach (Equipment altEquipment in ReplaceinThisList)
@@ -425,7 +425,7 @@ namespace AldaVio.GlobalDataAccess
 
             Console.WriteLine("_________________________________________________________________");
 
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.EtoC)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 i = 0;
                 foreach (Equipment altEquipment in ReplaceInThatList)

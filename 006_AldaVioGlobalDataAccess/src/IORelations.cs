@@ -251,16 +251,16 @@ namespace AldaVio.GlobalDataAccess
 			//================================= DO THE COMMIT ===================================//
 
 			syncStats.CollectionName = ((EntitySpaces.Core.esEntityCollectionBase)this).es.Destination;
-			// The counts are recorded only for the directions that are applied. In BiDirectional
+			// The counts are recorded only for the directions that are applied. In Bidirectional
 			// mode both sets are filled.
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.ThisToThat || syncDirection == AldaVio.ES.Common.SyncDirection.BiDirectional)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Import || syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional)
 			{
 				syncStats.RecordsAddedHere = addedToThis.Count;
 				syncStats.RecordsConflictingHere = conflictsThis.Count;
 				syncStats.RecordsDeletedHere = removedFromThis.Count;
 				syncStats.RecordsUpdatedHere = newerInThis.Count;
 			}
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.ThatToThis || syncDirection == AldaVio.ES.Common.SyncDirection.BiDirectional)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Export || syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional)
 			{
 				syncStats.RecordsAddedThere = addedToThat.Count;
 				syncStats.RecordsConflictingThere = conflictsThat.Count;
@@ -282,7 +282,7 @@ namespace AldaVio.GlobalDataAccess
 			{
 				int i = 0;
 				int j = 0;
-				if (syncDirection == AldaVio.ES.Common.SyncDirection.ThisToThat || syncDirection == AldaVio.ES.Common.SyncDirection.BiDirectional)
+				if (syncDirection == AldaVio.ES.Common.SyncDirection.Import || syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional)
 				{
 					// DELETE THIS
 					for (int x = removedFromThis.Count - 1; x >= 0; x--)
@@ -297,7 +297,7 @@ namespace AldaVio.GlobalDataAccess
 					}
 				}
 				j = 0;
-				if (syncDirection == AldaVio.ES.Common.SyncDirection.ThatToThis || syncDirection == AldaVio.ES.Common.SyncDirection.BiDirectional)
+				if (syncDirection == AldaVio.ES.Common.SyncDirection.Export || syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional)
 				{
 					// DELETE THAT
 					for (int x = removedFromThat.Count - 1; x >= 0; x--)
@@ -313,7 +313,7 @@ namespace AldaVio.GlobalDataAccess
 
 				}
 				i = 0;
-				if (syncDirection == AldaVio.ES.Common.SyncDirection.ThisToThat || syncDirection == AldaVio.ES.Common.SyncDirection.BiDirectional)
+				if (syncDirection == AldaVio.ES.Common.SyncDirection.Import || syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional)
 				{
 					// ADD THIS
 					foreach (IORelations orecord in addedToThis)
@@ -331,7 +331,7 @@ namespace AldaVio.GlobalDataAccess
 						}
 					}
 				}
-				if (syncDirection == AldaVio.ES.Common.SyncDirection.ThatToThis || syncDirection == AldaVio.ES.Common.SyncDirection.BiDirectional)
+				if (syncDirection == AldaVio.ES.Common.SyncDirection.Export || syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional)
 				{
 					i = 0;
 					// ADD THAT
@@ -349,7 +349,7 @@ namespace AldaVio.GlobalDataAccess
 					}
 				}
 
-				if (syncDirection == AldaVio.ES.Common.SyncDirection.ThisToThat || syncDirection == AldaVio.ES.Common.SyncDirection.BiDirectional)
+				if (syncDirection == AldaVio.ES.Common.SyncDirection.Import || syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional)
 				{
 					i = 0;
 					foreach (IORelations orecord in newerInThis)
@@ -370,7 +370,7 @@ namespace AldaVio.GlobalDataAccess
 						}
 					}
 				}
-				if (syncDirection == AldaVio.ES.Common.SyncDirection.ThatToThis || syncDirection == AldaVio.ES.Common.SyncDirection.BiDirectional)
+				if (syncDirection == AldaVio.ES.Common.SyncDirection.Export || syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional)
 				{
 					i = 0;
 					foreach (IORelations orecord in newerInThat)

@@ -224,7 +224,7 @@ namespace AldaVio.GlobalDataAccess
 
       stats.CollectionName = base.es.Destination;
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.DependentGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Import)
       {
         stats.RecordsAddedHere = ThisSaveList.Count;
         stats.RecordsConflictingHere = ConflictsThis.Count;
@@ -233,7 +233,7 @@ namespace AldaVio.GlobalDataAccess
       }
 
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.PrincipalGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Export)
       {
         stats.RecordsAddedThere = ThatSaveList.Count;
         stats.RecordsConflictingThere = ConflictsThat.Count;
@@ -258,7 +258,7 @@ namespace AldaVio.GlobalDataAccess
 
       i = 0;
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.DependentGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Import)
       {
         // Deletes run from the end of the list backward. This list is separate from the
         // collection, so marking an entity deleted does not shift its indexes.
@@ -277,7 +277,7 @@ namespace AldaVio.GlobalDataAccess
 
       i = 0;
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.PrincipalGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Export)
       {
         for (int n = ThatDeleteList.Count - 1; n >= 0; n--)
         {
@@ -294,7 +294,7 @@ namespace AldaVio.GlobalDataAccess
       
       i = 0;
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.DependentGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Import)
       {
 
 				foreach (AldaVio.GlobalDataAccess.Inputs ent in ThisSaveList)
@@ -364,7 +364,7 @@ namespace AldaVio.GlobalDataAccess
 			// *************************** ADD TO "THAT" **************************** //
       
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.PrincipalGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Export)
       {
         i=0;
 
@@ -413,7 +413,7 @@ namespace AldaVio.GlobalDataAccess
 			// ********************* UPDATE TO "THIS TABLE" *********************** // 
       
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.DependentGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Import)
       {
         i = 0;
 				foreach (AldaVio.GlobalDataAccess.Inputs ent in UpdateConflictsThis)
@@ -449,7 +449,7 @@ namespace AldaVio.GlobalDataAccess
 			// ********************* UPDATE TO "THAT TABLE" *********************** // 
       
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.PrincipalGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Export)
       {
         i = 0;
 				foreach (AldaVio.GlobalDataAccess.Inputs ent in UpdateConflictsThat)

@@ -259,14 +259,14 @@ namespace AldaVio.GlobalDataAccess
 
             // Counts are reported only for the side the direction lets this method change. Ignored
             // sides stay at their defaults.
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.Here)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 stats.RecordsAddedHere = AddToThis.Count;
                 stats.RecordsConflictingHere = ConflictsThis.Count;
                 stats.RecordsDeletedHere = ThisDelete.Count;
                 stats.RecordsUpdatedHere = ReplaceInThis.Count;
             }
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.There)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 stats.RecordsAddedThere = AddToThat.Count;
                 stats.RecordsConflictingThere = ConflictsThat.Count;
@@ -296,7 +296,7 @@ namespace AldaVio.GlobalDataAccess
             // Process all our changes
             int i;
             int progressCount = 0;
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.Here)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 // Deletes only mark the entities; the rows are removed when the owning collection
                 // is saved below.
@@ -317,7 +317,7 @@ namespace AldaVio.GlobalDataAccess
             
             progressCount = 0;
 
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.There)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 for (i = ThatDelete.Count - 1; i >= 0; i--)
                 {
@@ -334,7 +334,7 @@ namespace AldaVio.GlobalDataAccess
             
             Kits entity;
             progressCount = 0;
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.Here)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 foreach (Kits value in AddToThis)
                 {
@@ -357,7 +357,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.There)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 progressCount = 0;
                 foreach (Kits value in AddToThat)
@@ -378,7 +378,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.Here)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 progressCount = 0;
                 foreach (Kits value in ReplaceInThis)
@@ -405,7 +405,7 @@ namespace AldaVio.GlobalDataAccess
                     }
                 }
             }
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.There)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 progressCount = 0;
                 foreach (Kits value in ReplaceInThat)

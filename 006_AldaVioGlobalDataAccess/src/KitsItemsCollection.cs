@@ -260,7 +260,7 @@ namespace AldaVio.GlobalDataAccess
 
             // The counts reflect only the directions that will actually be applied; the other
             // direction's fields keep their defaults.
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.LeftToRight)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 stats.RecordsAddedHere = addToThisList.Count;
                 stats.RecordsConflictingHere = conflictsThisList.Count;
@@ -268,7 +268,7 @@ namespace AldaVio.GlobalDataAccess
                 stats.RecordsUpdatedHere = replaceInThisList.Count;
             }
 
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.RightToRight)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 stats.RecordsAddedThere = addToThatList.Count;
                 stats.RecordsConflictingThere = conflictsThatList.Count;
@@ -296,7 +296,7 @@ namespace AldaVio.GlobalDataAccess
             int syncCounter = 0;
 
             // ThisDelete
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.LeftToRight)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 // Going backwards is not required here, because MarkAsDeleted only flags the row
                 // and the list itself is never modified.
@@ -317,7 +317,7 @@ namespace AldaVio.GlobalDataAccess
             syncCounter = 0;
 
             // ThatDelete
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.RightToRight)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 for (int i = deleteThereList.Count - 1; i >= 0; i--)
                 {
@@ -333,7 +333,7 @@ namespace AldaVio.GlobalDataAccess
 
             counter = 0;
             // Add to This
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.LeftToRight)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 foreach (var item in addToThisList)
                 {
@@ -352,7 +352,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.RightToRight)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 // Add to That
                 counter = 0;
@@ -371,7 +371,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.LeftToRight)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 //// Replace in This
                 counter = 0;
@@ -396,7 +396,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.RightToRight)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 // Replace in That
                 counter = 0;

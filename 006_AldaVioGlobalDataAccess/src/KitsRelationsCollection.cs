@@ -226,16 +226,16 @@ namespace AldaVio.GlobalDataAccess
 			#endregion
 			#region Stick some numbers in the Stats object to be passed back to the calling routine
 			stats.CollectionName = this.es.Destination;
-			// The stats are filled only for the directions actually applied. Backwards writes into
-			// this collection and Forwards writes into the incoming one.
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Backwards)
+			// The stats are filled only for the directions actually applied. Import writes into
+			// this collection and Export writes into the incoming one.
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				stats.RecordsAddedHere = AddToThisList.Count;
 				stats.RecordsConflictingHere = ConflictsToHere.Count;
 				stats.RecordsDeletedHere = ThisDeleteList.Count;
 				stats.RecordsUpdatedHere = ReplaceinThisList.Count;
 			}
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Forwards)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				stats.RecordsAddedThere = AddToThatList.Count;
 				stats.RecordsConflictingThere = ConflictsToThere.Count;
@@ -258,7 +258,7 @@ namespace AldaVio.GlobalDataAccess
 			#region Delete, Insert, Update actions
 			int i = 0;
 			int j = 0;
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Backwards)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				// Deleting only marks the rows; they are removed from the database when the
 				// collection is saved below.
@@ -274,7 +274,7 @@ namespace AldaVio.GlobalDataAccess
 				}
 			}
 			j = 0;
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Forwards)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				for (int idx = ThatDeleteList.Count - 1; idx >= 0; idx--)
 				{
@@ -288,7 +288,7 @@ namespace AldaVio.GlobalDataAccess
 				}
 			}
 			i = 0;
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Backwards)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				foreach (KitsRelations ins in AddToThisList)
 				{
@@ -305,7 +305,7 @@ namespace AldaVio.GlobalDataAccess
 					}
 				}
 			}
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Forwards)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				i = 0;
 				foreach (KitsRelations ins in AddToThatList)
@@ -321,7 +321,7 @@ namespace AldaVio.GlobalDataAccess
 					}
 				}
 			}
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Backwards)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				i = 0;
 				foreach (KitsRelations upd in ReplaceinThisList)
@@ -342,7 +342,7 @@ namespace AldaVio.GlobalDataAccess
 					}
 				}
 			}
-			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Forwards)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				i = 0;
 				foreach (KitsRelations upd in ReplaceInThatList)

@@ -287,8 +287,8 @@ namespace AldaVio.GlobalDataAccess
 
             // The statistics follow the same direction tests as the execute blocks below. Counts
             // for a side that is not written stay at their defaults.
-            if (syncDirection == SyncDirection.TwoWaySync ||
-                syncDirection == SyncDirection.OneWaySourceToIncoming)
+            if (syncDirection == SyncDirection.Bidirectional ||
+                syncDirection == SyncDirection.Import)
             {
                 syncStats.RecordsAddedHere = AddToThisList.Count;
 
@@ -297,8 +297,8 @@ namespace AldaVio.GlobalDataAccess
                 syncStats.RecordsUpdatedHere = ReplaceInThisList.Count;
             }
 
-            if (syncDirection == SyncDirection.TwoWaySync ||
-                syncDirection == SyncDirection.OneWayIncomingToSource)
+            if (syncDirection == SyncDirection.Bidirectional ||
+                syncDirection == SyncDirection.Export)
             {
                 syncStats.RecordsAddedThere = AddToThatList.Count;
 
@@ -325,8 +325,8 @@ namespace AldaVio.GlobalDataAccess
             int xx = 0;
             int yy = 0;
 
-            if (syncDirection == SyncDirection.TwoWaySync ||
-                syncDirection == SyncDirection.OneWaySourceToIncoming)
+            if (syncDirection == SyncDirection.Bidirectional ||
+                syncDirection == SyncDirection.Import)
             {
                 // Each record is only marked as deleted here. The row is removed when the owning
                 // collection is saved at the end.
@@ -346,8 +346,8 @@ namespace AldaVio.GlobalDataAccess
             }
             yy = 0;
 
-            if (syncDirection == SyncDirection.TwoWaySync ||
-                syncDirection == SyncDirection.OneWayIncomingToSource)
+            if (syncDirection == SyncDirection.Bidirectional ||
+                syncDirection == SyncDirection.Export)
             {
                 for (int i = ThatDeleteList.Count - 1; i >= 0; i--)
                 {
@@ -364,8 +364,8 @@ namespace AldaVio.GlobalDataAccess
 
             xx = 0;
 
-            if (syncDirection == SyncDirection.TwoWaySync ||
-                syncDirection == SyncDirection.OneWaySourceToIncoming)
+            if (syncDirection == SyncDirection.Bidirectional ||
+                syncDirection == SyncDirection.Import)
             {
                 foreach (Manufacturers entity in AddToThisList)
                 {
@@ -388,8 +388,8 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == SyncDirection.TwoWaySync ||
-                syncDirection == SyncDirection.OneWayIncomingToSource)
+            if (syncDirection == SyncDirection.Bidirectional ||
+                syncDirection == SyncDirection.Export)
             {
                 xx = 0;
 
@@ -411,8 +411,8 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == SyncDirection.TwoWaySync ||
-                syncDirection == SyncDirection.OneWaySourceToIncoming)
+            if (syncDirection == SyncDirection.Bidirectional ||
+                syncDirection == SyncDirection.Import)
             {
                 xx = 0;
 
@@ -443,8 +443,8 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == SyncDirection.TwoWaySync ||
-                syncDirection == SyncDirection.OneWayIncomingToSource)
+            if (syncDirection == SyncDirection.Bidirectional ||
+                syncDirection == SyncDirection.Export)
             {
                 xx = 0;
 

@@ -265,10 +265,10 @@ namespace AldaVio.GlobalDataAccess
 				#region Calculate Overhead
 				retVal.CollectionName = this.es.Destination;
 
-				// Push and Bidirectional change this collection; Pull and Bidirectional change the
+				// Import and Bidirectional change this collection; Export and Bidirectional change the
 				// incoming one. The "Here" counters are filled only when this side is going to
 				// change.
-				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Push)
+				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 				{
 					retVal.RecordsAddedHere = addToThisList.Count;
 					retVal.RecordsConflictingHere = conflictsThisList.Count;
@@ -276,7 +276,7 @@ namespace AldaVio.GlobalDataAccess
 					retVal.RecordsUpdatedHere = replacethisList.Count;
 				}
 
-				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Pull)
+				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 				{
 					retVal.RecordsAddedThere = addToThatList.Count;
 					retVal.RecordsConflictingThere = conflictsThatList.Count;
@@ -309,7 +309,7 @@ namespace AldaVio.GlobalDataAccess
 				x = 0;
 				#region Delete
 				
-				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Push)
+				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 				{
 					// The loop runs from the end of the list. Each entity is only marked for
 					// deletion here; the rows are removed when Save runs at the end.
@@ -326,7 +326,7 @@ namespace AldaVio.GlobalDataAccess
 
 				x = 0;
 
-				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Pull)
+				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 				{
 					for (int i = (thatDeleteList.Count - 1); i >= 0; i--)
 					{
@@ -342,7 +342,7 @@ namespace AldaVio.GlobalDataAccess
 				#region Add
 				x = 0;
 
-				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Push)
+				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 				{
 					foreach (Outputs source in addToThisList)
 					{
@@ -402,7 +402,7 @@ namespace AldaVio.GlobalDataAccess
 					}
 				}
 
-				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Pull)
+				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 				{
 					x = 0;
 					foreach (Outputs source in addToThatList)
@@ -443,7 +443,7 @@ namespace AldaVio.GlobalDataAccess
 				#endregion
 				#region Replace
 				 
-				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Push)
+				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 				{
 					x = 0;
 					foreach (Outputs source in replacethisList)
@@ -478,7 +478,7 @@ namespace AldaVio.GlobalDataAccess
 					}
 				}
 
-				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Pull)
+				if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 				{
 					x = 0;
 					foreach (Outputs source in replacethatList)

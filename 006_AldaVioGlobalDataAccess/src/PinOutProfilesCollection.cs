@@ -210,7 +210,7 @@ namespace AldaVio.GlobalDataAccess
 
             syncStats.CollectionName = base.es.Destination;
             // The counts are reported only for the sides that the direction allows to be written.
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.ThisOnly)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 syncStats.RecordsAddedHere = AddToThis.Count;
                 syncStats.RecordsConflictingHere = ConflictsThis.Count;
@@ -218,7 +218,7 @@ namespace AldaVio.GlobalDataAccess
                 syncStats.RecordsUpdatedHere = ReplaceinThis.Count;
             }
             
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.ThatOnly)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 syncStats.RecordsAddedThere = AddToThat.Count;
                 syncStats.RecordsConflictingThere = ConflictsThat.Count;
@@ -240,7 +240,7 @@ namespace AldaVio.GlobalDataAccess
             int i = 0;
 
             // Deleting
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.ThisOnly)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 // The loop runs backwards over the list. The total reported is Count - 1, so the
                 // last progress index equals the total.
@@ -258,7 +258,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
             i = 0;
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.ThatOnly)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 for (int d = ThatDeleteList.Count - 1; d >= 0; d--)
                 {
@@ -274,7 +274,7 @@ namespace AldaVio.GlobalDataAccess
 
             // Adding
             i = 0;
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.ThisOnly)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 foreach (PinOutProfiles item in AddToThis)
                 {
@@ -295,7 +295,7 @@ namespace AldaVio.GlobalDataAccess
                     }
                 }
             }
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.ThatOnly)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 i = 0;
                 foreach (PinOutProfiles item in AddToThat)
@@ -316,7 +316,7 @@ namespace AldaVio.GlobalDataAccess
             }
 
             // Replacing
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.ThisOnly)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
             {
                 i = 0;
                 foreach (PinOutProfiles item in ReplaceinThis)
@@ -340,7 +340,7 @@ namespace AldaVio.GlobalDataAccess
                     }
                 }
             }
-            if (syncDirection == SyncDirection.Both || syncDirection == SyncDirection.ThatOnly)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
                 i = 0;
                 foreach (PinOutProfiles item in ReplaceInThat)

@@ -242,7 +242,7 @@ namespace AldaVio.GlobalDataAccess
 
             // The counts for each side are reported only for directions that write to that side.
             // Unreported counts keep their defaults.
-            if ((syncDirection == ES.Common.SyncDirection.TwoWay) || (syncDirection == ES.Common.SyncDirection.ToThis))
+            if ((syncDirection == ES.Common.SyncDirection.Bidirectional) || (syncDirection == ES.Common.SyncDirection.Import))
             {
                 retVal.RecordsAddedHere = addToThiscollection.Count;
 
@@ -255,7 +255,7 @@ namespace AldaVio.GlobalDataAccess
                 retVal.RecordsUpdatedHere = updateThisList.Count;
             }
 
-            if ((syncDirection == ES.Common.SyncDirection.TwoWay) || (syncDirection == ES.Common.SyncDirection.ToThat))
+            if ((syncDirection == ES.Common.SyncDirection.Bidirectional) || (syncDirection == ES.Common.SyncDirection.Export))
             {
                 retVal.RecordsAddedThere = addToThatcollection.Count;
 
@@ -290,7 +290,7 @@ namespace AldaVio.GlobalDataAccess
 
             busyRecs = 0;
 
-            if ((syncDirection == ES.Common.SyncDirection.TwoWay) || (syncDirection == ES.Common.SyncDirection.ToThis))
+            if ((syncDirection == ES.Common.SyncDirection.Bidirectional) || (syncDirection == ES.Common.SyncDirection.Import))
             {
                 // Deletion only marks rows. The rows are removed from the stores by the Save calls
                 // at the end of Sync.
@@ -313,7 +313,7 @@ namespace AldaVio.GlobalDataAccess
 
             busyRecs = 0;
 
-            if ((syncDirection == ES.Common.SyncDirection.TwoWay) || (syncDirection == ES.Common.SyncDirection.ToThat))
+            if ((syncDirection == ES.Common.SyncDirection.Bidirectional) || (syncDirection == ES.Common.SyncDirection.Export))
             {
                 for (i = deleteListThat.Count - 1; i >= 0; i--)
                 {
@@ -335,7 +335,7 @@ namespace AldaVio.GlobalDataAccess
 
             #region +/- AddToThisCollection
 
-            if ((syncDirection == ES.Common.SyncDirection.TwoWay) || (syncDirection == ES.Common.SyncDirection.ToThis))
+            if ((syncDirection == ES.Common.SyncDirection.Bidirectional) || (syncDirection == ES.Common.SyncDirection.Import))
             {
                 busyRecs = 0;
                 foreach (AldaVio.GlobalDataAccess.Pins rec in addToThiscollection)
@@ -367,7 +367,7 @@ namespace AldaVio.GlobalDataAccess
             #endregion
 
             #region +/- AddToThatCollection
-            if ((syncDirection == ES.Common.SyncDirection.TwoWay) || (syncDirection == ES.Common.SyncDirection.ToThat))
+            if ((syncDirection == ES.Common.SyncDirection.Bidirectional) || (syncDirection == ES.Common.SyncDirection.Export))
             {
                 busyRecs = 0;
                 foreach (AldaVio.GlobalDataAccess.Pins rec in addToThatcollection)
@@ -398,7 +398,7 @@ namespace AldaVio.GlobalDataAccess
 
             #region +/- Update This Collection
 
-            if ((syncDirection == ES.Common.SyncDirection.TwoWay) || (syncDirection == ES.Common.SyncDirection.ToThis))
+            if ((syncDirection == ES.Common.SyncDirection.Bidirectional) || (syncDirection == ES.Common.SyncDirection.Import))
             {
                 busyRecs = 0;
                 foreach (AldaVio.GlobalDataAccess.Pins rec in updateThisList)
@@ -435,7 +435,7 @@ namespace AldaVio.GlobalDataAccess
 
             #region +/- Update That Collection
 
-            if ((syncDirection == ES.Common.SyncDirection.TwoWay) || (syncDirection == ES.Common.SyncDirection.ToThat))
+            if ((syncDirection == ES.Common.SyncDirection.Bidirectional) || (syncDirection == ES.Common.SyncDirection.Export))
             {
                 busyRecs = 0;
                 foreach (AldaVio.GlobalDataAccess.Pins rec in updateThatList)

@@ -208,14 +208,14 @@ namespace AldaVio.GlobalDataAccess
 			
 			// Counts are filled only for the sides the direction writes to. The other side stays
 			// at its default.
-			if (syncDirection == SyncDirection.BiDirectional || syncDirection == SyncDirection.Import)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				syncStats.RecordsAddedHere = AddToThisList.Count;
 				syncStats.RecordsConflictingHere = ConflictsThis.Count;
 				syncStats.RecordsDeletedHere = ThisDeleteList.Count;
 				syncStats.RecordsUpdatedHere = ReplaceinThisList.Count;
 			}
-			if (syncDirection == SyncDirection.BiDirectional || syncDirection == SyncDirection.Export)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				syncStats.RecordsAddedThere = AddToThatList.Count;
 				syncStats.RecordsConflictingThere = ConflictsThat.Count;
@@ -239,7 +239,7 @@ namespace AldaVio.GlobalDataAccess
             int n = 0;
             int x = 0;
 
-			if (syncDirection == SyncDirection.BiDirectional || syncDirection == SyncDirection.Import)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				// Deletes are only marked here. They reach storage with the collection Save at the
 				// end.
@@ -253,7 +253,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 			
 			x = 0;
-			if (syncDirection == SyncDirection.BiDirectional  || syncDirection == SyncDirection.Export)
+			if (syncDirection == SyncDirection.Bidirectional  || syncDirection == SyncDirection.Export)
 			{
 	            for (int i = ThatDeleteList.Count - 1; i >= 0; i--)
 	            {
@@ -266,7 +266,7 @@ namespace AldaVio.GlobalDataAccess
 
 			
             n = 0;
-            if (syncDirection == SyncDirection.BiDirectional  || syncDirection == SyncDirection.Import)
+            if (syncDirection == SyncDirection.Bidirectional  || syncDirection == SyncDirection.Import)
             {
 	            foreach (Preferences o in AddToThisList)
 	            {
@@ -285,7 +285,7 @@ namespace AldaVio.GlobalDataAccess
 	            }
             }
 
-            if (syncDirection == SyncDirection.BiDirectional || syncDirection == SyncDirection.Export)
+            if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
             {
 	            n = 0;
 	            foreach (Preferences o in AddToThatList)
@@ -305,7 +305,7 @@ namespace AldaVio.GlobalDataAccess
 
  
 			//Replace Items in This
-			if (syncDirection == SyncDirection.BiDirectional || syncDirection == SyncDirection.Import)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				n = 0;
 				foreach (Preferences o in ReplaceinThisList)
@@ -329,7 +329,7 @@ namespace AldaVio.GlobalDataAccess
 						
 	            
 			//Replace Items in That
-			if (syncDirection == SyncDirection.BiDirectional || syncDirection == SyncDirection.Export)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				n = 0;
 				foreach (Preferences o in ReplaceInThatList)

@@ -171,7 +171,7 @@ namespace AldaVio.GlobalDataAccess
             stats.CollectionName = this.es.Destination;
             // Stats only count the sides the chosen direction will actually write to, so a one-way
             // sync reports zero for the other side.
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.TwoWay || syncDirection == AldaVio.ES.Common.SyncDirection.Here)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
             {
                 stats.RecordsAddedHere = listOfThisToAdd.Count;
                 stats.RecordsConflictingHere = listOfThisConflictedRecords.Count;
@@ -179,7 +179,7 @@ namespace AldaVio.GlobalDataAccess
                 stats.RecordsUpdatedHere = listOfThisToReplace.Count;
             }
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.TwoWay || syncDirection == AldaVio.ES.Common.SyncDirection.There)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
             {
                 stats.RecordsAddedThere = listOfThatToAdd.Count;
                 stats.RecordsConflictingThere = listOfThatConflictedRecords.Count;
@@ -203,7 +203,7 @@ namespace AldaVio.GlobalDataAccess
             System.Console.WriteLine("Elapsed Time to scan for changes = " + sw.Elapsed.ToString());
 
             int progressValue = 0;
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.TwoWay || syncDirection == AldaVio.ES.Common.SyncDirection.Here)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
             {
                 // Records are only marked here and removed by the Save near the end; iterating
                 // backwards is not required by the list, which is not modified.
@@ -222,7 +222,7 @@ namespace AldaVio.GlobalDataAccess
 
             progressValue = 0;
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.TwoWay || syncDirection == AldaVio.ES.Common.SyncDirection.There)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
             {
                 for (int i = listOfThatToDelete.Count - 1; i >= 0; i--)
                 {
@@ -234,7 +234,7 @@ namespace AldaVio.GlobalDataAccess
             }
 
             progressValue = 0;
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.TwoWay || syncDirection == AldaVio.ES.Common.SyncDirection.Here)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
             {
                 foreach (RevisionNo obj in listOfThisToAdd)
                 {
@@ -249,7 +249,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
             
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.TwoWay || syncDirection == AldaVio.ES.Common.SyncDirection.There)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
             {
 
                 progressValue = 0;
@@ -264,7 +264,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.TwoWay || syncDirection == AldaVio.ES.Common.SyncDirection.Here)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
             {
 
                 progressValue = 0;
@@ -284,7 +284,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            if (syncDirection == AldaVio.ES.Common.SyncDirection.TwoWay || syncDirection == AldaVio.ES.Common.SyncDirection.There)
+            if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
             {
                 progressValue = 0;
                 foreach (RevisionNo obj in listOfThatToReplace)

@@ -222,9 +222,9 @@ namespace AldaVio.GlobalDataAccess
 			// save the stats
 			status.CollectionName = this.es.Destination;
 			// The counts for each side are filled only for the directions that are applied.
-			// Direction "one" writes into this collection, and "two" writes into
+			// Direction Import writes into this collection, and Export writes into
 			// IncomingCollection.
-			if (syncDirection == SyncDirection.bij || syncDirection == SyncDirection.one)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				status.RecordsAddedHere = addToThisList.Count;
 				status.RecordsConflictingHere = conflictsThis.Count;
@@ -232,7 +232,7 @@ namespace AldaVio.GlobalDataAccess
 				status.RecordsUpdatedHere = replaceinThisList.Count;
 			}
 
-			if (syncDirection == SyncDirection.bij || syncDirection == SyncDirection.two)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 
 				status.RecordsAddedThere = addToThatList.Count;
@@ -255,7 +255,7 @@ namespace AldaVio.GlobalDataAccess
 
 			int x = 0, y = 0;
 
-			if (syncDirection == SyncDirection.bij || syncDirection == SyncDirection.one)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				// This only marks rows, and they are removed when Save runs below. The reverse
 				// loop index keeps the list positions valid.
@@ -272,7 +272,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 
 			y = 0;
-			if (syncDirection == SyncDirection.bij || syncDirection == SyncDirection.two)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 				for (int i = thatDeleteList.Count - 1; i >= 0; i--)
 				{
@@ -287,7 +287,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 
 			x = 0;
-			if (syncDirection == SyncDirection.bij || syncDirection == SyncDirection.one)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 
 				foreach (SignalTypes toAdd in addToThisList)
@@ -308,7 +308,7 @@ namespace AldaVio.GlobalDataAccess
 				}
 			}
 
-			if (syncDirection == SyncDirection.bij || syncDirection == SyncDirection.two)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 
 				x = 0;
@@ -329,7 +329,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 
 			x = 0;
-			if (syncDirection == SyncDirection.bij || syncDirection == SyncDirection.one)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Import)
 			{
 				foreach (SignalTypes toUpdate in replaceinThisList)
 				{
@@ -350,7 +350,7 @@ namespace AldaVio.GlobalDataAccess
 				}
 			}
 
-			if (syncDirection == SyncDirection.bij || syncDirection == SyncDirection.two)
+			if (syncDirection == SyncDirection.Bidirectional || syncDirection == SyncDirection.Export)
 			{
 
 				x = 0;

@@ -151,7 +151,7 @@ namespace AldaVio.Tests.DataLayers
             AddManufacturer(r, Guid.NewGuid(), "Remote only", DateTime.Now);
             SaveAsIs(r);
 
-            SyncStats stats = Load(local).Sync(Load(remote), SyncDirection.OneWaySourceToIncoming, ConflictDirective.None, null, null);
+            SyncStats stats = Load(local).Sync(Load(remote), SyncDirection.Import, ConflictDirective.None, null, null);
 
             Assert.Equal(1, stats.RecordsAddedHere);
             Assert.Equal(2, Load(local).Count);
