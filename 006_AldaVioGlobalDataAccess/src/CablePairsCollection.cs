@@ -16,7 +16,7 @@ namespace AldaVio.GlobalDataAccess
 	public class CablePairsCollection : esCablePairsCollection, IEnumerable<CablePairs>, IEnumerable
 	{
 		CablePairsTombstonesCollection tombstonesCollection;
-		AldaVio.ES.Common.DALSyncProgressHandler ap;
+		AldaVio.ES.Common.DALSyncProgressHandler syncProgressHandler;
 		public CablePairsCollection() : base() { }
 		public CablePairsCollection(EntitySpaces.Interfaces.esConnectionElement conn)
 		{
@@ -31,9 +31,9 @@ namespace AldaVio.GlobalDataAccess
 				AldaVio.ES.Common.DALSyncProgressHandler initialSyncProgressHandler, changedSyncProgressHandler;
 				do
 				{
-					initialSyncProgressHandler = this.ap;
+					initialSyncProgressHandler = this.syncProgressHandler;
 					AldaVio.ES.Common.DALSyncProgressHandler newSyncProgressHandler = (AldaVio.ES.Common.DALSyncProgressHandler)System.Delegate.Combine(initialSyncProgressHandler, value);
-					changedSyncProgressHandler = System.Threading.Interlocked.CompareExchange(ref this.ap, newSyncProgressHandler, initialSyncProgressHandler);
+					changedSyncProgressHandler = System.Threading.Interlocked.CompareExchange(ref this.syncProgressHandler, newSyncProgressHandler, initialSyncProgressHandler);
 				} while (changedSyncProgressHandler != initialSyncProgressHandler);
 			}
 			remove
@@ -43,9 +43,9 @@ namespace AldaVio.GlobalDataAccess
 				AldaVio.ES.Common.DALSyncProgressHandler initialSyncProgressHandler, changedSyncProgressHandler;
 				do
 				{
-					initialSyncProgressHandler = this.ap;
+					initialSyncProgressHandler = this.syncProgressHandler;
 					AldaVio.ES.Common.DALSyncProgressHandler newSyncProgressHandler = (AldaVio.ES.Common.DALSyncProgressHandler)System.Delegate.Remove(initialSyncProgressHandler, value);
-					changedSyncProgressHandler = System.Threading.Interlocked.CompareExchange(ref this.ap, newSyncProgressHandler, initialSyncProgressHandler);
+					changedSyncProgressHandler = System.Threading.Interlocked.CompareExchange(ref this.syncProgressHandler, newSyncProgressHandler, initialSyncProgressHandler);
 				} while (changedSyncProgressHandler != initialSyncProgressHandler);
 			}
 		}
@@ -107,9 +107,9 @@ namespace AldaVio.GlobalDataAccess
 			}
 
 			// Send out the first OnProgress event to make it known that we're beginning we comparison.
-			if (ap != null)
+			if (syncProgressHandler != null)
 			{
-				ap(this, new AldaVio.ES.Common.DALProgressEventArgs(this.Count, 0, "Beginning Comparison"));
+				syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(this.Count, 0, "Beginning Comparison"));
 			}
 
 			#region declare our variables and extract our GUIDs and Tombstones
@@ -292,11 +292,11 @@ namespace AldaVio.GlobalDataAccess
 				// Walks backwards. Each row is only marked, and the actual delete happens at Save.
 				for (int idx = thisDeleteList.Count - 1; idx >= 0; idx--)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
 						// Reports Count - 1 as the total, unlike the add and replace loops, which
 						// report Count.
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(thisDeleteList.Count - 1, i, "Deleting Items in This"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(thisDeleteList.Count - 1, i, "Deleting Items in This"));
 					}
 					CablePairs entity = thisDeleteList[idx];
 					                entity.MarkAsDeleted();
@@ -309,9 +309,9 @@ namespace AldaVio.GlobalDataAccess
 			{
 				for (int idx = thatDeleteList.Count - 1; idx >= 0; idx--)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(thatDeleteList.Count - 1, i, "Deleting Items in That"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(thatDeleteList.Count - 1, i, "Deleting Items in That"));
 					}
 					CablePairs entity = thatDeleteList[idx];
 					entity.MarkAsDeleted();
@@ -325,9 +325,9 @@ namespace AldaVio.GlobalDataAccess
 			{
 				foreach (CablePairs entity in addToThisList)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(addToThisList.Count, i++, "Adding Items in This"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(addToThisList.Count, i++, "Adding Items in This"));
 					}
 					CablePairs Added = this.AddNew();
 					foreach (EntitySpaces.Interfaces.esColumnMetadata metaData in entity.es.Meta.Columns)
@@ -352,9 +352,9 @@ namespace AldaVio.GlobalDataAccess
 				i = 0;
 				foreach (CablePairs entity in addToThatList)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(addToThatList.Count, i++, "Adding Items in That"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(addToThatList.Count, i++, "Adding Items in That"));
 					}
 
 					CablePairs Added = IncomingCollection.AddNew();
@@ -378,9 +378,9 @@ namespace AldaVio.GlobalDataAccess
 				i = 0;
 				foreach (CablePairs entity in replaceInThisList)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(replaceInThisList.Count, i++, "Replacing Items in This"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(replaceInThisList.Count, i++, "Replacing Items in This"));
 					}
 
 					// Looks up the local row by PairGUID. It exists because the key was found in
@@ -406,9 +406,9 @@ namespace AldaVio.GlobalDataAccess
 				i = 0;
 				foreach (CablePairs entity in replaceInThatList)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(replaceInThatList.Count, i++, "Replacing Items in That"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(replaceInThatList.Count, i++, "Replacing Items in That"));
 					}
 
 					CablePairs idx = IncomingCollection.FindByPrimaryKey(entity.PairGUID.Value);
@@ -434,9 +434,9 @@ namespace AldaVio.GlobalDataAccess
 			{
 				foreach (CablePairs entity in conflictsThis)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(conflictsThis.Count, i++, "Updating Conflicts Tables"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(conflictsThis.Count, i++, "Updating Conflicts Tables"));
 					}
 					CablePairs ConflictRow = conflictHereCollection.AddNew();
 					foreach (EntitySpaces.Interfaces.esColumnMetadata metaData in entity.es.Meta.Columns)
@@ -454,9 +454,9 @@ namespace AldaVio.GlobalDataAccess
 			{
 				foreach (CablePairs entity in conflictsThat)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(conflictsThat.Count, i++, "Updating Conflicts Tables"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(conflictsThat.Count, i++, "Updating Conflicts Tables"));
 					}
 					CablePairs ConflictRow = conflictThereCollection.AddNew();
 					foreach (EntitySpaces.Interfaces.esColumnMetadata metaData in entity.es.Meta.Columns)
@@ -484,9 +484,9 @@ namespace AldaVio.GlobalDataAccess
 			
 			stopwatch.Stop();
 			System.Console.WriteLine("Elapsed Time = " + stopwatch.Elapsed.ToString());
-			if (ap != null)
+			if (syncProgressHandler != null)
 			{
-				ap(this, new AldaVio.ES.Common.DALProgressEventArgs(10, 0, "Done"));
+				syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(10, 0, "Done"));
 			}
 
 			// Reports the incoming count when this side ended up empty.

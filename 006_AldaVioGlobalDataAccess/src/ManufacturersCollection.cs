@@ -35,7 +35,7 @@ namespace AldaVio.GlobalDataAccess
 		/// The handler list is not serialized, so subscribers do not travel with the collection.
 		/// </summary>
 		[field:NonSerialized]
-		private event DALSyncProgressHandler bb = null;
+		private event DALSyncProgressHandler syncProgressHandler = null;
 		#endregion
 
         #region Private Member Variables
@@ -61,8 +61,8 @@ namespace AldaVio.GlobalDataAccess
         // Designates the sync "bubble" event
         public event DALSyncProgressHandler SyncProgress
         {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { syncProgressHandler += value; }
+            remove { syncProgressHandler -= value; }
         }
 
 		#endregion
@@ -136,9 +136,9 @@ namespace AldaVio.GlobalDataAccess
                 return syncStats;
             }
 
-            if (bb != null)
+            if (syncProgressHandler != null)
             {
-                bb(this, new DALProgressEventArgs(this.Count, 0, "Beginning Comparison"));
+                syncProgressHandler(this, new DALProgressEventArgs(this.Count, 0, "Beginning Comparison"));
             }
 
             // Record All The Changes
@@ -322,8 +322,8 @@ namespace AldaVio.GlobalDataAccess
 
 
             // Execute all the changes
-            int xx = 0;
-            int yy = 0;
+            int progressCount = 0;
+            int deleteCount = 0;
 
             if (syncDirection == SyncDirection.Bidirectional ||
                 syncDirection == SyncDirection.Import)
@@ -332,46 +332,46 @@ namespace AldaVio.GlobalDataAccess
                 // collection is saved at the end.
                 for (int i = ThisDeleteList.Count - 1; i >= 0; i--)
                 {
-                    if (bb != null)
+                    if (syncProgressHandler != null)
                     {
                         // The total passed is Count - 1 while the position starts at 0, so the
                         // last report shows the position equal to the total.
-                        bb(this, new DALProgressEventArgs(ThisDeleteList.Count - 1, yy, "Deleting Items in This"));
+                        syncProgressHandler(this, new DALProgressEventArgs(ThisDeleteList.Count - 1, deleteCount, "Deleting Items in This"));
                     }
 
                     Manufacturers entity = ThisDeleteList[i];
                     entity.MarkAsDeleted();
-                    yy++;
+                    deleteCount++;
                 }
             }
-            yy = 0;
+            deleteCount = 0;
 
             if (syncDirection == SyncDirection.Bidirectional ||
                 syncDirection == SyncDirection.Export)
             {
                 for (int i = ThatDeleteList.Count - 1; i >= 0; i--)
                 {
-                    if (bb != null)
+                    if (syncProgressHandler != null)
                     {
-                        bb(this, new DALProgressEventArgs(ThatDeleteList.Count - 1, yy, "Deleting Items in That"));
+                        syncProgressHandler(this, new DALProgressEventArgs(ThatDeleteList.Count - 1, deleteCount, "Deleting Items in That"));
                     }
 
                     Manufacturers entity = ThatDeleteList[i];
                     entity.MarkAsDeleted();
-                    yy++;
+                    deleteCount++;
                 }
             }
 
-            xx = 0;
+            progressCount = 0;
 
             if (syncDirection == SyncDirection.Bidirectional ||
                 syncDirection == SyncDirection.Import)
             {
                 foreach (Manufacturers entity in AddToThisList)
                 {
-                    if (bb != null)
+                    if (syncProgressHandler != null)
                     {
-                        bb(this, new DALProgressEventArgs(AddToThisList.Count, xx++, "Adding Items in This"));
+                        syncProgressHandler(this, new DALProgressEventArgs(AddToThisList.Count, progressCount++, "Adding Items in This"));
                     }
 
                     // Columns are copied by property name, including the primary key, so the added
@@ -391,13 +391,13 @@ namespace AldaVio.GlobalDataAccess
             if (syncDirection == SyncDirection.Bidirectional ||
                 syncDirection == SyncDirection.Export)
             {
-                xx = 0;
+                progressCount = 0;
 
                 foreach (Manufacturers entity in AddToThatList)
                 {
-                    if (bb != null)
+                    if (syncProgressHandler != null)
                     {
-                        bb(this, new DALProgressEventArgs(AddToThatList.Count, xx++, "Adding Items in That"));
+                        syncProgressHandler(this, new DALProgressEventArgs(AddToThatList.Count, progressCount++, "Adding Items in That"));
                     }
 
                     Manufacturers newEntity = IncomingCollection.AddNew();
@@ -414,13 +414,13 @@ namespace AldaVio.GlobalDataAccess
             if (syncDirection == SyncDirection.Bidirectional ||
                 syncDirection == SyncDirection.Import)
             {
-                xx = 0;
+                progressCount = 0;
 
                 foreach (Manufacturers entity in ReplaceInThisList)
                 {
-                    if (bb != null)
+                    if (syncProgressHandler != null)
                     {
-                        bb(this, new DALProgressEventArgs(ReplaceInThisList.Count, xx++, "Replacing Items in This"));
+                        syncProgressHandler(this, new DALProgressEventArgs(ReplaceInThisList.Count, progressCount++, "Replacing Items in This"));
                     }
 
                     // The primary key is skipped because the target row is found by it. The entity
@@ -446,13 +446,13 @@ namespace AldaVio.GlobalDataAccess
             if (syncDirection == SyncDirection.Bidirectional ||
                 syncDirection == SyncDirection.Export)
             {
-                xx = 0;
+                progressCount = 0;
 
                 foreach (Manufacturers entity in ReplaceInThatList)
                 {
-                    if (bb != null)
+                    if (syncProgressHandler != null)
                     {
-                        bb(this, new DALProgressEventArgs(ReplaceInThatList.Count, xx++, "Replacing Items in That"));
+                        syncProgressHandler(this, new DALProgressEventArgs(ReplaceInThatList.Count, progressCount++, "Replacing Items in That"));
                     }
 
                     Manufacturers updateEntity = IncomingCollection.FindByPrimaryKey((Guid)entity.ManuGUID);
@@ -473,7 +473,7 @@ namespace AldaVio.GlobalDataAccess
                 }
             }
 
-            xx = 0;
+            progressCount = 0;
 
             // Conflict rows are copies added to the caller's collection and saved straight away.
             // They are written even when the sync direction excludes that side.
@@ -481,9 +481,9 @@ namespace AldaVio.GlobalDataAccess
             {
                 foreach (Manufacturers entity in ConflictsThis)
                 {
-                    if (bb != null)
+                    if (syncProgressHandler != null)
                     {
-                        bb(this, new DALProgressEventArgs(ConflictsThis.Count, xx++, "Updating Conflicts Tables"));
+                        syncProgressHandler(this, new DALProgressEventArgs(ConflictsThis.Count, progressCount++, "Updating Conflicts Tables"));
                     }
 
                     Manufacturers newEntity = conflictHereCollection.AddNew();
@@ -500,15 +500,15 @@ namespace AldaVio.GlobalDataAccess
                 conflictHereCollection.Save();
             }
 
-            xx = 0;
+            progressCount = 0;
 
             if (conflictThereCollection != null)
             {
                 foreach (Manufacturers entity in ConflictsThat)
                 {
-                    if (bb != null)
+                    if (syncProgressHandler != null)
                     {
-                        bb(this, new DALProgressEventArgs(ConflictsThat.Count, xx++, "Updating Conflicts Tables"));
+                        syncProgressHandler(this, new DALProgressEventArgs(ConflictsThat.Count, progressCount++, "Updating Conflicts Tables"));
                     }
 
                     Manufacturers newEntity = conflictThereCollection.AddNew();
@@ -549,11 +549,11 @@ namespace AldaVio.GlobalDataAccess
             elapsedTime.Stop();
             Console.WriteLine("Elapsed Time = " + elapsedTime.Elapsed.ToString());
 
-            if (bb != null)
+            if (syncProgressHandler != null)
             {
                 // The arguments 10 and 0 form a fixed final report that does not reflect the
                 // record counts.
-                bb(this, new DALProgressEventArgs(10, 0, "Done"));
+                syncProgressHandler(this, new DALProgressEventArgs(10, 0, "Done"));
             }
 
             // An empty local collection falls back to the incoming collection's count.
