@@ -34,12 +34,12 @@ namespace AldaVio.GlobalDataAccess
         {
             // as per design to record deletions
             // creating a tombstone record
-            CablePairsCollection cableType = (CablePairsCollection)this.GetCollection();
+            CablePairsCollection parentCollection = (CablePairsCollection)this.GetCollection();
 
-            if (cableType != null)
+            if (parentCollection != null)
             {
 
-                CablePairsTombstonesCollection cablePairsTombestoneCollection = cableType.GetTombstonesCollection();
+                CablePairsTombstonesCollection cablePairsTombestoneCollection = parentCollection.GetTombstonesCollection();
 
                 CablePairsTombstones deletedRecord = cablePairsTombestoneCollection.AddNew();
                 deletedRecord.DeletedDate = DateTime.Now;

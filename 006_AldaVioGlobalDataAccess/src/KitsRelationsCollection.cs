@@ -451,19 +451,19 @@ namespace AldaVio.GlobalDataAccess
 			// also get CreatedOn.
 			if (!isSyncSave)
 			{
-				foreach (KitsRelations fmsgc in this)
+				foreach (KitsRelations kitsRelation in this)
 				{
-					if (fmsgc.es.IsModified)
+					if (kitsRelation.es.IsModified)
 					{
-						fmsgc.ModifiedOn = DateTime.Now;
+						kitsRelation.ModifiedOn = DateTime.Now;
 					}
-					if (fmsgc.es.IsDirty)
+					if (kitsRelation.es.IsDirty)
 					{
-						fmsgc.ModifiedOn = DateTime.Now;
+						kitsRelation.ModifiedOn = DateTime.Now;
 					}
-					if (fmsgc.es.IsAdded)
+					if (kitsRelation.es.IsAdded)
 					{
-						fmsgc.CreatedOn = DateTime.Now;
+						kitsRelation.CreatedOn = DateTime.Now;
 					}
 				}
 			}
