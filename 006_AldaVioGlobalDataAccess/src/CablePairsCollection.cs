@@ -580,7 +580,7 @@ namespace AldaVio.GlobalDataAccess
 		/// </summary>
 		public static implicit operator CablePairsCollectionProxyStub(CablePairsCollection coll)
 		{
-			return new CablePairsCollectionProxyStub((EntitySpaces.Core.esEntityCollection<CablePairs>)coll);
+			return new CablePairsCollectionProxyStub(coll);
 		}
 
 		#region CablePairsCollectionWCFPacket class

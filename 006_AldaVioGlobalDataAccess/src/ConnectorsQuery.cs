@@ -23,9 +23,7 @@ namespace AldaVio.GlobalDataAccess
         /// </summary>
         override protected EntitySpaces.DynamicQuery.esQueryItem QueryItemFromName(string name)
         {
-            string retMetaName = name;
-
-            switch (retMetaName)
+            switch (name)
             {
                 case "ConnectorGUID": return this.ConnectorGUID;
                 // The property name differs from the stored column name: PrimaryKey maps to the

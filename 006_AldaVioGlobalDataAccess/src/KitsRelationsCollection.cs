@@ -502,8 +502,7 @@ namespace AldaVio.GlobalDataAccess
 		{
 			// SingleOrDefault returns null when the key is absent and throws if the key appears
 			// more than once.
-			KitsRelations ret = this.SingleOrDefault(e => e.KitRelationGUID == kitRelationGUID);
-			return ret;
+			return this.SingleOrDefault(e => e.KitRelationGUID == kitRelationGUID);
 		}
 		#endregion
 		#region WCF Additions

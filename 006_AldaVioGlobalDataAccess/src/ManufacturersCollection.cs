@@ -659,8 +659,7 @@ namespace AldaVio.GlobalDataAccess
 
         public static implicit operator ManufacturersCollectionProxyStub(ManufacturersCollection coll)
         {
-            ManufacturersCollectionProxyStub mcp = new ManufacturersCollectionProxyStub(coll);
-            return mcp;
+            return new ManufacturersCollectionProxyStub(coll);
         }
 
         /// <summary>

@@ -45,8 +45,7 @@ namespace AldaVio.GlobalDataAccess
 			{
 				// Property name is Id but the column is "ID"; queries must use this item rather
 				// than a hand-written column name.
-				esQueryItem item = new esQueryItem(this, "ID", esSystemType.Guid);
-				return item;
+				return new esQueryItem(this, "ID", esSystemType.Guid);
 			}
 		}
 		
@@ -54,8 +53,7 @@ namespace AldaVio.GlobalDataAccess
 		{
 			get
 			{
-				esQueryItem item = new esQueryItem(this, "DeletedPK", esSystemType.Guid);
-				return item;
+				return new esQueryItem(this, "DeletedPK", esSystemType.Guid);
 			}
 		}
 		
@@ -63,8 +61,7 @@ namespace AldaVio.GlobalDataAccess
 		{
 			get
 			{
-				esQueryItem item = new esQueryItem(this, "DeletedDate", esSystemType.DateTime);
-				return item;
+				return new esQueryItem(this, "DeletedDate", esSystemType.DateTime);
 			}
 		}
 		
