@@ -91,9 +91,9 @@ namespace BatchPlot
              list.Add(plotItem);
          }
 
-         public void Insert(int index, PlotItem ca)
+         public void Insert(int index, PlotItem plotItem)
          {
-             list.Insert(index, ca);
+             list.Insert(index, plotItem);
          }
 
          public void RemoveAt(int index)
@@ -101,9 +101,9 @@ namespace BatchPlot
              list.RemoveAt(index);
          }
 
-         public int IndexOf(PlotItem ca)
+         public int IndexOf(PlotItem plotItem)
          {
-             return list.IndexOf(ca);
+             return list.IndexOf(plotItem);
          }
 
          public int Count
@@ -180,17 +180,17 @@ namespace BatchPlot
 
               try
               {
-                  PlotItems cables = (PlotItems)ser.Deserialize(reader);
+                  PlotItems plotItems = (PlotItems)ser.Deserialize(reader);
                   reader.Close();
                   // Freshly loaded items start clean and stamped "1.0".
-                  foreach (var x in cables)
+                  foreach (var x in plotItems)
                   {
                       x.IsDirty = false;
                       x.version = "1.0";
                   }
                   // The path is set here because the serialized file does not carry it.
-                  cables.FileNameAndPath = fileName;
-                  return cables;
+                  plotItems.FileNameAndPath = fileName;
+                  return plotItems;
               }
               catch (System.IO.FileNotFoundException)
               {
