@@ -121,12 +121,12 @@ namespace BatchPlot
 
          public System.Collections.Generic.IEnumerator<PlotItem> GetEnumerator()
          {
-             return (System.Collections.Generic.IEnumerator<PlotItem>)list.GetEnumerator();
+             return list.GetEnumerator();
          }
 
          System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
          {
-             return (System.Collections.IEnumerator)GetEnumerator();
+             return GetEnumerator();
          }
 
 
@@ -209,8 +209,7 @@ namespace BatchPlot
           /// </summary>
           public static PlotItems New()
           {
-              PlotItems plotItems = new PlotItems();
-              return plotItems;
+              return new PlotItems();
           }
 
      }
