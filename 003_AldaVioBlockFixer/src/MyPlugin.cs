@@ -51,7 +51,7 @@ namespace AldaVio.BlockFixer
 
 			StringBuilder sb = new StringBuilder();
 
-			// One hidden document component is reused for every file in a batch. Each call to DoIt
+			// One hidden document component is reused for every file in a batch. Each call to FixDrawing
 			// reopens the document from the next file rather than creating a new one.
 			vdDocumentComponent theComponent = new vdDocumentComponent();
 			// Progress is routed through the static workSpace, so it must be assigned, as it is
@@ -69,16 +69,16 @@ namespace AldaVio.BlockFixer
 				string[] fileList =Directory.GetFiles(f.bePath.Text, "*.dwg", SearchOption.TopDirectoryOnly);
 				foreach (var fileName in fileList)
 				{
-					DoIt(ws, f, doc, fileName);
+					FixDrawing(ws, f, doc, fileName);
 				}
 			}
 			else
 			{
-				DoIt(ws, f, doc, f.beFile.Text);
+				FixDrawing(ws, f, doc, f.beFile.Text);
 			}
 		}
 		//v7.6_Changes
-		static void DoIt(Workspace ws, Form1 f, vdDocument doc, string fileName)
+		static void FixDrawing(Workspace ws, Form1 f, vdDocument doc, string fileName)
 		{
 			//opens dwgs 
 			if (!ConversionUtilities.OpenDwg(doc, fileName))
