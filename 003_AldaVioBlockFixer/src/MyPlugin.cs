@@ -103,11 +103,11 @@ namespace AldaVio.BlockFixer
 			{
 				//manage scaling if we like
 				if (f.ceMtoI.Checked)//meters to inches
-					doc.CommandAction.CmdScale(SSet, new gPoint(0,0), (double)1 / (double)25.4);
+					doc.CommandAction.CmdScale(SSet, new gPoint(0,0), 1 / 25.4);
 				else if (f.ceItoM.Checked) //inches to meters
 					doc.CommandAction.CmdScale(SSet, new gPoint(0, 0),  25.4);
 				else if (f.ceMMtoCM.Checked) //millimeters to centimeters
-					doc.CommandAction.CmdScale(SSet, new gPoint(0, 0),  (double)1.0 / (double)10.0);
+					doc.CommandAction.CmdScale(SSet, new gPoint(0, 0),  1.0 / 10.0);
 				else if (f.ceItoCM.Checked) //inches to cm
 					doc.CommandAction.CmdScale(SSet, new gPoint(0,0), 2.54);
 				else if (f.ceCMtoI.Checked) //cm to inches
@@ -155,7 +155,7 @@ namespace AldaVio.BlockFixer
 			// The margin is a tenth of the width: a 200-unit-wide drawing gets 20 added to its
 			// width. Width is zero for a single vertical line, and then no margin is added.
 			double waste = bb.Width/100;
-			bb.AddWidth(waste * (double)10);
+			bb.AddWidth(waste * 10);
 
 			// The frame is added after the box is measured, so it does not enlarge the box used
 			// for the attributes.
