@@ -34,18 +34,18 @@ namespace AldaVio.AllBlockExtractor
             if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
                 return;
             string baseFolder = dlg.SelectedPath;
-            int num = ws.ActiveDrawing.Blocks.Count;
+            int blocksLeft = ws.ActiveDrawing.Blocks.Count;
             try
             {
                 // A single try wraps the whole loop, so the first failing block stops every block
                 // after it and shows one message.
                 foreach (vdBlock B in ws.ActiveDrawing.Blocks)
                 {
-                    num--;
+                    blocksLeft--;
 
                     // This message is written for every block, including the xref, deleted and
                     // vdclip ones that are skipped below.
-                    ws.MainForm.TheCommandLine.AppendHistory(string.Format("Writing Block: {0} - there are {1} blocks left to convert", B.Name, num.ToString()));
+                    ws.MainForm.TheCommandLine.AppendHistory(string.Format("Writing Block: {0} - there are {1} blocks left to convert", B.Name, blocksLeft.ToString()));
                     if (B.IsXref == false && B.Deleted == false)
                     {
                         //skip xref or deleted blocks
