@@ -94,10 +94,7 @@ namespace Favorites
                 favoritesPanel.Name = "Favorites";
                 favoritesPanel.Hint = "Favorites";
 
-                int tempPicIndex;
-                tempPicIndex = ws.MainForm.ilToolWindow.Images.Add(Properties.Resources.Show_in_Favorites_16, Color.Transparent);
-
-                favoritesPanel.ImageIndex = tempPicIndex;
+                favoritesPanel.ImageIndex = ws.MainForm.ilToolWindow.Images.Add(Properties.Resources.Show_in_Favorites_16, Color.Transparent);
                 // Docks the panel as a tab beside the panel named "ProjectExplorer".
                 favoritesPanel.DockAsTab(ws.MainForm.TheDockManager.Panels["ProjectExplorer"]);
 
