@@ -454,30 +454,26 @@ namespace SimpleCAD
                 {
                     vdTextstyle style = new vdTextstyle(doc, sFonts[i]);
                     style.FontFile = sFonts[i];
-                    vdTextstyle textstyle = style; 
-                    doc.TextStyles.AddItem(textstyle);
+                    doc.TextStyles.AddItem(style);
                     vdText text = new vdText(doc, sFonts[i] + ": the quick brown fox jumps over the lazy dog", new gPoint(0, yPos), 1.0);
-                    text.Style = textstyle;
+                    text.Style = style;
                     text.VerJustify = VdConstVerJust.VdTextAlignBaseline;
-                    vdText txt = text;
-                    doc.Model.Entities.AddItem(txt);
+                    doc.Model.Entities.AddItem(text);
                     // Each line moves down by 1.2 times the height of the text just added, so
                     // lines of different fonts do not overlap.
-                    yPos -= txt.BoundingBox.Height * 1.2;
+                    yPos -= text.BoundingBox.Height * 1.2;
                 }
                 StringArray ttfFonts = doc.GetTTFFonts();
                 for (int i = 0; i < ttfFonts.Count; i++)
                 {
                     vdTextstyle style = new vdTextstyle(doc, ttfFonts[i]);
                     style.FontFile = ttfFonts[i];
-                    vdTextstyle textstyle = style;
-                    doc.TextStyles.AddItem(textstyle);
+                    doc.TextStyles.AddItem(style);
                     vdText text = new vdText(doc, "TTF:" + ttfFonts[i] + ": the quick brown fox jumps over the lazy dog", new gPoint(0, yPos), 1.0);
-                    text.Style = textstyle;
+                    text.Style = style;
                     text.VerJustify = VdConstVerJust.VdTextAlignBaseline;
-                    vdText txt = text;
-                    doc.Model.Entities.AddItem(txt);
-                    yPos -= txt.BoundingBox.Height * 1.2;
+                    doc.Model.Entities.AddItem(text);
+                    yPos -= text.BoundingBox.Height * 1.2;
                 }
                 doc.Redraw(true);
             }
