@@ -29,7 +29,6 @@ namespace RenderFormats
         public override Color GetFinalColor(Color color, byte AlphaBlending)
        {
            Color BackGround = this.BkColor;
-           byte AlfaBlend = AlphaBlending ;
            // An empty BkColor takes the palette background, so that the comparisons and the fade
            // have a real colour to work against.
            if (IsColorEmpty(BackGround) && Palette != null)
@@ -45,22 +44,22 @@ namespace RenderFormats
                    {
                        if (!IsColorEmpty(BackGround) && (BackGround.R == 0) && (BackGround.G == 0) && (BackGround.B == 0))
                     {
-                        if (AlfaBlend != 255)
+                        if (AlphaBlending != 255)
                         {
-                            return vdGdiPenStyle.FromArgb(AlfaBlend, Color.White);
+                            return vdGdiPenStyle.FromArgb(AlphaBlending, Color.White);
                         }
                         return Color.White;
                     }
-                        if (AlfaBlend != 255)
+                        if (AlphaBlending != 255)
                         {
-                            return vdGdiPenStyle.FromArgb(AlfaBlend, Color.Black);
+                            return vdGdiPenStyle.FromArgb(AlphaBlending, Color.Black);
                         }
                         return Color.Black;
                        
                    }
                    break;
                case ColorDisplay.GrayScale:
-                   return vdGdiPenStyle.GetGrayColor(AlfaBlend == 255? color: vdGdiPenStyle.FromArgb(AlfaBlend, color));
+                   return vdGdiPenStyle.GetGrayColor(AlphaBlending == 255? color: vdGdiPenStyle.FromArgb(AlphaBlending, color));
                
            }
 
@@ -73,9 +72,9 @@ namespace RenderFormats
                // is reapplied afterwards, because this call builds the colour from RGB only.
                color1 = vdGdiPenStyle.FromArgb((byte)(color1.R + (BackGround.R - color1.R) * t), (byte)(color1.G + (BackGround.G - color1.G) * t), (byte)(color1.B + (BackGround.B - color1.B) * t));
            }
-           if (AlfaBlend != 255)
+           if (AlphaBlending != 255)
            {
-               color1 = vdGdiPenStyle.FromArgb(AlfaBlend, color1);
+               color1 = vdGdiPenStyle.FromArgb(AlphaBlending, color1);
            }
 
            return color1;
@@ -462,7 +461,7 @@ namespace RenderFormats
             {
                 object o = null;
                 if ((sender is string))
-                    o = (string)sender;
+                    o = sender;
                 else
                     o = cImage;
                 return o;
