@@ -88,18 +88,18 @@ namespace AldaVio.GlobalDataAccess
 
 		  // ********************** CACHE STUFF FOR Parent FKs *********************** //
 
-		  List<Guid> ahCache = new List<Guid>();
-      EquipmentCollection ah = new EquipmentCollection();
-      ah.es.Connection.Name = base.es.Connection.Name;
-      ah.LoadAll();
+		  List<Guid> thisEquipmentKeys = new List<Guid>();
+      EquipmentCollection thisEquipment = new EquipmentCollection();
+      thisEquipment.es.Connection.Name = base.es.Connection.Name;
+      thisEquipment.LoadAll();
         
-      foreach (Equipment e in ah)
+      foreach (Equipment e in thisEquipment)
       {
         if (e.EquipmentGUID != null)
-          ahCache.Add(e.EquipmentGUID.Value);
+          thisEquipmentKeys.Add(e.EquipmentGUID.Value);
       }
 			
-      List<Guid> ahCache2 = new List<Guid>();
+      List<Guid> thatEquipmentKeys = new List<Guid>();
       EquipmentCollection eq = new EquipmentCollection();
       eq.es.Connection.Name = IncomingCollection.es.Connection.Name;
       eq.LoadAll();
@@ -107,7 +107,7 @@ namespace AldaVio.GlobalDataAccess
       foreach (Equipment ee in eq)
       {
         if (ee.EquipmentGUID != null)
-          ahCache2.Add(ee.EquipmentGUID.Value);
+          thatEquipmentKeys.Add(ee.EquipmentGUID.Value);
       }
 		  // ********************* Build collections *********************** // 
       
@@ -315,7 +315,7 @@ namespace AldaVio.GlobalDataAccess
 					    {
                 if (ent.FKEquip != null)
                 {
-										if (ahCache.Contains(ent.FKEquip.Value))
+										if (thisEquipmentKeys.Contains(ent.FKEquip.Value))
                     {
                       newEnt.FKEquip = (System.Guid?)ent.FKEquip;
                     }
@@ -383,10 +383,10 @@ namespace AldaVio.GlobalDataAccess
 					    {
                 if (ent.FKEquip != null)
                 {
-										// ahCache2 holds the equipment keys of the incoming side's
+										// thatEquipmentKeys holds the equipment keys of the incoming side's
 										// database, so the parent check runs against the side that
 										// will receive the row.
-										if (ahCache2.Contains(ent.FKEquip.Value))
+										if (thatEquipmentKeys.Contains(ent.FKEquip.Value))
                     {
                       newEnt.FKEquip = (System.Guid?)ent.FKEquip;
                     }

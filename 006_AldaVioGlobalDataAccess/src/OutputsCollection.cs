@@ -112,22 +112,22 @@ namespace AldaVio.GlobalDataAccess
 
 			// These are the equipment keys present in each database. They are used to decide
 			// whether a copied record's equipment parent exists on the receiving side.
-			AldaVio.GlobalDataAccess.EquipmentCollection ec1 = new AldaVio.GlobalDataAccess.EquipmentCollection();
-			ec1.es.Connection.Name = this.es.Connection.Name;
-			ec1.LoadAll();
+			AldaVio.GlobalDataAccess.EquipmentCollection thisEquipment = new AldaVio.GlobalDataAccess.EquipmentCollection();
+			thisEquipment.es.Connection.Name = this.es.Connection.Name;
+			thisEquipment.LoadAll();
 			
-			foreach (Equipment entity in ec1)
+			foreach (Equipment entity in thisEquipment)
 				if (entity.EquipmentGUID != null)
 					orphanCheckListThis.Add((Guid)entity.EquipmentGUID);
 
 			#endregion
 			#region Populate OrphanChecklistThat
 
-			AldaVio.GlobalDataAccess.EquipmentCollection ec2 = new AldaVio.GlobalDataAccess.EquipmentCollection();
-			ec2.es.Connection.Name = IncomingCollection.es.Connection.Name;
-			ec2.LoadAll();
+			AldaVio.GlobalDataAccess.EquipmentCollection thatEquipment = new AldaVio.GlobalDataAccess.EquipmentCollection();
+			thatEquipment.es.Connection.Name = IncomingCollection.es.Connection.Name;
+			thatEquipment.LoadAll();
 			
-			foreach (Equipment entity in ec2)
+			foreach (Equipment entity in thatEquipment)
 				if (entity.EquipmentGUID != null)
 					orphanCheckListThat.Add((Guid)entity.EquipmentGUID);
 
