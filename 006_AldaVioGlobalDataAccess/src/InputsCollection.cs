@@ -317,7 +317,7 @@ namespace AldaVio.GlobalDataAccess
                 {
 										if (thisEquipmentKeys.Contains(ent.FKEquip.Value))
                     {
-                      newEnt.FKEquip = (System.Guid?)ent.FKEquip;
+                      newEnt.FKEquip = ent.FKEquip;
                     }
                     else
                     {
@@ -388,7 +388,7 @@ namespace AldaVio.GlobalDataAccess
 										// will receive the row.
 										if (thatEquipmentKeys.Contains(ent.FKEquip.Value))
                     {
-                      newEnt.FKEquip = (System.Guid?)ent.FKEquip;
+                      newEnt.FKEquip = ent.FKEquip;
                     }
                     else
                     {
@@ -434,7 +434,7 @@ namespace AldaVio.GlobalDataAccess
 					    // the add passes use.
 					    if (ent.FKEquip != null)
 					    {
-                newEnt.FKEquip = (System.Guid?)ent.FKEquip;
+                newEnt.FKEquip = ent.FKEquip;
 					    }
             }
 						
@@ -465,7 +465,7 @@ namespace AldaVio.GlobalDataAccess
             {
 					    if (ent.FKEquip != null)
 					    {
-                newEnt.FKEquip = (System.Guid?)ent.FKEquip;
+                newEnt.FKEquip = ent.FKEquip;
 					    }
             }
 						
