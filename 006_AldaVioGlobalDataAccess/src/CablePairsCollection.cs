@@ -16,7 +16,7 @@ namespace AldaVio.GlobalDataAccess
 	public class CablePairsCollection : esCablePairsCollection, IEnumerable<CablePairs>, IEnumerable
 	{
 		CablePairsTombstonesCollection tombstonesCollection;
-		AldaVio.ES.Common.DALSyncProgressHandler ap;
+		AldaVio.ES.Common.DALSyncProgressHandler syncProgressHandler;
 		public CablePairsCollection() : base() { }
 		public CablePairsCollection(EntitySpaces.Interfaces.esConnectionElement conn)
 		{
@@ -31,9 +31,9 @@ namespace AldaVio.GlobalDataAccess
 				AldaVio.ES.Common.DALSyncProgressHandler initialSyncProgressHandler, changedSyncProgressHandler;
 				do
 				{
-					initialSyncProgressHandler = this.ap;
+					initialSyncProgressHandler = this.syncProgressHandler;
 					AldaVio.ES.Common.DALSyncProgressHandler newSyncProgressHandler = (AldaVio.ES.Common.DALSyncProgressHandler)System.Delegate.Combine(initialSyncProgressHandler, value);
-					changedSyncProgressHandler = System.Threading.Interlocked.CompareExchange(ref this.ap, newSyncProgressHandler, initialSyncProgressHandler);
+					changedSyncProgressHandler = System.Threading.Interlocked.CompareExchange(ref this.syncProgressHandler, newSyncProgressHandler, initialSyncProgressHandler);
 				} while (changedSyncProgressHandler != initialSyncProgressHandler);
 			}
 			remove
@@ -43,9 +43,9 @@ namespace AldaVio.GlobalDataAccess
 				AldaVio.ES.Common.DALSyncProgressHandler initialSyncProgressHandler, changedSyncProgressHandler;
 				do
 				{
-					initialSyncProgressHandler = this.ap;
+					initialSyncProgressHandler = this.syncProgressHandler;
 					AldaVio.ES.Common.DALSyncProgressHandler newSyncProgressHandler = (AldaVio.ES.Common.DALSyncProgressHandler)System.Delegate.Remove(initialSyncProgressHandler, value);
-					changedSyncProgressHandler = System.Threading.Interlocked.CompareExchange(ref this.ap, newSyncProgressHandler, initialSyncProgressHandler);
+					changedSyncProgressHandler = System.Threading.Interlocked.CompareExchange(ref this.syncProgressHandler, newSyncProgressHandler, initialSyncProgressHandler);
 				} while (changedSyncProgressHandler != initialSyncProgressHandler);
 			}
 		}
@@ -107,9 +107,9 @@ namespace AldaVio.GlobalDataAccess
 			}
 
 			// Send out the first OnProgress event to make it known that we're beginning we comparison.
-			if (ap != null)
+			if (syncProgressHandler != null)
 			{
-				ap(this, new AldaVio.ES.Common.DALProgressEventArgs(this.Count, 0, "Beginning Comparison"));
+				syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(this.Count, 0, "Beginning Comparison"));
 			}
 
 			#region declare our variables and extract our GUIDs and Tombstones
@@ -254,7 +254,7 @@ namespace AldaVio.GlobalDataAccess
 			// Set our object properties
 			stats.CollectionName = this.es.Destination;
 
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Source)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
 			{
 				stats.RecordsAddedHere = addToThisList.Count;
 				stats.RecordsConflictingHere = conflictsThis.Count;
@@ -262,7 +262,7 @@ namespace AldaVio.GlobalDataAccess
 				stats.RecordsUpdatedHere = replaceInThisList.Count;
 			}
 
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Incoming)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
 			{
 				stats.RecordsAddedThere = addToThatList.Count;
 				stats.RecordsConflictingThere = conflictsThat.Count;
@@ -287,16 +287,16 @@ namespace AldaVio.GlobalDataAccess
 			// Start the delete actions
 			int i = 0;
 			
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Source)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
 			{
 				// Walks backwards. Each row is only marked, and the actual delete happens at Save.
 				for (int idx = thisDeleteList.Count - 1; idx >= 0; idx--)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
 						// Reports Count - 1 as the total, unlike the add and replace loops, which
 						// report Count.
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(thisDeleteList.Count - 1, i, "Deleting Items in This"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(thisDeleteList.Count - 1, i, "Deleting Items in This"));
 					}
 					CablePairs entity = thisDeleteList[idx];
 					                entity.MarkAsDeleted();
@@ -305,13 +305,13 @@ namespace AldaVio.GlobalDataAccess
 			}
 
 			i = 0;
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Incoming)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
 			{
 				for (int idx = thatDeleteList.Count - 1; idx >= 0; idx--)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(thatDeleteList.Count - 1, i, "Deleting Items in That"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(thatDeleteList.Count - 1, i, "Deleting Items in That"));
 					}
 					CablePairs entity = thatDeleteList[idx];
 					entity.MarkAsDeleted();
@@ -321,13 +321,13 @@ namespace AldaVio.GlobalDataAccess
 			#endregion
 			#region SQL Additions
 			i = 0;
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Source)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
 			{
 				foreach (CablePairs entity in addToThisList)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(addToThisList.Count, i++, "Adding Items in This"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(addToThisList.Count, i++, "Adding Items in This"));
 					}
 					CablePairs Added = this.AddNew();
 					foreach (EntitySpaces.Interfaces.esColumnMetadata metaData in entity.es.Meta.Columns)
@@ -347,14 +347,14 @@ namespace AldaVio.GlobalDataAccess
 				}
 			}
 
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Incoming)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
 			{
 				i = 0;
 				foreach (CablePairs entity in addToThatList)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(addToThatList.Count, i++, "Adding Items in That"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(addToThatList.Count, i++, "Adding Items in That"));
 					}
 
 					CablePairs Added = IncomingCollection.AddNew();
@@ -373,14 +373,14 @@ namespace AldaVio.GlobalDataAccess
 			}
 			#endregion
 			#region SQL Replacements
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Source)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Import)
 			{
 				i = 0;
 				foreach (CablePairs entity in replaceInThisList)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(replaceInThisList.Count, i++, "Replacing Items in This"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(replaceInThisList.Count, i++, "Replacing Items in This"));
 					}
 
 					// Looks up the local row by PairGUID. It exists because the key was found in
@@ -401,14 +401,14 @@ namespace AldaVio.GlobalDataAccess
 				}
 			}
 
-			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Incoming)
+			if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional || syncDirection == AldaVio.ES.Common.SyncDirection.Export)
 			{
 				i = 0;
 				foreach (CablePairs entity in replaceInThatList)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(replaceInThatList.Count, i++, "Replacing Items in That"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(replaceInThatList.Count, i++, "Replacing Items in That"));
 					}
 
 					CablePairs idx = IncomingCollection.FindByPrimaryKey(entity.PairGUID.Value);
@@ -434,9 +434,9 @@ namespace AldaVio.GlobalDataAccess
 			{
 				foreach (CablePairs entity in conflictsThis)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(conflictsThis.Count, i++, "Updating Conflicts Tables"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(conflictsThis.Count, i++, "Updating Conflicts Tables"));
 					}
 					CablePairs ConflictRow = conflictHereCollection.AddNew();
 					foreach (EntitySpaces.Interfaces.esColumnMetadata metaData in entity.es.Meta.Columns)
@@ -454,9 +454,9 @@ namespace AldaVio.GlobalDataAccess
 			{
 				foreach (CablePairs entity in conflictsThat)
 				{
-					if (ap != null)
+					if (syncProgressHandler != null)
 					{
-						ap(this, new AldaVio.ES.Common.DALProgressEventArgs(conflictsThat.Count, i++, "Updating Conflicts Tables"));
+						syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(conflictsThat.Count, i++, "Updating Conflicts Tables"));
 					}
 					CablePairs ConflictRow = conflictThereCollection.AddNew();
 					foreach (EntitySpaces.Interfaces.esColumnMetadata metaData in entity.es.Meta.Columns)
@@ -484,9 +484,9 @@ namespace AldaVio.GlobalDataAccess
 			
 			stopwatch.Stop();
 			System.Console.WriteLine("Elapsed Time = " + stopwatch.Elapsed.ToString());
-			if (ap != null)
+			if (syncProgressHandler != null)
 			{
-				ap(this, new AldaVio.ES.Common.DALProgressEventArgs(10, 0, "Done"));
+				syncProgressHandler(this, new AldaVio.ES.Common.DALProgressEventArgs(10, 0, "Done"));
 			}
 
 			// Reports the incoming count when this side ended up empty.
@@ -580,7 +580,7 @@ namespace AldaVio.GlobalDataAccess
 		/// </summary>
 		public static implicit operator CablePairsCollectionProxyStub(CablePairsCollection coll)
 		{
-			return new CablePairsCollectionProxyStub((EntitySpaces.Core.esEntityCollection<CablePairs>)coll);
+			return new CablePairsCollectionProxyStub(coll);
 		}
 
 		#region CablePairsCollectionWCFPacket class

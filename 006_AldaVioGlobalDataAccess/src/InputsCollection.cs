@@ -88,18 +88,18 @@ namespace AldaVio.GlobalDataAccess
 
 		  // ********************** CACHE STUFF FOR Parent FKs *********************** //
 
-		  List<Guid> ahCache = new List<Guid>();
-      EquipmentCollection ah = new EquipmentCollection();
-      ah.es.Connection.Name = base.es.Connection.Name;
-      ah.LoadAll();
+		  List<Guid> thisEquipmentKeys = new List<Guid>();
+      EquipmentCollection thisEquipment = new EquipmentCollection();
+      thisEquipment.es.Connection.Name = base.es.Connection.Name;
+      thisEquipment.LoadAll();
         
-      foreach (Equipment e in ah)
+      foreach (Equipment e in thisEquipment)
       {
         if (e.EquipmentGUID != null)
-          ahCache.Add(e.EquipmentGUID.Value);
+          thisEquipmentKeys.Add(e.EquipmentGUID.Value);
       }
 			
-      List<Guid> ahCache2 = new List<Guid>();
+      List<Guid> thatEquipmentKeys = new List<Guid>();
       EquipmentCollection eq = new EquipmentCollection();
       eq.es.Connection.Name = IncomingCollection.es.Connection.Name;
       eq.LoadAll();
@@ -107,7 +107,7 @@ namespace AldaVio.GlobalDataAccess
       foreach (Equipment ee in eq)
       {
         if (ee.EquipmentGUID != null)
-          ahCache2.Add(ee.EquipmentGUID.Value);
+          thatEquipmentKeys.Add(ee.EquipmentGUID.Value);
       }
 		  // ********************* Build collections *********************** // 
       
@@ -224,7 +224,7 @@ namespace AldaVio.GlobalDataAccess
 
       stats.CollectionName = base.es.Destination;
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.DependentGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Import)
       {
         stats.RecordsAddedHere = ThisSaveList.Count;
         stats.RecordsConflictingHere = ConflictsThis.Count;
@@ -233,7 +233,7 @@ namespace AldaVio.GlobalDataAccess
       }
 
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.PrincipalGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Export)
       {
         stats.RecordsAddedThere = ThatSaveList.Count;
         stats.RecordsConflictingThere = ConflictsThat.Count;
@@ -258,7 +258,7 @@ namespace AldaVio.GlobalDataAccess
 
       i = 0;
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.DependentGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Import)
       {
         // Deletes run from the end of the list backward. This list is separate from the
         // collection, so marking an entity deleted does not shift its indexes.
@@ -277,7 +277,7 @@ namespace AldaVio.GlobalDataAccess
 
       i = 0;
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.PrincipalGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Export)
       {
         for (int n = ThatDeleteList.Count - 1; n >= 0; n--)
         {
@@ -294,7 +294,7 @@ namespace AldaVio.GlobalDataAccess
       
       i = 0;
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.DependentGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Import)
       {
 
 				foreach (AldaVio.GlobalDataAccess.Inputs ent in ThisSaveList)
@@ -315,9 +315,9 @@ namespace AldaVio.GlobalDataAccess
 					    {
                 if (ent.FKEquip != null)
                 {
-										if (ahCache.Contains(ent.FKEquip.Value))
+										if (thisEquipmentKeys.Contains(ent.FKEquip.Value))
                     {
-                      newEnt.FKEquip = (System.Guid?)ent.FKEquip;
+                      newEnt.FKEquip = ent.FKEquip;
                     }
                     else
                     {
@@ -364,7 +364,7 @@ namespace AldaVio.GlobalDataAccess
 			// *************************** ADD TO "THAT" **************************** //
       
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.PrincipalGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Export)
       {
         i=0;
 
@@ -383,12 +383,12 @@ namespace AldaVio.GlobalDataAccess
 					    {
                 if (ent.FKEquip != null)
                 {
-										// ahCache2 holds the equipment keys of the incoming side's
+										// thatEquipmentKeys holds the equipment keys of the incoming side's
 										// database, so the parent check runs against the side that
 										// will receive the row.
-										if (ahCache2.Contains(ent.FKEquip.Value))
+										if (thatEquipmentKeys.Contains(ent.FKEquip.Value))
                     {
-                      newEnt.FKEquip = (System.Guid?)ent.FKEquip;
+                      newEnt.FKEquip = ent.FKEquip;
                     }
                     else
                     {
@@ -413,7 +413,7 @@ namespace AldaVio.GlobalDataAccess
 			// ********************* UPDATE TO "THIS TABLE" *********************** // 
       
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.DependentGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Import)
       {
         i = 0;
 				foreach (AldaVio.GlobalDataAccess.Inputs ent in UpdateConflictsThis)
@@ -434,7 +434,7 @@ namespace AldaVio.GlobalDataAccess
 					    // the add passes use.
 					    if (ent.FKEquip != null)
 					    {
-                newEnt.FKEquip = (System.Guid?)ent.FKEquip;
+                newEnt.FKEquip = ent.FKEquip;
 					    }
             }
 						
@@ -449,7 +449,7 @@ namespace AldaVio.GlobalDataAccess
 			// ********************* UPDATE TO "THAT TABLE" *********************** // 
       
       if (syncDirection == AldaVio.ES.Common.SyncDirection.Bidirectional ||
-          syncDirection == AldaVio.ES.Common.SyncDirection.PrincipalGetsChanges)
+          syncDirection == AldaVio.ES.Common.SyncDirection.Export)
       {
         i = 0;
 				foreach (AldaVio.GlobalDataAccess.Inputs ent in UpdateConflictsThat)
@@ -465,7 +465,7 @@ namespace AldaVio.GlobalDataAccess
             {
 					    if (ent.FKEquip != null)
 					    {
-                newEnt.FKEquip = (System.Guid?)ent.FKEquip;
+                newEnt.FKEquip = ent.FKEquip;
 					    }
             }
 						
