@@ -595,17 +595,7 @@ namespace AldaVio
             //for the time being the DEV datasource pulls the data so quick that there is no lag in between showing the frmLib and showing the data
             //therefore I am not firing the update events the second time  
 
-            if (!devUpdatesReleased)
-            {
-                devUpdatesReleased = true;
-                layoutViewStockShape.EndDataUpdate();
-                gridView9.EndDataUpdate();
-                layoutViewUDS.EndDataUpdate();
-                lvMechStencils.EndDataUpdate();
-                layoutViewTerminals.EndDataUpdate();
-                gridView2.EndDataUpdate();
-                gridView4.EndDataUpdate();
-            }
+            ReleaseDevUpdates();
 
             if (isThisFormShown)
                 return;
@@ -619,27 +609,34 @@ namespace AldaVio
 
 
         /// <summary>
-        /// Releases the batch-update lock taken in the constructor, one EndDataUpdate per
-        /// BeginDataUpdate, if Form1_Shown has not already done so. It runs on every
-        /// close attempt, whether or not the close then goes ahead.
+        /// Releases the batch-update lock taken in the constructor, if Form1_Shown has not
+        /// already done so. It runs on every close attempt, whether or not the close then goes ahead.
         /// </summary>
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             ///freeze dev updates
             #region DEV UPDATE CONTROL
 
-            if (!devUpdatesReleased)
-            {
-                devUpdatesReleased = true;
-                layoutViewStockShape.EndDataUpdate();
-                gridView9.EndDataUpdate();
-                layoutViewUDS.EndDataUpdate();
-                lvMechStencils.EndDataUpdate();
-                layoutViewTerminals.EndDataUpdate();
-                gridView2.EndDataUpdate();
-                gridView4.EndDataUpdate();
-            }
+            ReleaseDevUpdates();
             #endregion
+        }
+
+        /// <summary>
+        /// Releases the batch-update lock taken in the constructor, one EndDataUpdate per
+        /// BeginDataUpdate, the first time it is called and never again.
+        /// </summary>
+        private void ReleaseDevUpdates()
+        {
+            if (devUpdatesReleased)
+                return;
+            devUpdatesReleased = true;
+            layoutViewStockShape.EndDataUpdate();
+            gridView9.EndDataUpdate();
+            layoutViewUDS.EndDataUpdate();
+            lvMechStencils.EndDataUpdate();
+            layoutViewTerminals.EndDataUpdate();
+            gridView2.EndDataUpdate();
+            gridView4.EndDataUpdate();
         }
         #endregion
 
