@@ -23,15 +23,15 @@ namespace AldaVio
         public event ProgressEventHandler ProgressChanged;
 
         /// <summary>
-        /// The global library's equipment of the system's manufacturer and equipment name, or
-        /// null.
+        /// The global library's equipment of the system's manufacturer and equipment name (in any
+        /// case, as the import upper-cases the equipment it adds), or null.
         /// </summary>
         public Equipment GetEquipmentFromSystem(Systems sys)
         {
             ManufacturersCollection man = new ManufacturersCollection(application.GlobalEquipmentConnection);
             man.Query.Where(man.Query.ManufacturerName == sys.Manufacturer);
             if (!man.Query.Load()) return null;
-            return man[0].EquipmentCollectionByFKManufacturer.FirstOrDefault(e => e.EquipmentName == sys.EquipmentName);
+            return man[0].EquipmentCollectionByFKManufacturer.FirstOrDefault(e => string.Equals(e.EquipmentName, sys.EquipmentName, StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>

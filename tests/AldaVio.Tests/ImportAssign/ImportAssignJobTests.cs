@@ -109,9 +109,9 @@ namespace AldaVio.Tests.ImportAssign
         {
             string file = WriteFile("cables.csv",
                 "Cable Number Mask,CableNumber,Sys SRC,SourceSysName,Sys DST,DestSysName,SRC Location,DST Location,SRC Node ID,DST Node ID,SRC Manufacturer,Manufacturer_Src,SRC Equipment,EquipmentType_Src,DST Manufacturer,Manufacturer_Dest,DST Equipment,EquipmentType_Dest,Length,SrcUnitDevDesignation,DestUnitDevDesignation,Physical Src,Physical Dst,Conn SRC,Conn DST,Conn Type",
-                "V-001,V-001,AMP01,AMP01,SPK01,SPK01,ROOM1.E1,ROOM2.E1,AMP01,SPK01,HYB,HYB,AMP-200,AMP-200,HYB,HYB,SPK-2,SPK-2,12,A.1,B.1,OUT1,IN1,XLR,XLR,Audio",
-                "V-002,V-002,AMP01,AMP01,SPK02,SPK02,ROOM1.E1,ROOM2.E2,AMP01,SPK02,HYB,HYB,AMP-200,AMP-200,HYB,HYB,SPK-2,SPK-2,7,A.2,B2,OUT2,IN1,XLR,XLR,Audio",
-                "bad,bad,AMP01,AMP01,SPK02,SPK02,ROOM1.E1,ROOM2.E2,AMP01,SPK02,HYB,HYB,AMP-200,AMP-200,HYB,HYB,SPK-2,SPK-2,7,A.3,B.3,OUT3,IN3,XLR,XLR,Audio");
+                "V-001,V-001,AMP01,AMP01,SPK01,SPK01,ROOM1.E1,ROOM2.E1,AMP01,SPK01,HYB,HYB,Amp-200,Amp-200,HYB,HYB,SPK-2,SPK-2,12,A.1,B.1,OUT1,IN1,XLR,XLR,Audio",
+                "V-002,V-002,AMP01,AMP01,SPK02,SPK02,ROOM1.E1,ROOM2.E2,AMP01,SPK02,HYB,HYB,Amp-200,Amp-200,HYB,HYB,SPK-2,SPK-2,7,A.2,B2,OUT2,IN1,XLR,XLR,Audio",
+                "bad,bad,AMP01,AMP01,SPK02,SPK02,ROOM1.E1,ROOM2.E2,AMP01,SPK02,HYB,HYB,Amp-200,Amp-200,HYB,HYB,SPK-2,SPK-2,7,A.3,B.3,OUT3,IN3,XLR,XLR,Audio");
             using (frmImportTool form = new frmImportTool(ws))
             {
                 form.Show();
@@ -129,6 +129,11 @@ namespace AldaVio.Tests.ImportAssign
                 Assert.Equal(12, cables.Single(c => c.CableNo == "V-001").Length);
                 Assert.Equal(new[] { "AMP01", "SPK01", "SPK02" }, Systems().Select(s => s.Sysname).OrderBy(n => n).ToArray());
                 Assert.Contains(Find<ListBoxControl>(form, "listOut").Items.Cast<object>(), o => o.ToString().StartsWith("3 rows processed, 3 systems / "));
+                // The library keeps the equipment upper-cased; the ports still reach it.
+                EquipmentCollection amps = new EquipmentCollection(ws.GlobalEquipmentConnection);
+                amps.Query.Where(amps.Query.EquipmentName == "AMP-200");
+                Assert.True(amps.Query.Load());
+                Assert.Equal(new[] { "OUT1", "OUT2", "OUT3" }, amps[0].OutputsCollectionByFkEquipment.Select(o => o.Name).OrderBy(n => n).ToArray());
             }
         }
 

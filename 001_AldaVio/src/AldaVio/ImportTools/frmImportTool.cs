@@ -697,11 +697,10 @@ namespace AldaVio.ImportTools
                             {
                                 // Load Equipment
                                 eqCol = colMan[0].EquipmentCollectionByFKManufacturer;
-                                // The equipment is narrowed in memory by exact name. Equipment
-                                // created upper-cased by the import is found here only if the
-                                // system carries the upper-cased name or the comparison otherwise
-                                // matches.
-                                eqCol.Filter = colMan[0].EquipmentCollectionByFKManufacturer.AsQueryable().Where(aa => aa.EquipmentName == sysCol[0].EquipmentName);
+                                // The equipment is narrowed in memory by name, ignoring case, so
+                                // equipment created upper-cased by the import is found here even
+                                // when the system carries the name as typed.
+                                eqCol.Filter = colMan[0].EquipmentCollectionByFKManufacturer.AsQueryable().Where(aa => string.Equals(aa.EquipmentName, sysCol[0].EquipmentName, StringComparison.OrdinalIgnoreCase));
 
                                 if (eqCol.Count > 0)
                                 {
@@ -759,7 +758,7 @@ namespace AldaVio.ImportTools
                             {
                                 // Load Equipment
                                 eqCol = colMan[0].EquipmentCollectionByFKManufacturer;
-                                eqCol.Filter = colMan[0].EquipmentCollectionByFKManufacturer.AsQueryable().Where(aa => aa.EquipmentName == sysCol[0].EquipmentName);
+                                eqCol.Filter = colMan[0].EquipmentCollectionByFKManufacturer.AsQueryable().Where(aa => string.Equals(aa.EquipmentName, sysCol[0].EquipmentName, StringComparison.OrdinalIgnoreCase));
 
                                 if (eqCol.Count > 0)
                                 {
