@@ -117,6 +117,10 @@ namespace AldaVio
                         Eq.ManufacturerID = AldaVio.Translation.xlate.TR("Temporary");
                         Eq.FKManufacturer = Mfg[0].ManuGUID;
                     }
+                    else
+                    {
+                        Eq = Ec[0];
+                    }
 
                 }
 
@@ -200,9 +204,9 @@ namespace AldaVio
                     }
                     else
                     {
-                        // Only reachable when the equipment lookup returns null and the fallback
-                        // above also leaves Eq null. No block is placed, the grid position does
-                        // not advance, and the next system takes this slot.
+                        // Only reachable when no equipment was found or made for the system. No
+                        // block is placed, the grid position does not advance, and the next
+                        // system takes this slot.
                         bRet = false;      //just end, how did this happen, no equipment, no pins, who cares
                         if (errorRaised != null)
                         {

@@ -136,8 +136,19 @@ namespace AldaVio.Tests.Draw
                 import.LoadImportFile(csv);
                 Field<Button>(import, "butImportSysNames").PerformClick();
             }
+            // a system without equipment is built with the library's "Missing Data" of "Temporary", here already there
+            GlobalDataAccess.ManufacturersCollection temporary = new GlobalDataAccess.ManufacturersCollection(ws.GlobalEquipmentConnection);
+            temporary.Query.Where(temporary.Query.ManufacturerName == "Temporary");
+            if (!temporary.Query.Load()) { temporary.AddNew().ManuGUID = Guid.NewGuid(); temporary[0].ManufacturerName = "Temporary"; temporary.Save(); }
+            GlobalDataAccess.EquipmentCollection fallback = temporary[0].EquipmentCollectionByFKManufacturer;
+            if (!fallback.Any(e => e.EquipmentName == "Missing Data")) { GlobalDataAccess.Equipment missing = fallback.AddNew(); missing.EquipmentGUID = Guid.NewGuid(); missing.EquipmentName = "Missing Data"; missing.ManufacturerID = "Temporary"; fallback.Save(); }
+            SystemsCollection systems = new SystemsCollection(ws.CurrentProjectConnection, ws.Settings.ProjectSettings.LocationDelimeter);
+            Systems bare = systems.AddNew();
+            bare.SysNameGUID = Guid.NewGuid();
+            bare.Sysname = "CAM02";
+            systems.Save();
             Click("bbiPoplateEquipment");
-            Assert.Equal("CAM01", Blocks().Single().Attributes.FindName("SysName").ValueString);
+            Assert.Equal(new[] { "CAM01", "CAM02" }, Blocks().Select(b => b.Attributes.FindName("SysName").ValueString).OrderBy(n => n).ToArray());
         }
 
         [Fact]
