@@ -408,18 +408,6 @@ namespace AldaVio
             // 
             // popupMenu3
             // 
-            popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
-            popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
-            popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
-            popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
-            popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
-            popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
-            popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
-            popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
-            popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
-            popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
-            popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
-            popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
             popupMenu3.ItemLinks.Add(bbiDrawDetachedCAbleOrtho);
             popupMenu3.ItemLinks.Add(bbiDrawAttachedCAbleOrtho, true);
             popupMenu3.ItemLinks.Add(bbisdfgsdfgdfsa);
