@@ -655,11 +655,11 @@ namespace AldaVio
 			this.rgMode.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "Browse"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "Add New Ft Element"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "Add New Ft Wire Connector"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "Add New FT Wire Connector Block"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "Add New Ft Wire at Harness Level"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "Add New Ft Wire Assembly"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "Add New Ft Parallel Wires Assembly")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "Add New Ft Wire Connector"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "Add New FT Wire Connector Block"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(4, "Add New Ft Wire at Harness Level"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(5, "Add New Ft Wire Assembly"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(6, "Add New Ft Parallel Wires Assembly")});
 			this.rgMode.Size = new System.Drawing.Size(172, 143);
 			this.rgMode.StyleController = this.MainLayoutControl;
 			toolTipTitleItem.Text = "Use this setting to switch between Browsing or Adding(\'Inserting\').";

@@ -224,6 +224,10 @@ namespace AldaVio.Tests.EquipmentLibrary
             added.EquipmentName = "Zen" + tag + " Unit 4";
             Click("bbiSave_ItemClick");
             Assert.Equal(manus.Single(m => m.ManufacturerID == "Neo" + tag).ManuGUID, Saved("Zen" + tag + " Unit 4")[0].FKManufacturer);
+            // a mode past the second adds equipment of that mode's type
+            Answer("Neo" + tag);
+            Field<RadioGroup>("rgMode").SelectedIndex = 3;
+            Assert.Equal("Add New FT Wire Connector Block", ((Equipment)Field<BindingSource>("equipmentCollectionBindingSource").Current).EquipmentType);
         }
 
         [Fact]
