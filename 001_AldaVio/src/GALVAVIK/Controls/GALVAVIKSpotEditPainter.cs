@@ -48,10 +48,10 @@ namespace GALVAVIK.Controls
 
         void DrawMyContent(ControlGraphicsInfoArgs info)
         {
-            // With a null value the box shows the BottomLeft marker.
+            // With a null value, or one that is not a position, the box shows the BottomLeft marker.
             ObjectPositions position = ObjectPositions.BottomLeft;
             GALVAVIKSpotEditViewInfo viewInfo = info.ViewInfo as GALVAVIKSpotEditViewInfo;
-            if (viewInfo.EditValue != null && viewInfo.EditValue != (object)"")
+            if (viewInfo.EditValue is ObjectPositions)
                 position = (ObjectPositions)viewInfo.EditValue;
 
             try
