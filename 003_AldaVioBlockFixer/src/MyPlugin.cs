@@ -590,6 +590,9 @@ namespace AldaVio.BlockFixer
 			alias = CreateAttrib(true, "Read Only EquipID", string.Empty, workPoint, textHeight, "0", doc);
 			alias.HorJustify = horJust;
 			alias.VerJustify = VdConstVerJust.vdTextVerBottom;
+			alias.Invalidate();
+			doc.ActiveLayOut.Entities.AddItem(alias);
+			alias = null;
 
 
 			alias = CreateAttrib(true, "WC_TYPE", "WC_EQUIPMENT", workPoint, textHeight, "0", doc);

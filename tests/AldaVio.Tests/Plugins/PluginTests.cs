@@ -109,7 +109,7 @@ namespace AldaVio.Tests.Plugins
             Assert.Equal(8 * 2.54, line.EndPoint.y, 6);
             Assert.Single(result.Model.Entities.OfType<vdRect>());
             string[] tags = result.Model.Entities.OfType<vdAttribDef>().Select(a => a.TagString).ToArray();
-            Assert.Equal(new[] { "SysName", "Location", "ManufacturerName", "EquipmentName", "Alias", "EquipmentDescription", "USER1", "USER2", "USER3", "USER4", "CreatedWith", "WC_TYPE" }, tags);
+            Assert.Equal(new[] { "SysName", "Location", "ManufacturerName", "EquipmentName", "Alias", "EquipmentDescription", "USER1", "USER2", "USER3", "USER4", "CreatedWith", "Read Only EquipID", "WC_TYPE" }, tags);
             Assert.NotNull(result.Layers.FindName("WC_USER4"));
             Assert.True(File.Exists(copy));
             Directory.Delete(Path.GetDirectoryName(copy), true);
@@ -121,7 +121,7 @@ namespace AldaVio.Tests.Plugins
         {
             vdDocument doc = new vdDocument();
             foreach (string name in new[] { "Rack", "Panel", "vdclip1", "Outside" })
-                doc.Blocks.Add(name).Entities.AddItem(new vdLine(doc, new gPoint(0, 0), new gPoint(4, 2)));
+                doc.Blocks.Add(name).Entities.AddItem(new vdLine(doc, new gPoint(10, 10), new gPoint(14, 12)));
             doc.Blocks.FindName("Outside").IsXref = true;
             OpenDrawing(doc);
 
@@ -131,7 +131,9 @@ namespace AldaVio.Tests.Plugins
             Assert.Equal(new[] { "Panel.dwg", "Rack.dwg" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n).ToArray());
             vdDocument rack = new vdDocument();
             Assert.True(rack.Open(Path.Combine(dir, "Rack.dwg")));
-            Assert.Single(rack.Model.Entities.OfType<vdLine>());
+            // the block's base point is the centre of its extents
+            vdLine line = Assert.Single(rack.Model.Entities.OfType<vdLine>());
+            Assert.Equal(new[] { -2.0, -1.0 }, new[] { line.StartPoint.x, line.StartPoint.y });
             Assert.Contains("Writing Block: Rack - there are 3 blocks left to convert", main.TheCommandLine.History);
             Assert.Contains("Writing Block: Outside - there are 0 blocks left to convert", main.TheCommandLine.History);
         }
