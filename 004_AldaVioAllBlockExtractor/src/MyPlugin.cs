@@ -57,9 +57,8 @@ namespace AldaVio.AllBlockExtractor
                         {
                             Box box = B.Entities.GetBoundingBox(true, false);
                             // The point is half the box's width and height measured from the
-                            // origin, not from the box's corner. For example, a 10 by 4 box gives
-                            // (5, 2) wherever the box sits.
-                            gPoint vIns = new gPoint(box.Width / 2.0, box.Height / 2.0);
+                            // box's corner, so it is the centre of the box wherever the box sits.
+                            gPoint vIns = new gPoint(box.Min.x + box.Width / 2.0, box.Min.y + box.Height / 2.0);
                             // Each file is named after its block inside the chosen folder.
                             ws.ActiveDrawing.CommandAction.CmdWriteBlock(B.Name, vIns, System.IO.Path.Combine(baseFolder, B.Name + ".dwg"));
                         }
