@@ -496,7 +496,7 @@ namespace AldaVio.GlobalDataAccess
 		}
 
 		/// <summary>
-		/// Save runs in two phases. First tombstones are saved, and any failure there is swallowed.
+		/// Save runs in two phases. First tombstones are saved, and any failure there is passed on.
 		/// Then timestamps are stamped, unless the save is part of a sync.
 		/// </summary>
 		public override void Save()
@@ -508,8 +508,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 			catch (System.Exception)
 			{
-				// We don't really care since tombstones are supposed to be transient.
-				// If something is happening with them, we can't really do anything about it
+				throw;
 			}
 
 			// We do some synchronization stuff in here.  We need to make sure that the

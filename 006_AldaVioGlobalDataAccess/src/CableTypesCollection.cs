@@ -523,6 +523,7 @@ namespace AldaVio.GlobalDataAccess
             }
             catch (Exception)
             {
+                throw;
             }
 
             // Stamps are set only for normal saves. During a sync save, the timestamps copied from

@@ -443,8 +443,8 @@ namespace AldaVio.GlobalDataAccess
 
 		#region Overrides
 		/// <summary>
-		/// Tombstones are saved first and any error from that save is swallowed, so the row save
-		/// goes ahead either way.
+		/// Tombstones are saved first and any error from that save is passed on, so the row save
+		/// does not run.
 		/// </summary>
 		public override void Save()
 		{
@@ -453,7 +453,7 @@ namespace AldaVio.GlobalDataAccess
 				this.GetTombstonesCollection().Save();
 			}
 			catch (Exception)
-			{ }
+			{ throw; }
 
 			if (!isSyncSave)
 			{

@@ -498,8 +498,8 @@ namespace AldaVio.GlobalDataAccess
         }
 
         /// <summary>
-        /// Tombstones are saved first, and any error from them is swallowed, so the connector rows
-        /// are still saved.
+        /// Tombstones are saved first, and any error from them is passed on, so the connector rows
+        /// are not saved.
         /// </summary>
         public override void Save()
         {
@@ -507,10 +507,11 @@ namespace AldaVio.GlobalDataAccess
             try
             {
                 ConnectorsTombstonesCollection t = GetTombstonesCollection();
-                t.Save(); // if this raises an exception, we ignore it.
+                t.Save();
             }
             catch (Exception)
             {
+                throw;
             }
 
             if (isSyncSave == false)

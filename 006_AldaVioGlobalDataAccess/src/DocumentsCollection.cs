@@ -514,13 +514,13 @@ namespace AldaVio.GlobalDataAccess
 		{
 			try
 			{
-				// Tombstones are saved first, and a failure there does not stop the documents from
-				// being saved.
+				// Tombstones are saved first, and a failure there stops the documents from being
+				// saved.
 				this.GetTombstonesCollection().Save();
 			} 
 			catch (Exception)
 			{
-				//Keep Walking
+				throw;
 			}
 			
 			if (!isSyncSave)

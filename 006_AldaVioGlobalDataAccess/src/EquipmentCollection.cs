@@ -536,8 +536,8 @@ namespace AldaVio.GlobalDataAccess
         #endregion
 
         /// <summary>
-        /// Tombstones are saved first. Any exception from that save is swallowed, so a duplicate
-        /// deletion record never blocks the record save.
+        /// Tombstones are saved first. Any exception from that save is passed on, and the record
+        /// save does not run.
         /// </summary>
         public override void Save()
         {
@@ -547,7 +547,7 @@ namespace AldaVio.GlobalDataAccess
             }
             catch (Exception)
             {
-                //ignore any pk errors
+                throw;
             }
 
 

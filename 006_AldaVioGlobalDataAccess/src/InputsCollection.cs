@@ -558,8 +558,8 @@ namespace AldaVio.GlobalDataAccess
     }
 		
 		/// <summary>
-		/// Tombstones are saved first, and any failure there is swallowed, so the main save still
-		/// runs.
+		/// Tombstones are saved first, and any failure there is passed on, so the main save does
+		/// not run.
 		/// </summary>
 		public override void Save()
 		{
@@ -570,7 +570,7 @@ namespace AldaVio.GlobalDataAccess
       }
       catch (Exception)
       {
-      
+          throw;
       }
 		  
 		  if (!isSyncSave)

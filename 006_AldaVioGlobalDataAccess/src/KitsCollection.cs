@@ -508,13 +508,13 @@ namespace AldaVio.GlobalDataAccess
         {
             try
             {
-                // Tombstones are saved before the records. Any exception from that save is caught,
-                // and the record save still runs.
+                // Tombstones are saved before the records. Any exception from that save is passed
+                // on, and the record save does not run.
                 this.GetTombstonesCollection().Save();
             }
             catch (System.Exception)
             {
-
+                throw;
             }
 
 

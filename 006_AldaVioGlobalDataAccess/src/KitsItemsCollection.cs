@@ -501,12 +501,13 @@ namespace AldaVio.GlobalDataAccess
             // Save Tombstones
             try
             {
-                // Tombstones are saved before the rows. Any exception from this save is discarded,
-                // and the row save still runs.
+                // Tombstones are saved before the rows. Any exception from this save is passed
+                // on, and the row save does not run.
                 GetTombstonesCollection().Save();
             }
             catch (Exception)
             {
+                throw;
             }
 
             // On a normal save, modified or added rows get local-time stamps. A newly added row

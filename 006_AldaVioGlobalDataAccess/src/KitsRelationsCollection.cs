@@ -435,8 +435,8 @@ namespace AldaVio.GlobalDataAccess
 		}
 
 		/// <summary>
-		/// Tombstones are saved first, and any failure there is swallowed so the relation rows are
-		/// still saved.
+		/// Tombstones are saved first, and any failure there is passed on, so the relation rows are
+		/// not saved.
 		/// </summary>
 		public override void Save()
 		{
@@ -446,6 +446,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 			// Outside sync, added or changed rows get a local ModifiedOn timestamp, and added rows
 			// also get CreatedOn.

@@ -572,18 +572,18 @@ namespace AldaVio.GlobalDataAccess
         }
 
         /// <summary>
-        /// Tombstones are saved first, and any failure is swallowed, so a failure there never
-        /// blocks saving the manufacturer rows.
+        /// Tombstones are saved first, and any failure is passed on, so a failure there
+        /// stops saving the manufacturer rows.
         /// </summary>
         public override void Save()
         {
-			// Surpress exceptions
 			try
 			{
 				GetTombstonesCollection().Save();
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 
             // Outside a sync, ModifiedOn is stamped on changed rows and CreatedOn on added rows,

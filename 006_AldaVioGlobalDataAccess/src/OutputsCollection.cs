@@ -594,7 +594,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 			catch (Exception exc)
 			{
-
+				throw;
 			}
 
 			// Only ordinary saves stamp the current time. Added rows get CreatedOn; modified or

@@ -427,8 +427,8 @@ namespace AldaVio.GlobalDataAccess
         }
 
         /// <summary>
-        /// Deletion records are saved first, and any failure there is swallowed so that the main
-        /// save still runs. Outside a sync save, the timestamps are set to the current local time
+        /// Deletion records are saved first, and any failure there is passed on, and the main
+        /// save does not run. Outside a sync save, the timestamps are set to the current local time
         /// before the base save.
         /// </summary>
         public override void Save()
@@ -441,6 +441,7 @@ namespace AldaVio.GlobalDataAccess
             }
             catch (Exception)
             {
+                throw;
             }
             if (this.isSyncSave == false)
             {

@@ -415,12 +415,14 @@ namespace AldaVio.GlobalDataAccess
 		{
 			try
 			{
-				// Tombstones are saved first. Any failure there is swallowed, and the record save
-				// still runs.
+				// Tombstones are saved first. Any failure there is passed on, and the record save
+				// does not run.
 				this.GetTombstonesCollection().Save();
 			}
 			catch (Exception)
-			{}
+			{
+				throw;
+			}
 			if (isSyncSave == false)
 			{
 				foreach (Preferences entity in this)

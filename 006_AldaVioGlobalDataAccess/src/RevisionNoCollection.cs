@@ -365,14 +365,12 @@ namespace AldaVio.GlobalDataAccess
         {
             try
             {
-                // Saving an empty tombstone collection throws, and every exception from this save
-                // is swallowed so the records themselves are still saved.
+                // Any exception from this save is passed on, and the records are not saved.
                 this.GetTombstonesCollection().Save();
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                ex = null;
-                // Ignore Exceptions. saving an empty collection should just not execute.
+                throw;
             }
 
             // A normal save stamps ModifiedOn on changed rows and CreatedOn on new rows; a sync

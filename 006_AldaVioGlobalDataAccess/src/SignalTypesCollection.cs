@@ -444,7 +444,7 @@ namespace AldaVio.GlobalDataAccess
 
 		#endregion
 		/// <summary>
-		/// Saves pending tombstones first and ignores any error from that step, then stamps times
+		/// Saves pending tombstones first and passes on any error from that step, then stamps times
 		/// on dirty rows unless a sync save is running.
 		/// </summary>
 		public override void Save()
@@ -455,7 +455,7 @@ namespace AldaVio.GlobalDataAccess
 			}
 			catch (Exception)
 			{
-
+				throw;
 			}
 
 			if (isSyncSave == false)
