@@ -415,7 +415,7 @@ namespace AldaVio.GlobalDataAccess
                             {
                                 TEquipment.Btu = altEquipment.Btu;
                             }
-                            else if (TEquipment.es.Meta.Columns.FindByColumnName(col.PropertyName.ToLower()) != null)
+                            else if (TEquipment.es.Meta.Columns.FindByColumnName(col.PropertyName) != null)
                                 TEquipment.SetColumn(col.PropertyName, altEquipment.GetColumn(col.PropertyName));
                         }
                     }
