@@ -456,7 +456,7 @@ namespace AldaVio.GlobalDataAccess
 
 		/// <summary>
 		/// Pending tombstones are saved before the records. Any exception from that save is
-		/// swallowed, and the record save still runs.
+		/// passed on, and the record save does not run.
 		/// </summary>
 		public override void Save()
 		{
@@ -465,7 +465,7 @@ namespace AldaVio.GlobalDataAccess
 				IORelationsTombstonesCollection tombs = this.GetTombstonesCollection();
 				tombs.Save();
 			}
-			catch (Exception) { }
+			catch (Exception) { throw; }
 			// Outside a sync, changed records get ModifiedOn set to the local DateTime.Now, and
 			// added records also get CreatedOn.
 			if (!isSyncSave)
