@@ -551,7 +551,7 @@ namespace AldaVio.GlobalDataAccess
         }
 
         /// <summary>
-        /// Tombstones are saved before the pins, and any failure there is swallowed. Outside a
+        /// Tombstones are saved before the pins, and any failure there is rethrown. Outside a
         /// sync, the timestamps are stamped with local time before the base save.
         /// </summary>
         public override void Save()
@@ -559,6 +559,7 @@ namespace AldaVio.GlobalDataAccess
             try { this.GetTombstonesCollection().Save(); }
             catch (Exception)
             {
+                throw;
                 
             }
 
