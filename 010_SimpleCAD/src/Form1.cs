@@ -426,8 +426,9 @@ namespace SimpleCAD
             if (String.Compare(commandname, "tmatt", true) == 0) {
                 success = true;
                 vdImage image = doc.Model.Entities.Last as vdImage;
+                if (image == null) return;
                 // Steps to the next frame and wraps after 17 frames, so frame 16 goes back to 0;
-                // the last entity must be an image.
+                // nothing happens unless the last entity is an image.
                 image.ImageDefinition.ActiveFrame = (image.ImageDefinition.ActiveFrame + 1) % 17;
                 image.ImageDefinition.Update();
                 image.Update();

@@ -62,6 +62,12 @@ namespace AldaVio.Tests.Cad
         }
 
         [Fact]
+        public void TmattLeavesADrawingWhoseLastEntityIsNoImage()
+        {
+            Assert.True(Run("tmatt"));
+        }
+
+        [Fact]
         public void LafFreezesThePickedEntitysLayer()
         {
             Run("laf", "10,0");
