@@ -243,10 +243,10 @@ namespace AldaVio
             col.Query.Where(col.Query.SelectedFormat == true);
             col.Query.Load(); //only the selected format is loaded.
             
-            // Only the project's selected numbering format is loaded, and col[0] is used directly,
-            // so this assumes exactly one format row is flagged as selected. With none, the
-            // indexer has no first element and saving the cable fails here.
-            CableToWorkWith.CableMask = cnh.EnsureRegex(col[0],col[0].CableNoFormatDetailCollectionByFKCableFormatMaster);
+            // Only the project's selected numbering format is loaded, and the first one found gives
+            // the mask. With none, the cable is saved without a mask.
+            if (col.Count > 0)
+                CableToWorkWith.CableMask = cnh.EnsureRegex(col[0],col[0].CableNoFormatDetailCollectionByFKCableFormatMaster);
         }
 
         private void CableTypeComboBoxEdit_QueryPopUp(object sender, CancelEventArgs e)
