@@ -560,7 +560,6 @@ namespace AldaVio.GlobalDataAccess
             catch (Exception)
             {
                 throw;
-                
             }
 
             if (!isSyncSave)
