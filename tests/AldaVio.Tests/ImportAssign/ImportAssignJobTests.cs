@@ -87,6 +87,15 @@ namespace AldaVio.Tests.ImportAssign
                 Click(form, "butImportSysNames");
                 Assert.Equal(3, Systems().Count);
                 Assert.Contains(Find<ListBoxControl>(form, "listOut").Items.Cast<object>(), o => o.ToString().Contains("AMP01 Sysname already exists"));
+
+                // New equipment on a row without a manufacturer: no crash, and no manufacturer of an earlier row.
+                form.LoadImportFile(WriteFile("nomanufacturer.csv", "SysName,Location,Manufacturer,Equipment", "CAM01,ROOM3,,CAM-9", "CAM02,ROOM3,ACME,CAM-8", "CAM03,ROOM3,,CAM-7"));
+                Click(form, "butImportSysNames");
+                equipment = new EquipmentCollection(ws.GlobalEquipmentConnection);
+                equipment.Query.Where(equipment.Query.EquipmentName == "CAM-7");
+                Assert.True(equipment.Query.Load());
+                Assert.Null(equipment[0].ManufacturerID);
+                Assert.Equal("CAM-9", new SystemsCollection(ws.CurrentProjectConnection).QueryBySysNameLocation("CAM01", "ROOM3")[0].EquipmentName);
             }
         }
 

@@ -44,6 +44,7 @@ namespace AldaVio.ImportTools
             for (int x = 0; x <= dataTableImport.Rows.Count - 1; x++)
             {
                 newProjectSystemCollection = new SystemsCollection(workSpace.CurrentProjectConnection, workSpace.Settings.ProjectSettings.LocationDelimeter);
+                newManufacturerCollection = new ManufacturersCollection(workSpace.GlobalEquipmentConnection);
                 DataRow r = dataTableImport.Rows[x];
                 pbOutput.EditValue = x;
                 pbOutput.Refresh();
@@ -153,8 +154,11 @@ namespace AldaVio.ImportTools
                             eq.EquipmentName = r[d].ToString();
                             eq.EquipmentDescription = xlate.TR("Added by TASTools import utility");
                             eq.EquipmentType = xlate.TR("Device"); //default all imports to device type
-                            eq.FKManufacturer = newManufacturerCollection[0].ManuGUID;
-                            eq.ManufacturerID = newManufacturerCollection[0].ManufacturerID;
+                            if (newManufacturerCollection.Count > 0)
+                            {
+                                eq.FKManufacturer = newManufacturerCollection[0].ManuGUID;
+                                eq.ManufacturerID = newManufacturerCollection[0].ManufacturerID;
+                            }
                             eq.GetCollection().Save();
                             sys.EquipmentName = eq.EquipmentName;
                             SetOutputText(string.Format(xlate.TR("Added Equipment {0}"), eq.EquipmentName));
