@@ -125,6 +125,7 @@ namespace AldaVio.Tests.ImportAssign
             {
                 form.Show();
                 form.LoadImportFile(file);
+                Find<CheckEdit>(form, "ceParseLocations").Checked = true;
                 Click(form, "butPreflightHybrid");
                 string[] warnings = Find<ListBoxControl>(form, "listPreFlight").Items.Cast<object>().Select(o => o.ToString()).ToArray();
                 Assert.Contains(warnings, w => w.Contains("Cable number bad does not match"));
@@ -137,6 +138,7 @@ namespace AldaVio.Tests.ImportAssign
                 Assert.Equal(new[] { "V-001", "V-002", "bad" }, cables.Select(c => c.CableNo).OrderBy(n => n, StringComparer.Ordinal).ToArray());
                 Assert.Equal(12, cables.Single(c => c.CableNo == "V-001").Length);
                 Assert.Equal(new[] { "AMP01", "SPK01", "SPK02" }, Systems().Select(s => s.Sysname).OrderBy(n => n).ToArray());
+                Assert.Equal("ROOM2/E2", Systems().Where(s => s.Sysname == "SPK02").Select(s => s.Location + "/" + s.Elevation).Single());
                 Assert.Contains(Find<ListBoxControl>(form, "listOut").Items.Cast<object>(), o => o.ToString().StartsWith("3 rows processed, 3 systems / "));
                 // The library keeps the equipment upper-cased; the ports still reach it.
                 EquipmentCollection amps = new EquipmentCollection(ws.GlobalEquipmentConnection);

@@ -22,10 +22,10 @@ namespace AldaVio.ImportTools
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ImportHybrid()
         {
-            // The checkbox means "parse locations", and ticking it turns off splitting a location
-            // into location and elevation at its last delimiter. Both the SRC and DST location
-            // parsing and the cable's SRCLoc/DestLoc handling depend on this flag.
-            bool blnV8LocationsSupport = !ceParseLocations.Checked;
+            // The checkbox means "parse locations": ticking it splits a location into location
+            // and elevation at its last delimiter. Both the SRC and DST location parsing and the
+            // cable's SRCLoc/DestLoc handling depend on this flag.
+            bool blnV8LocationsSupport = ceParseLocations.Checked;
             var eqCol = new EquipmentCollection();                      // Equipment collection
             var colMan = new ManufacturersCollection();                 // Manufacturer collection
             SystemsCollection sysCol = new SystemsCollection(workSpace.CurrentProjectConnection, workSpace.Settings.ProjectSettings.LocationDelimeter);           // Systems collection
@@ -598,7 +598,7 @@ namespace AldaVio.ImportTools
                     // If V8 style locations, blow out the location strings
                     if (strCol.ToLower() == "locationsrc" || strCol.ToLower() == "srcloc")
                     {
-                        // With the project setting on and parsing not ticked, the cable gets the
+                        // With the project setting on and parsing ticked, the cable gets the
                         // split location and elevation instead of the raw cell. Otherwise the raw
                         // cell value is written as it is by SetColumn below.
                         if (workSpace.Settings.ProjectSettings.UseV7Locations && blnV8LocationsSupport)
