@@ -27,6 +27,7 @@ namespace AldaVio
         public bool Manual { get; set; }
         public bool AutoPoint { get; set; }
         public double InputCount { get; set; }
+        public double OutputCount { get; set; }
         public double BusinessDestinationSpacing { get; set; }
         public PanelSettings SrcOutput { get; set; }
         public PanelSettings OutputPanel { get; set; }

@@ -222,7 +222,7 @@ namespace AldaVio
             // spinOutputCount
             // 
             this.spinOutputCount.Cursor = System.Windows.Forms.Cursors.Default;
-            this.spinOutputCount.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSource1, "SrcOutput.VSpacing", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.spinOutputCount.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSource1, "OutputCount", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.spinOutputCount.EditValue = new decimal(new int[] {
             0,
             0,

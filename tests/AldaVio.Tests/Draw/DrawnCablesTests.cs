@@ -249,6 +249,7 @@ namespace AldaVio.Tests.Draw
                 uc.Controls.Find("spinManyToManyHExtension", true).OfType<DevExpress.XtraEditors.SpinEdit>().Single().EditValue = 1m; // typed: OutputPanel.H_Extension
                 info.OutputPanel.X_FeedOffset = 0.5;
                 info.SrcOutput.VSpacing = 0.25;
+                uc.Controls.Find("spinOutputCount", true).OfType<DevExpress.XtraEditors.SpinEdit>().Single().EditValue = 3m; // typed: the source's vertical spacing
                 info.BusinessDestinationSpacing = 0.1;
                 info.OutputPanel.Y_FeedOffset = 0.2;
                 info.InputPanel.Y_FeedOffset = -0.2;
